@@ -5,14 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Searching;
-using Welririx.Core.Services;
-using Welririx.Core.Utilities;
 
 #endregion
 

@@ -1,13 +1,11 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Attributes;
 using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
-using Welririx.Core.Common;
 
 namespace Welririx.Property{
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -2,10 +2,6 @@
 
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Services;
 using System.Xml.Serialization;
 
 #endregion

@@ -35,7 +35,7 @@ namespace Welririx.Property
 		/// </summary>
 		public CountyCollectionBase()		{
 			m_sTableName = @"COUNTY";
-			KeyColumns.Add(new DBRef(CountyCollectionBase.m_sTableName,@"CODE"));
+			KeyColumns.Add(new DBRef(this.m_sTableName,@"CODE"));
 			SetDefaultValues();
 		}
 
@@ -45,7 +45,7 @@ namespace Welririx.Property
 		public CountyCollectionBase(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			m_sTableName = @"COUNTY";
-			KeyColumns.Add(new DBRef(CountyCollectionBase.m_sTableName,@"CODE"));
+			KeyColumns.Add(new DBRef(this.m_sTableName,@"CODE"));
 			SetDefaultValues();
 		}
 
