@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using Welririx;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using Welririx;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -630,7 +629,7 @@ public abstract class AddressOptionalBase : ComponentCode, IAddressOptionalBase
 	/// </summary>
 	[Serializable]
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public class AddressOptionalBaseData : Welririx.Core.ComponentCode.ComponentCodeData<AddressOptionalBaseData>
+	public class AddressOptionalBaseData : Welririx.Core.ComponentCode.ComponentCodeData<AddressOptionalBaseData>, Welririx.Core.ComponentCode.IComponentCodeData
 	{
 
 		#region Constructors

@@ -5,12 +5,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Rdbms;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Utilities;
-using Welririx.Core.Work;
-using Welririx;
 using Welririx.Property;
 
 #endregion

@@ -6,9 +6,6 @@ using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
-using Welririx.Core.Security;
-using Welririx.Core.Work;
 using Welririx.Core.Business;
 
 #endregion
@@ -22,14 +19,14 @@ namespace Welririx.Property
 
 		public AddressRelationshipTypeBase(): base()
 		{
-			base.Init("AddressRelationshipType", "AddressRelationshipType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			base.Init("AddressRelationshipType", "AddressRelationshipType", "CODE", "DESCRIPTION", "EFFDATE", "EXPDATE");
 			this._componentCodeData = this._addressRelationshipTypeBaseData;
 			this.SetDefaultValues();
 		}
 
 		public AddressRelationshipTypeBase(SerializationInfo info, StreamingContext context)			: base(info, context)
 		{
-			base.Init("AddressRelationshipType", "AddressRelationshipType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			base.Init("AddressRelationshipType", "AddressRelationshipType", "CODE", "DESCRIPTION", "EFFDATE", "EXPDATE");
 			this._componentCodeData = this._addressRelationshipTypeBaseData;
 			this.SetDefaultValues();
 		}

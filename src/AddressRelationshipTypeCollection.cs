@@ -1,9 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Filters;
-using Welririx.Core.Resources.Localization;
-using Welririx.Core.Rules;
-using Welririx.Core.Utility;
 
 namespace Welririx.Property
 {

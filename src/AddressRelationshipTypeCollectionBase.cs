@@ -1,14 +1,9 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Export;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Filters;
-using Welririx.Core.Resources.Localization;
-using Welririx.Core.Xml;
 using Welririx.Property;
 
 namespace Welririx.Property

@@ -1,17 +1,9 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Attachment;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Triggers;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Sql;
-using Welririx.Core.Schemas;
-using Welririx.Extensibility;
-using Welririx.Security.Authentication;
-using Welririx.Security.Authorization;
 
 namespace Welririx.Property
 {

@@ -3,15 +3,11 @@ namespace Welririx.Property
 	using System;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using System.ComponentModel;
 	using System.CodeDom.Compiler;
 	
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Security;
-	using Welririx.Core.Serialization;
 	using Welririx.Core.Business;
 
 

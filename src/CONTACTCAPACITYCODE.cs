@@ -2,9 +2,7 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Attachments;
 using Welririx.Core.Data;
-using Welririx.Core.Persistence;
 using System.Diagnostics.CodeAnalysis;
 using Welririx.Core.Attributes;
 

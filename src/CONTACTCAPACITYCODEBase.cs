@@ -2,12 +2,9 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Attachments;
 using Welririx.Core.Data;
-using Welririx.Core.Persistence;
 using System.Diagnostics.CodeAnalysis;
 using Welririx.Core.Attributes;
-using Welririx.Core.ComponentCode;
 
 namespace Welririx.Property
 {

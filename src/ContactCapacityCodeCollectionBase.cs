@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Common;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 

@@ -2,8 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Utilities;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 using Welririx.Property;
 namespace Welririx.Property

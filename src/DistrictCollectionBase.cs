@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Utilities;
 using Welririx.Core.Data;
 
 namespace Welririx.Property

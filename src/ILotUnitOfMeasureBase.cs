@@ -4,7 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.DBDataAccess;
 
 namespace Welririx.Property
 {

@@ -5,18 +5,10 @@ namespace Welririx.Property
 	using System.Xml.XPath;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using Welririx.Utility;
-	using Welririx.Utility.Exceptions;
-	using Welririx.Security.Authentication;
-	using Welririx.Security.Authorization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.ComponentCode;
-	using Welririx.Core.Component;
 	using Welririx.Core.Data;
-	using Welririx.Core.Query;
-	using Welririx.Core.Group;
 	
 	[Serializable]
 	public class InOutServiceArea : InOutServiceAreaBase, Welririx.Property.IInOutServiceArea

@@ -5,24 +5,16 @@ namespace Welririx.Property
 	using System.Xml.XPath;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using Welririx.Utility;
-	using Welririx.Utility.Exceptions;
-	using Welririx.Security.Authentication;
-	using Welririx.Security.Authorization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.ComponentCode;
-	using Welririx.Core.Component;
 	using Welririx.Core.Data;
-	using Welririx.Core.Query;
-	using Welririx.Core.Group;
 	
 	/// <summary>
 	///A base <c>Welririx.Property.InOutServiceArea</c> object
 	/// </summary>
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public abstract class InOutServiceAreaBase: Welririx.Core.ComponentCode.ComponentCode, Welririx.Property.IInOutServiceAreaBase
+	public abstract class InOutServiceAreaBase: Welririx.Core.ComponentCode, Welririx.Property.IInOutServiceAreaBase
 	{
 		#region Instance Data
 		protected static SchemaTable m_SchemaTable;
@@ -526,7 +518,7 @@ namespace Welririx.Property
 	#region Data Structure
 	[Serializable]
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public class InOutServiceAreaBaseData : ComponentCodeData< InOutServiceAreaBaseData >
+	public class InOutServiceAreaBaseData : ComponentCodeData< InOutServiceAreaBaseData >, IComponentCodeData
 	{	
         /// <summary>
         /// Default class constructor

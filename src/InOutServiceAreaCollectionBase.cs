@@ -2,12 +2,9 @@ namespace Welririx.Property
 {
 	using System;
 	using Welririx.Core;
-	using Welririx.Core.Interfaces;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Extensions;
 	using Welririx.Core.Business;
-	using Welririx.Core.Search.Script;
 	using System.Globalization;
 	using System.Security.Permissions;
 	using System.Xml.Serialization;

@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.CoreObjects;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 namespace Welririx.Property

@@ -4,9 +4,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Serializers;
 
 namespace Welririx.Property
 {

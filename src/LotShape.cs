@@ -5,12 +5,8 @@ using System.ComponentModel;
 using System.Data.OleDb;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Configuration;
-using Welririx.Core.Attachments;
 
 using Welririx.Property;
 

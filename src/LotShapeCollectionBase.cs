@@ -1,21 +1,14 @@
 #region Using Directives
 
 using System;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Data.OleDb;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Configuration;
-using Welririx.Core.Attachments;
-using Welririx.CoreObjects;
-using Welririx.CoreObjects.Activity;
 using Welririx.Property;
 
 #endregion

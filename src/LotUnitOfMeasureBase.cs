@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using System.Resources;
-using Welririx.Core.Localization;
 namespace Welririx.Property
 {
 	/// <summary>
@@ -151,6 +150,15 @@ namespace Welririx.Property
 
 		#region Properties
 		private LotUnitOfMeasureBaseData _lotUnitOfMeasureBaseData = new LotUnitOfMeasureBaseData();		
+		// The columns as ILotUnitOfMeasureBase names them.
+		public string ADDBY { get { return (string)GetDataValue("ADDBY"); } set { SetDataValue("ADDBY", value); } }
+		public DateTime ADDDTTM { get { return (DateTime)GetDataValue("ADDDTTM"); } set { SetDataValue("ADDDTTM", value); } }
+		public string MODBY { get { return (string)GetDataValue("MODBY"); } set { SetDataValue("MODBY", value); } }
+		public DateTime MODDTTM { get { return (DateTime)GetDataValue("MODDTTM"); } set { SetDataValue("MODDTTM", value); } }
+		public DateTime EFFDATE { get { return (DateTime)GetDataValue("EFFDATE"); } set { SetDataValue("EFFDATE", value); } }
+		public DateTime EXPDATE { get { return (DateTime)GetDataValue("EXPDATE"); } set { SetDataValue("EXPDATE", value); } }
+		public string CODE { get { return (string)GetDataValue("CODE"); } set { SetDataValue("CODE", value); } }
+		public string DESCRIPT { get { return (string)GetDataValue("DESCRIPT"); } set { SetDataValue("DESCRIPT", value); } }
 		#endregion
 
 		#region CheckRequired / CheckConstraints

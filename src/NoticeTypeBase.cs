@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core.Data;
-using Welririx.Core.DataAccess;
 using Welririx.Core;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;

@@ -9,7 +9,6 @@ namespace Welririx.Property
 	using Welririx.Core.Attributes;
 	using Welririx.Core;
 	using Welririx.Property;
-	using Welririx.CoreObjects;
 
 	/// <summary>
 	///Component class for ParcelEasementType.

@@ -5,15 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SQL;
-using Welririx.Core.EventNotification;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
-using Welririx.Core.Compiler;
-using Welririx.Core.Units;
-using Welririx.Core.ExpressionManification;
-using Welririx.Product;
 
 
 namespace Welririx.Property

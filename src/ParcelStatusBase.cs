@@ -3,11 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SQL;
-using Welririx.Core.ExpressionManification;
-using Welririx.Core.Security;
-using Welririx.Core.Validation;
-using Welririx.Product;
 
 
 namespace Welririx.Property

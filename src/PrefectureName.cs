@@ -3,17 +3,11 @@ namespace Welririx.Property
     using System;
 
     using System.ComponentModel;
-    using System.Windows.Forms;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Trace;
-    using Welririx.Core.Util;
-    using Welririx.Core.Logging;
-    using Welririx.Core.Configuration;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Query;
 
     /// <summary>
 	/// <para>

@@ -3,20 +3,14 @@ namespace Welririx.Property
     using System;
 
     using System.ComponentModel;
-    using System.Windows.Forms;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.CodeDom.Compiler;
 
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Trace;
-    using Welririx.Core.Util;
-    using Welririx.Core.Logging;
-    using Welririx.Core.Configuration;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Query;
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class PrefectureNameBase : ComponentCode, IPrefectureNameBase

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.SessionContext;
 ///<summary>
 ///Property use is the way the property is used.  For example office space.
 ///</summary>

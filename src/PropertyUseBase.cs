@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Property

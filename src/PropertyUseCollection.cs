@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.Property
 {

@@ -7,7 +7,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using static Welririx.Core.Business.NullDefault;
 
 namespace Welririx.Property

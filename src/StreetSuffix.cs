@@ -2,10 +2,6 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
-using Welririx.Core.Transactions;
 
 namespace Welririx.Property
 {

@@ -1,9 +1,7 @@
 using System;
-using Welririx.Core.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Attachments;
 
 namespace Welririx.Property
 {

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
 using Welririx.Core.Attributes;
 namespace Welririx.Property
 {

@@ -4,7 +4,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.IO;
+using System.Globalization;
 using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
 using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
@@ -14,7 +18,8 @@ namespace Welririx.Core.Business
 	/// and read from the user's database with parameters.
 	/// </summary>
 	[Serializable]
-	public abstract class Component : IComponent, INotifyPropertyChanged
+	public abstract class Component : IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable,
+		ITransactable, IStateManager, INotifyPropertyChanged
 	{
 		public const long ErrorInvalidValue = 0x6D3B;
 		public const long ErrorRequired = 6001;
@@ -185,15 +190,47 @@ namespace Welririx.Core.Business
 
 		#region Values
 
+		/// <summary>The value of a column of the data store, loaded first when CanAutoLoad allows.</summary>
 		public virtual object GetDataValue(string name)
 		{
-			return null;
+			if (UnderlyingDataStore.GetColumnIndex(name) < 0)
+				return null;
+			if (CanAutoLoad(name))
+				LoadByKey();
+			return UnderlyingDataStore.GetValue(name);
 		}
 
+		/// <summary>
+		/// Sets a column of the data store to a value of its type, marking it dirty when it changes and
+		/// null when it is empty; a new key makes the record unknown again.
+		/// </summary>
 		public virtual Result SetDataValue(string name, object value)
 		{
-			return new Result(ErrorInvalidValue, ResultSeverity.Error,
-				LoadLocalString("Component_ErrorInvalidValue", name, "", Convert.ToString(value)));
+			IComponentData data = UnderlyingDataStore;
+			Type type = data.GetColumnIndex(name) < 0 ? null : data.GetValueType(name);
+			if (type == null || !type.IsInstanceOfType(value))
+				return new Result(ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+					name, type == null ? "" : type.FullName, Convert.ToString(value)));
+			SchemaTable table;
+			bool isKey = GetTheSchemaTable(out table).IsSuccess && table.PrimaryKeyColl.Contains(name.ToUpper());
+			if (!isKey && CanAutoLoad(name))
+				LoadByKey();
+			if (!Equals(value, data.GetValue(name)))
+			{
+				data.SetDirty(name);
+				data.SetValue(name, value);
+				if (isKey)
+				{
+					IsValid = false;
+					IsLoaded = false;
+				}
+				InternalOnPropertyChanged(name, value);
+			}
+			if (IsEmptyValue(value))
+				data.SetNull(name);
+			else
+				data.SetNotNull(name);
+			return Result.Success;
 		}
 
 		/// <summary>Sets the values of a new component; derived classes set theirs, then call this.</summary>
@@ -231,6 +268,51 @@ namespace Welririx.Core.Business
 		/// <summary>Tells the component that holds this one that its key changed; a component held by none has none to tell.</summary>
 		protected virtual void NotifyParent()
 		{
+		}
+
+		#endregion
+
+		#region Xml and disposal
+
+		/// <summary>A component holds no resource of its own: its connection belongs to its user.</summary>
+		public virtual void Dispose()
+		{
+		}
+
+		public XmlSchema GetSchema()
+		{
+			return null;
+		}
+
+		/// <summary>Writes one element per column that has a value.</summary>
+		public virtual void WriteXml(XmlWriter writer)
+		{
+			SchemaTable table;
+			if (GetTheSchemaTable(out table).HasFailed)
+				return;
+			foreach (string name in table.Columns.Keys)
+			{
+				if (!UnderlyingDataStore.IsNull(name))
+					writer.WriteElementString(name, Convert.ToString(UnderlyingDataStore.GetValue(name), CultureInfo.InvariantCulture));
+			}
+		}
+
+		/// <summary>Reads the column elements that WriteXml writes.</summary>
+		public virtual void ReadXml(XmlReader reader)
+		{
+			IComponentData data = UnderlyingDataStore;
+			bool empty = reader.IsEmptyElement;
+			reader.ReadStartElement();
+			if (empty)
+				return;
+			while (reader.IsStartElement())
+			{
+				string name = reader.Name;
+				string text = reader.ReadElementContentAsString();
+				data.SetValue(name, Convert.ChangeType(text, data.GetValueType(name), CultureInfo.InvariantCulture));
+				data.SetNotNull(name);
+			}
+			reader.ReadEndElement();
 		}
 
 		#endregion

@@ -32,12 +32,19 @@ namespace Welririx.Core.Business
 			return field != null ? field.GetValue(this) : ((PropertyInfo)member).GetValue(this, null);
 		}
 
+		public Type GetValueType(string name)
+		{
+			MemberInfo member = FindMember(name);
+			FieldInfo field = member as FieldInfo;
+			return field != null ? field.FieldType : ((PropertyInfo)member).PropertyType;
+		}
+
 		/// <summary>Sets a value, converted to the member's type; null or DBNull sets its NullDefault.</summary>
 		public void SetValue(string name, object value)
 		{
 			MemberInfo member = FindMember(name);
 			FieldInfo field = member as FieldInfo;
-			Type type = field != null ? field.FieldType : ((PropertyInfo)member).PropertyType;
+			Type type = GetValueType(name);
 			if (value == null || value == DBNull.Value)
 				value = NullDefault.For(type);
 			else if (!type.IsInstanceOfType(value))

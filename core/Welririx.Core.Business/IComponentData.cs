@@ -7,6 +7,7 @@ namespace Welririx.Core.Business
 	{
 		int GetColumnIndex(string name);
 		object GetValue(string name);
+		System.Type GetValueType(string name);
 		void SetValue(string name, object value);
 		bool IsDirty(string name);
 		bool IsNull(string name);

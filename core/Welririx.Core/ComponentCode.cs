@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.Core
 {
@@ -27,8 +28,23 @@ namespace Welririx.Core
 		[Serializable]
 		public abstract class ComponentCodeData<T> : ComponentData<T>, IComponentCodeData where T : ComponentCodeData<T>
 		{
+			private static readonly string[] s_Columns = { "ADDBY", "ADDDTTM", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE", "MODBY", "MODDTTM" };
+
 			protected ComponentCodeData(int columnCount) : base(columnCount)
 			{
+				ADDBY = CODE = DESCRIPT = MODBY = NullDefault.StringDefault;
+				ADDDTTM = EFFDATE = EXPDATE = MODDTTM = NullDefault.DateTimeDefault;
+			}
+
+			public override int GetColumnIndex(string name)
+			{
+				return Array.IndexOf(s_Columns, name.ToUpper());
+			}
+
+			protected override void Copy(T from, T to)
+			{
+				foreach (string column in s_Columns)
+					to.SetValue(column, from.GetValue(column));
 			}
 
 			public string ADDBY { get; set; }
@@ -67,6 +83,16 @@ namespace Welririx.Core
 			m_ExpireColumn = expColumn;
 		}
 
+		/// <summary>No expiry date or one on or after today, and no effective date or one on or before today.</summary>
+		public override bool IsEffective
+		{
+			get
+			{
+				return (ExpireDate == NullDefault.DateTimeDefault || ExpireDate.Date >= DateTime.Now.Date)
+					&& (EffectiveDate == NullDefault.DateTimeDefault || EffectiveDate.Date <= DateTime.Now.Date);
+			}
+		}
+
 		public string Code
 		{
 			get { return (string)GetDataValue(m_CodeColumn); }
@@ -89,6 +115,38 @@ namespace Welririx.Core
 		{
 			get { return (DateTime)GetDataValue(m_ExpireColumn); }
 			set { Set(m_ExpireColumn, value); }
+		}
+
+		/// <summary>The SchemaTable of a plain code table of the schema Property: the columns every code table has, keyed by CODE.</summary>
+		protected static SchemaTable NewCodeSchemaTable(string name, string commonId, string moniker)
+		{
+			SchemaTable table = new SchemaTable();
+			table.Name = name;
+			table.Owner = "Property";
+			table.CommonID = commonId;
+			table.ProductFamily = "Property";
+			table.HasNullRec = true;
+			table.Moniker = moniker;
+			table.TableType = TableType.CODE | TableType.FREE_FORM_KEY;
+			string[,] columns = {
+				{ "ADDBY", "AddedBy", "V", "30" }, { "ADDDTTM", "AddedDateTime", "T", "0" },
+				{ "CODE", "Code", "V", "10" }, { "DESCRIPT", "Description", "V", "300" },
+				{ "EFFDATE", "EffectiveDate", "T", "0" }, { "EXPDATE", "ExpireDate", "T", "0" },
+				{ "MODBY", "LastModifiedBy", "V", "30" }, { "MODDTTM", "LastModifiedDateTime", "T", "0" } };
+			for (int i = 0; i < columns.GetLength(0); i++)
+			{
+				SchemaColumn column = new SchemaColumn();
+				column.Name = columns[i, 0];
+				column.CommonID = columns[i, 1];
+				column.DataType = columns[i, 2];
+				column.Length = int.Parse(columns[i, 3]);
+				column.ParentObject = table;
+				column.DefaultValue = "";
+				table.Columns.Add(column.Name, column);
+			}
+			table.Columns["CODE"].Key = "PRIMARY";
+			table.PrimaryKeyColl.Add("CODE");
+			return table;
 		}
 
 		private void Set(string column, object value)

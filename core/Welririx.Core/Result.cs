@@ -59,7 +59,7 @@ namespace Welririx.Core
 
 		public bool IsSuccess
 		{
-			get { return (Severity & ResultSeverity.Error) == 0; }
+			get { return (Severity & ~(ResultSeverity.Information | ResultSeverity.Warning)) == 0; }
 		}
 
 		public bool HasFailed

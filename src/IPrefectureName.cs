@@ -1,0 +1,9 @@
+namespace Welririx.Property
+{
+	/// <summary>
+	/// This interface IPrefectureName is inherits base interface IPrefectureNameBase
+	/// </summary>
+	public interface IPrefectureName : IPrefectureNameBase
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Welririx.Property
+{
+	/// <summary>
+	/// This interface IStreetSuffix is inherits base interface IStreetSuffixBase
+	/// </summary>
+	public interface IStreetSuffix : IStreetSuffixBase
+	{
+	}
+}
