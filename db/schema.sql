@@ -240,3 +240,31 @@ CREATE TABLE property.subdivision (
     PRIMARY KEY (code)
 );
 INSERT INTO property.subdivision (code) VALUES ('');
+
+-- ParcelEasementType (ParcelEasementTypeBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.prcleasetype (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.prcleasetype (code) VALUES ('');
+
+-- ParcelZoning (ParcelZoningBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.prclzonetype (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.prclzonetype (code) VALUES ('');

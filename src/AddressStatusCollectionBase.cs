@@ -242,8 +242,8 @@ namespace Welririx.Property
 						if ((string)value != _addressStatusBaseData.CODE)
 						{
 							_addressStatusBaseData.SetDirty("CODE");
-							m_bIsValid = false;
-							m_bIsLoaded = false;
+							IsValid = false;
+							IsLoaded = false;
 					
 							_addressStatusBaseData.CODE = (string)value;
 
