@@ -44,7 +44,7 @@ namespace Welririx.Core.Business
 		{
 			MemberInfo member = FindMember(name);
 			FieldInfo field = member as FieldInfo;
-			Type type = GetValueType(name);
+			Type type = field != null ? field.FieldType : ((PropertyInfo)member).PropertyType;
 			if (value == null || value == DBNull.Value)
 				value = NullDefault.For(type);
 			else if (!type.IsInstanceOfType(value))
