@@ -268,3 +268,30 @@ CREATE TABLE property.prclzonetype (
     PRIMARY KEY (code)
 );
 INSERT INTO property.prclzonetype (code) VALUES ('');
+-- LandPriceType (LandPriceTypeBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.landpricetype (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.landpricetype (code) VALUES ('');
+
+-- LienResolution (LienResolutionBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.lienresolution (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.lienresolution (code) VALUES ('');

@@ -335,7 +335,7 @@ namespace Welririx.Property {
               _landPriceTypeBaseData.SetNotNull("ADDBY");
             }
           } else {
-            r = new Welririx.Core.Result("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)});
+            r = new Welririx.Core.Result(Welririx.Core.DomainMessage.COM28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
             return r;
           }
           break;
@@ -355,7 +355,7 @@ namespace Welririx.Property {
               _landPriceTypeBaseData.SetNotNull("ADDDTTM");
             }
           } else {
-            r = new Welririx.Core.Result("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)});
+            r = new Welririx.Core.Result(Welririx.Core.DomainMessage.COM28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
             return r;
           }
           break;
@@ -375,7 +375,7 @@ namespace Welririx.Property {
               _landPriceTypeBaseData.SetNotNull("CODE");
             }
           } else {
-            r = new Welririx.Core.Result("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)});
+            r = new Welririx.Core.Result(Welririx.Core.DomainMessage.COM28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
             return r;
           }
           break;
@@ -395,7 +395,7 @@ namespace Welririx.Property {
               _landPriceTypeBaseData.SetNotNull("DESCRIPT");
             }
           } else {
-            r = new Welririx.Core.Result("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)});
+            r = new Welririx.Core.Result(Welririx.Core.DomainMessage.COM28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
             return r;
           }
           break;
@@ -415,7 +415,7 @@ namespace Welririx.Property {
               _landPriceTypeBaseData.SetNotNull("EFFDATE");
             }
           } else {
-            r = new Welririx.Core.Result("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)});
+            r = new Welririx.Core.Result(Welririx.Core.DomainMessage.COM28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
             return r;
           }
           break;
@@ -435,7 +435,7 @@ namespace Welririx.Property {
               _landPriceTypeBaseData.SetNotNull("EXPDATE");
             }
           } else {
-            r = new Welririx.Core.Result("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)});
+            r = new Welririx.Core.Result(Welririx.Core.DomainMessage.COM28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
             return r;
           }
           break;
@@ -455,7 +455,7 @@ namespace Welririx.Property {
               _landPriceTypeBaseData.SetNotNull("MODBY");
             }
           } else {
-            r = new Welririx.Core.Result("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)});
+            r = new Welririx.Core.Result(Welririx.Core.DomainMessage.COM28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
             return r;
           }
           break;
@@ -475,7 +475,7 @@ namespace Welririx.Property {
               _landPriceTypeBaseData.SetNotNull("MODDTTM");
             }
           } else {
-            r = new Welririx.Core.Result("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)});
+            r = new Welririx.Core.Result(Welririx.Core.DomainMessage.COM28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
             return r;
           }
           break;

@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

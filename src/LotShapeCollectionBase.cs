@@ -244,7 +244,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result((int)ResultCoresConstants.COREOBJ, (int)ResultCodes.INVALIDDATA, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -21,7 +21,7 @@ namespace Welririx.Core.Business
 	public abstract class Component : IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable,
 		ITransactable, IStateManager, INotifyPropertyChanged
 	{
-		public const long ErrorInvalidValue = 0x6D3B;
+		public const long ErrorInvalidValue = (long)ErrorCodes.COMPONENT_INVALID_VALUE;
 		public const long ErrorRequired = 6001;
 		public const long ErrorNotLicensed = 6002;
 
