@@ -1,7 +1,9 @@
 -- The PostgreSQL schema of Welririx.Property: one table per component table, in the schema that
 -- the SchemaTable's Owner names. Column types follow the SchemaColumn data types:
--- V varchar(length), N text, T timestamp. A table whose SchemaTable says HasNullRec gets its null
--- record: the row of empty key values.
+-- V varchar(length), N and L text, T timestamp, I int, S smallint, F double precision, C numeric.
+-- A table whose SchemaTable says HasNullRec gets its null record: the row of empty text keys, or of
+-- key 1 for a number (the key an unset link is given). A key column that names a ZEQ_ sequence
+-- draws new keys from it, after the null record.
 CREATE SCHEMA IF NOT EXISTS property;
 
 -- County (CountyBase.GetSchemaTable); HasNullRec: the null record has the empty code.
@@ -295,3 +297,307 @@ CREATE TABLE property.lienresolution (
     PRIMARY KEY (code)
 );
 INSERT INTO property.lienresolution (code) VALUES ('');
+
+-- Attachment (Attachment.GetSchemaTable); HasNullRec
+CREATE TABLE property.attachment (
+    addby        varchar(30),
+    adddttm      timestamp,
+    attchmtkey   int NOT NULL,
+    descript     varchar(300),
+    filename     varchar(255),
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (attchmtkey)
+);
+CREATE SEQUENCE property.zeq_attachment START 2;
+INSERT INTO property.attachment (attchmtkey) VALUES (1);
+
+-- Employee (Employee.GetSchemaTable); HasNullRec
+CREATE TABLE property.employee (
+    empid        varchar(12) NOT NULL,
+    PRIMARY KEY (empid)
+);
+INSERT INTO property.employee (empid) VALUES ('');
+
+-- Incident (Incident.GetSchemaTable)
+CREATE TABLE property.incident (
+    incidentkey  int NOT NULL,
+    prclkey      int,
+    PRIMARY KEY (incidentkey)
+);
+CREATE SEQUENCE property.zeq_incident START 2;
+
+-- ParcelAttachment (ParcelAttachmentBase.GetSchemaTable)
+CREATE TABLE property.attchmtprcl (
+    addby        varchar(30),
+    adddttm      timestamp,
+    attchmtkey   int NOT NULL,
+    defattchmt   varchar(1),
+    modby        varchar(30),
+    moddttm      timestamp,
+    prclkey      int NOT NULL,
+    PRIMARY KEY (attchmtkey, prclkey)
+);
+
+-- Parcel (ParcelBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.parcel (
+    addby        varchar(30),
+    adddttm      timestamp,
+    area         varchar(10),
+    atlaspage    varchar(20),
+    block        varchar(15),
+    commelem     double precision,
+    county       varchar(10),
+    effdate      timestamp,
+    expdate      timestamp,
+    currprcl     varchar(1),
+    lndpricety   varchar(10),
+    modby        varchar(30),
+    moddttm      timestamp,
+    legaldesc    text,
+    legaldesc_search varchar(2000),
+    legalowner   varchar(300),
+    lot          varchar(15),
+    lotdpth      double precision,
+    lotfrontag   double precision,
+    lotshp       varchar(10),
+    lotsz        double precision,
+    lotum        varchar(10),
+    mapno        varchar(14),
+    prclid       varchar(20),
+    prclkey      int NOT NULL,
+    prclname     varchar(50),
+    prclstat     varchar(10),
+    prcltype     varchar(10),
+    planmedia    varchar(20),
+    propnote     varchar(300),
+    range        varchar(10),
+    section      varchar(10),
+    subdiv       varchar(300),
+    subdivcode   varchar(10),
+    subofkey     int,
+    township     varchar(30),
+    version      smallint,
+    PRIMARY KEY (prclkey)
+);
+CREATE SEQUENCE property.zeq_parcel START 2;
+INSERT INTO property.parcel (prclkey) VALUES (1);
+
+-- ParcelDeed (ParcelDeedBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.prcldeed (
+    addby        varchar(30),
+    adddttm      timestamp,
+    comments     text,
+    comments_search varchar(2000),
+    deedbook     varchar(10),
+    deedkey      int NOT NULL,
+    deedpage     varchar(10),
+    exmpsukey    int,
+    conveyance   varchar(1),
+    curdeed      varchar(1),
+    multideed    varchar(1),
+    modby        varchar(30),
+    moddttm      timestamp,
+    prclkey      int,
+    salesamt     numeric,
+    salesdttm    timestamp,
+    PRIMARY KEY (deedkey)
+);
+CREATE SEQUENCE property.zeq_prcldeed START 2;
+INSERT INTO property.prcldeed (deedkey) VALUES (1);
+
+-- ParcelDistrict (ParcelDistrictBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.prcldist (
+    addby        varchar(30),
+    adddttm      timestamp,
+    comments     varchar(300),
+    district     varchar(10),
+    distkey      int NOT NULL,
+    effdate      timestamp,
+    expdate      timestamp,
+    taxflag      varchar(1),
+    modby        varchar(30),
+    moddttm      timestamp,
+    ordinance    varchar(30),
+    prclkey      int,
+    PRIMARY KEY (distkey)
+);
+CREATE SEQUENCE property.zeq_prcldist START 2;
+INSERT INTO property.prcldist (distkey) VALUES (1);
+
+-- ParcelEasement (ParcelEasementBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.prclease (
+    addby        varchar(30),
+    adddttm      timestamp,
+    easeref      varchar(30),
+    affects      text,
+    affects_search varchar(2000),
+    assessedby   varchar(12),
+    assessdttm   timestamp,
+    comments     varchar(300),
+    descript     varchar(300),
+    easekey      int NOT NULL,
+    effdate      timestamp,
+    easementto   varchar(30),
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    ordinance    varchar(30),
+    prclkey      int,
+    easement     varchar(10),
+    PRIMARY KEY (easekey)
+);
+CREATE SEQUENCE property.zeq_prclease START 2;
+INSERT INTO property.prclease (easekey) VALUES (1);
+
+-- ParcelHierarchy (ParcelHierarchyBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.prclhier (
+    addby        varchar(30),
+    adddttm      timestamp,
+    childkey     int,
+    effdate      timestamp,
+    expdate      timestamp,
+    hierkey      int NOT NULL,
+    modby        varchar(30),
+    moddttm      timestamp,
+    parentkey    int,
+    PRIMARY KEY (hierkey)
+);
+CREATE SEQUENCE property.zeq_prclhier START 2;
+INSERT INTO property.prclhier (hierkey) VALUES (1);
+
+-- ParcelImperviousArea (ParcelImperviousAreaBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.parcelimperviousarea (
+    addby        varchar(30),
+    adddttm      timestamp,
+    effectivedate timestamp,
+    imperviousareavalue int,
+    modby        varchar(30),
+    moddttm      timestamp,
+    prclkey      int,
+    parcelimperviousareakey int NOT NULL,
+    PRIMARY KEY (parcelimperviousareakey)
+);
+CREATE SEQUENCE property.zeq_parcelimperviousarea START 2;
+INSERT INTO property.parcelimperviousarea (parcelimperviousareakey) VALUES (1);
+
+-- ParcelLandUse (ParcelLandUseBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.prcluse (
+    addby        varchar(30),
+    adddttm      timestamp,
+    comments     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    proposed     varchar(1),
+    landsize     double precision,
+    landusekey   int NOT NULL,
+    landuse      varchar(10),
+    modby        varchar(30),
+    moddttm      timestamp,
+    ordinance    varchar(30),
+    prclkey      int,
+    PRIMARY KEY (landusekey)
+);
+CREATE SEQUENCE property.zeq_prcluse START 2;
+INSERT INTO property.prcluse (landusekey) VALUES (1);
+
+-- ParcelLog (ParcelLogBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.prcllog (
+    addby        varchar(30),
+    adddttm      timestamp,
+    comments     text,
+    comments_search varchar(2000),
+    modby        varchar(30),
+    moddttm      timestamp,
+    logby        varchar(12),
+    logfrdttm    timestamp,
+    logtodttm    timestamp,
+    prclkey      int,
+    prcllogkey   int NOT NULL,
+    logtype      varchar(10),
+    PRIMARY KEY (prcllogkey)
+);
+CREATE SEQUENCE property.zeq_prcllog START 2;
+INSERT INTO property.prcllog (prcllogkey) VALUES (1);
+
+-- ParcelLogType (ParcelLogType.GetSchemaTable); HasNullRec
+CREATE TABLE property.prcllogtype (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.prcllogtype (code) VALUES ('');
+
+-- ParcelNotice (ParcelNoticeBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.prclnotc (
+    addby        varchar(30),
+    adddttm      timestamp,
+    assessedby   varchar(12),
+    assessdttm   timestamp,
+    comments     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    noticekey    int NOT NULL,
+    ordinance    varchar(30),
+    prclkey      int,
+    notice       varchar(10),
+    PRIMARY KEY (noticekey)
+);
+CREATE SEQUENCE property.zeq_prclnotc START 2;
+INSERT INTO property.prclnotc (noticekey) VALUES (1);
+
+-- ParcelType (ParcelType.GetSchemaTable); HasNullRec
+CREATE TABLE property.prcltype (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.prcltype (code) VALUES ('');
+
+-- ParcelZone (ParcelZoneBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.prclzon (
+    addby        varchar(30),
+    adddttm      timestamp,
+    comments     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    proposed     varchar(1),
+    landsize     double precision,
+    modby        varchar(30),
+    moddttm      timestamp,
+    ordinance    varchar(30),
+    prclkey      int,
+    zoning       varchar(10),
+    zoningkey    int NOT NULL,
+    PRIMARY KEY (zoningkey)
+);
+CREATE SEQUENCE property.zeq_prclzon START 2;
+INSERT INTO property.prclzon (zoningkey) VALUES (1);
+
+-- Township (Township.GetSchemaTable); HasNullRec
+CREATE TABLE property.township (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.township (code) VALUES ('');

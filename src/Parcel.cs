@@ -4,9 +4,7 @@ using System.Collections.Generic;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Resources;
 using Welririx.Core.Business;
-using Welririx.Core.Interface;
 
 namespace Welririx.Property {
 	[Serializable()]

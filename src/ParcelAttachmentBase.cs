@@ -4,11 +4,9 @@ using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System.Runtime.Serialization;
-using Welririx.Core.Business.DataServices;
 using System.Data.SqlClient;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
-using Welririx.Core.Business.Criteria;
 using System.Xml.Serialization;
 
 namespace Welririx.Property

@@ -5,10 +5,8 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.Property
 {

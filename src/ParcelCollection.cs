@@ -1,12 +1,8 @@
 using System;
 using Welririx.Core;
 using System.Runtime.Serialization;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Workflow;
 
 namespace Welririx.Property
 {

@@ -3,14 +3,8 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.CrossReference;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
-using Welririx.Core.Workflow;
-using Welririx.Core.Workflow.Dynamic;
 
-using CO = Welririx.Core.Configuration.Objects;
 
 namespace Welririx.Property
 {

@@ -5,9 +5,7 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Resources;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.Property
 {

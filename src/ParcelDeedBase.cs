@@ -395,7 +395,7 @@ namespace Welririx.Property
 					_parcelDeedBaseData.SetNotNull("PRCLKEY");
 				}
 
-				result = GetChild("Welririx.Property.Parcel", "Parcel", out component, true);
+				result = GetChild("Welririx.Property.Parcel", "Parcel", ref component, true);
 				if (result[0].Code == (long)ParcelBase.ResultCode.ComponentNew)
 				{
 					//parent is new so set selected child's key 

@@ -1,15 +1,12 @@
 using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Resources;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.Property
 {

@@ -1,18 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Utility.SchemaModeler.CodeGenerator;
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.ExpressionQuery;
-using Welririx.Core.Configuration;
-using Welririx.Core.Security;
-using Welririx.CoreObjects.BizRuleManager;
-using Welririx.CoreObjects.Core.BizRuleManager;
-using Welririx.Utility.ComponentRuleEngine.Base;
 
 
 namespace 

@@ -1,14 +1,10 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Utility.Logger;
 
 namespace Welririx.Property
 {

@@ -6,12 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Caching;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.SqlGeneration;
-using Welririx.Core.Logging;
-using Welririx.Core.EventLog;
-using Welririx.Core.Helpers;
 
 namespace Welririx.Property
 {

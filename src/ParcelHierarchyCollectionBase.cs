@@ -5,12 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Caching;
-using Welririx.Core.Resources.Caching;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
-using Welririx.Core.EventLog;
-using Welririx.Core.Helpers;
 
 namespace Welririx.Property
 {

@@ -2,7 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using ComponentBase = Welririx.Core.Business.Component;
 
 namespace Welririx.Property

@@ -1,13 +1,10 @@
 using System;
 using System.Data;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using System.CodeDom.Compiler;
-using Welririx.Core.Utility;
 using System.Xml.Serialization;
 using ComponentBase = Welririx.Core.Business.Component;
 using DataColumn = System.Data.DataColumn;
@@ -50,7 +47,7 @@ namespace Welririx.Property
 
 		public override string SystemLicense { get { return ""; } }
 
-		[ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.NotVisible)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.NotVisible)]
 		public override IComponentData UnderlyingDataStore { get { return _parcelImperviousAreaBaseData; } }
 
 		public override object GetDataValue(string name)

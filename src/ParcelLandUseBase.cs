@@ -9,7 +9,6 @@ namespace Welririx.Property
 	using Welririx.Core.Data;
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
-	using Welririx;
 
 	/// <summary>
 	/// An entity that begins or ends an effective date range. 
@@ -307,7 +306,7 @@ namespace Welririx.Property
 				if (CanAutoLoad(GetType().GetProperty("LandUseType").Name))
 					LoadByKey();
 				Result candrec;
-				IComponent child;
+				IComponent child = null;
 
 				if (m_oData.LANDUSE == NullDefault.StringDefault)
 					{
@@ -315,7 +314,7 @@ namespace Welririx.Property
 						m_oData.SetNotNull("LANDUSE");
 					}
 
-				candrec = GetChild("Welririx.Property.LandUseType", "LandUseType", out child, true);
+				candrec = GetChild("Welririx.Property.LandUseType", "LandUseType", ref child, true);
 				if (candrec[0].Code == (long)BusinessApi.EComponentStatus.PendingNew)
 				{
 					((ILandUseType)child).Code = m_oData.LANDUSE;
@@ -411,7 +410,7 @@ namespace Welririx.Property
 				if (CanAutoLoad(GetType().GetProperty("Parcel").Name))
 					LoadByKey();
 				Result candrec;
-				IComponent child;
+				IComponent child = null;
 
 				if (m_oData.PRCLKEY == NullDefault.IntDefault)
 					{
@@ -419,7 +418,7 @@ namespace Welririx.Property
 						m_oData.SetNotNull("PRCLKEY");
 					}
 
-				candrec = GetChild("Welririx.Property.Parcel", "Parcel", out child, true);
+				candrec = GetChild("Welririx.Property.Parcel", "Parcel", ref child, true);
 				if (candrec[0].Code == (long)BusinessApi.EComponentStatus.PendingNew)
 				{
 					((IParcel)child).ParcelKey = m_oData.PRCLKEY;

@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Property

@@ -4,13 +4,11 @@ namespace Welririx.Property
 {
 
 	using System;
-	using System.ComponentModel;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Attachments;
 	using Welririx.Resources;
 
 	/// <summary>

@@ -5,7 +5,6 @@ namespace Welririx.Property {
 
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Business;	
 
 	#region ParcelZoneCollection

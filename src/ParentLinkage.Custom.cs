@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Security;

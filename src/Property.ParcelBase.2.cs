@@ -66,7 +66,7 @@ namespace Welririx.Property
 					_parcelBaseData.SetNotNull("AREA");
 				}
 				
-				result = GetChild("Welririx.Property.Area", "Area", out cmp, true);
+				result = GetChild("Welririx.Property.Area", "Area", ref cmp, true);
 				
 				if (result[0].Code == GlobalConstants.OBJECTNOTINITIALIZED)
 				{
@@ -239,7 +239,7 @@ namespace Welririx.Property
 					_parcelBaseData.SetNotNull("COUNTY");
 				}
 				
-				result = GetChild("Welririx.Property.County", "County", out cmp, true);
+				result = GetChild("Welririx.Property.County", "County", ref cmp, true);
 				
 				if (result[0].Code == GlobalConstants.OBJECTNOTINITIALIZED)
 				{
@@ -412,7 +412,7 @@ namespace Welririx.Property
 					_parcelBaseData.SetNotNull("LNDPRICETY");
 				}
 				
-				result = GetChild("Welririx.Property.LandPriceType", "LandPriceType", out cmp, true);
+				result = GetChild("Welririx.Property.LandPriceType", "LandPriceType", ref cmp, true);
 				
 				if (result[0].Code == GlobalConstants.OBJECTNOTINITIALIZED)
 				{
@@ -659,7 +659,7 @@ namespace Welririx.Property
 					_parcelBaseData.SetNotNull("LOTSHP");
 				}
 				
-				result = GetChild("Welririx.Property.LotShape", "LotShape", out cmp, true);
+				result = GetChild("Welririx.Property.LotShape", "LotShape", ref cmp, true);
 				
 				if (result[0].Code == GlobalConstants.OBJECTNOTINITIALIZED)
 				{
@@ -758,7 +758,7 @@ namespace Welririx.Property
 					_parcelBaseData.SetNotNull("LOTUM");
 				}
 				
-				result = GetChild("Welririx.Property.LotUnitOfMeasure", "LotUnitOfMeasure", out cmp, true);
+				result = GetChild("Welririx.Property.LotUnitOfMeasure", "LotUnitOfMeasure", ref cmp, true);
 				
 				if (result[0].Code == GlobalConstants.OBJECTNOTINITIALIZED)
 				{
@@ -1187,7 +1187,7 @@ namespace Welririx.Property
 					_parcelBaseData.SetNotNull("PRCLSTAT");
 				}
 				
-				result = GetChild("Welririx.Property.ParcelStatus", "ParcelStatus", out cmp, true);
+				result = GetChild("Welririx.Property.ParcelStatus", "ParcelStatus", ref cmp, true);
 				
 				if (result[0].Code == GlobalConstants.OBJECTNOTINITIALIZED)
 				{
@@ -1249,7 +1249,7 @@ namespace Welririx.Property
 					_parcelBaseData.SetNotNull("PRCLTYPE");
 				}
 				
-				result = GetChild("Welririx.Property.ParcelType", "ParcelType", out cmp, true);
+				result = GetChild("Welririx.Property.ParcelType", "ParcelType", ref cmp, true);
 				
 				if (result[0].Code == GlobalConstants.OBJECTNOTINITIALIZED)
 				{
@@ -1528,7 +1528,7 @@ namespace Welririx.Property
 					_parcelBaseData.SetNotNull("SUBDIVCODE");
 				}
 				
-				result = GetChild("Welririx.Property.SubDivision", "SubDivisionCode", out cmp, true);
+				result = GetChild("Welririx.Property.SubDivision", "SubDivisionCode", ref cmp, true);
 				
 				if (result[0].Code == GlobalConstants.OBJECTNOTINITIALIZED)
 				{
@@ -1590,7 +1590,7 @@ namespace Welririx.Property
 					_parcelBaseData.SetNotNull("SUBOFKEY");
 				}
 				
-				result = GetChild("Welririx.Property.Parcel", "SubunitOf", out cmp, true);
+				result = GetChild("Welririx.Property.Parcel", "SubunitOf", ref cmp, true);
 				
 				if (result[0].Code == GlobalConstants.OBJECTNOTINITIALIZED)
 				{
@@ -1652,7 +1652,7 @@ namespace Welririx.Property
 					_parcelBaseData.SetNotNull("TOWNSHIP");
 				}
 				
-				result = GetChild("Welririx.Property.Township", "Township", out cmp, true);
+				result = GetChild("Welririx.Property.Township", "Township", ref cmp, true);
 				
 				if (result[0].Code == GlobalConstants.OBJECTNOTINITIALIZED)
 				{

@@ -1,6 +1,5 @@
 namespace Welririx.Property
 {
-    using Welririx;
     using Welririx.Core;
 
     public abstract partial class ParcelHierarchyBase

@@ -1,6 +1,5 @@
 namespace Welririx.Property
 {
-    using Welririx;
     using Welririx.Core;
     using System;
 

@@ -1,6 +1,5 @@
 namespace Welririx.Property
 {
-    using Welririx;
     using Welririx.Core;
     using Welririx.Core.Business;
     using System;

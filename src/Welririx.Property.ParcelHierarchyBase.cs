@@ -1,11 +1,9 @@
 namespace Welririx.Property
 {
-    using Welririx;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Validators;
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;

@@ -25,7 +25,30 @@ namespace Welririx.Core.Business
 		public const long ErrorRequired = 6001;
 		public const long ErrorNotLicensed = 6002;
 
+		public const long ErrorInvalidRecord = 6003;
+		public const long ErrorNotEffective = 6004;
+
+		/// <summary>The result codes of components, as the generated components name them.</summary>
+		public static class ResultCode
+		{
+			/// <summary>GetChild made the child afresh: its caller gives it its key.</summary>
+			public const long ComponentNew = 30;
+			public const long ComponentErrorRequired = ErrorRequired;
+			public const long Component_ErrorRequired = ErrorRequired;
+			public const long ComponentInvalidValue = ErrorInvalidValue;
+			public const long Component_ErrorInvalidValue = ErrorInvalidValue;
+			public const long ComponentErrorInvalidRecord = ErrorInvalidRecord;
+			public const long Component_ErrorInvalidRecord = ErrorInvalidRecord;
+			public const long ComponentErrorNotEffective = ErrorNotEffective;
+			public const long Component_ErrorNotEffective = ErrorNotEffective;
+		}
+
 		private static Dictionary<string, string> s_Messages;
+
+		// The lookup children and child collections, by the role they play for this component.
+		private readonly Dictionary<string, IComponent> m_Children = new Dictionary<string, IComponent>();
+
+		protected string m_sTableName;
 
 		protected Component()
 		{
@@ -50,6 +73,30 @@ namespace Welririx.Core.Business
 		public bool IsLoaded { get; set; }
 
 		public abstract IComponentData UnderlyingDataStore { get; }
+
+		/// <summary>The columns that are this component's key.</summary>
+		public List<DBRef> KeyColumns { get; } = new List<DBRef>();
+
+		/// <summary>The columns that identify this component to its users, for LoadByID.</summary>
+		public List<DBRef> IDColumns { get; } = new List<DBRef>();
+
+		/// <summary>The columns of this component that hold the key of its parent.</summary>
+		public List<DBParentLinkage> ParentLinkages { get; } = new List<DBParentLinkage>();
+
+		/// <summary>What the component's running command is doing.</summary>
+		public ComponentProcessStatus ComponentStatus { get; protected set; }
+
+		/// <summary>Whether this component stands for the null record of its table: every key blank, or 1 for a number.</summary>
+		public bool IsNullRec
+		{
+			get
+			{
+				SchemaTable table;
+				if (GetTheSchemaTable(out table).HasFailed || !table.HasNullRec)
+					return false;
+				return table.PrimaryKeyColl.TrueForAll(key => IsNullRecValue(UnderlyingDataStore.GetValue(key)));
+			}
+		}
 
 		/// <summary>The licence this component needs: "" or "Unrestricted" needs none.</summary>
 		public abstract string SystemLicense { get; }
@@ -120,11 +167,59 @@ namespace Welririx.Core.Business
 			return Fill(rows.Rows[0]);
 		}
 
+		/// <summary>Loads the first record whose identifying values match this component's.</summary>
+		public virtual Result LoadByID()
+		{
+			SchemaTable table;
+			Result result = Prepare(out table);
+			if (result.HasFailed)
+				return result;
+			DBOperativeCollection where = new DBOperativeCollection();
+			AddUniquePropertiesToWhereClause(where);
+			DataTable rows;
+			using (DbCommand command = Provider.CreateCommand(""))
+			{
+				command.CommandText = "SELECT * FROM " + table.QualifiedName + " WHERE " + where.ToSql(table, command) +
+					" ORDER BY " + string.Join(", ", table.PrimaryKeyColl);
+				rows = Provider.Fill(command);
+			}
+			IsValid = true;
+			if (rows.Rows.Count == 0)
+			{
+				IsLoaded = false;
+				return Result.NoDataFound;
+			}
+			return Fill(rows.Rows[0]);
+		}
+
+		/// <summary>Adds the conditions LoadByID looks for: the identifying columns' values.</summary>
+		protected virtual void AddUniquePropertiesToWhereClause(DBOperativeCollection where)
+		{
+			SchemaTable table = GetTheSchemaTable();
+			foreach (DBRef id in IDColumns)
+				where.Add(new IDOperativeByCommonID(table.ProductFamily, table.CommonID + "." + table.Columns[id.Column].CommonID,
+					ComparisonOperator.Equal, UnderlyingDataStore.GetValue(id.Column)));
+		}
+
+		/// <summary>Loads by the first identifying column, set to the value.</summary>
+		public virtual Result LoadWithPartialID(object value)
+		{
+			UnderlyingDataStore.SetValue(IDColumns[0].Column, value);
+			UnderlyingDataStore.SetNotNull(IDColumns[0].Column);
+			return LoadByID();
+		}
+
 		/// <summary>Inserts this component's record, after its checks, stamped with who and when.</summary>
 		protected virtual Result AddInternal()
 		{
 			SchemaTable table;
-			Result result = PrepareWrite(out table, "ADDBY", "ADDDTTM");
+			ComponentStatus = ComponentProcessStatus.Adding;
+			Result result = Prepare(out table);
+			if (result.IsSuccess)
+				DrawKeys(table);
+			if (result.IsSuccess)
+				result = PrepareWrite(out table, "ADDBY", "ADDDTTM");
+			ComponentStatus = ComponentProcessStatus.None;
 			if (result.HasFailed)
 				return result;
 			using (DbCommand command = Provider.CreateCommand(""))
@@ -173,7 +268,9 @@ namespace Welririx.Core.Business
 		protected virtual Result DeleteInternal()
 		{
 			SchemaTable table;
+			ComponentStatus = ComponentProcessStatus.Deleting;
 			Result result = Prepare(out table);
+			ComponentStatus = ComponentProcessStatus.None;
 			if (result.HasFailed)
 				return result;
 			int rows;
@@ -233,6 +330,66 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
+		/// <summary>Takes the values of another component of the same data store; its keys only when asked.</summary>
+		public virtual Result CopyFrom(IComponent source, bool copyKeys)
+		{
+			SchemaTable table = GetTheSchemaTable();
+			IComponentData from = ((Component)source).UnderlyingDataStore;
+			foreach (SchemaColumn column in table.Columns)
+			{
+				if (!copyKeys && column.IsPrimary)
+					continue;
+				UnderlyingDataStore.SetValue(column.Name, from.GetValue(column.Name));
+				if (from.IsNull(column.Name))
+					UnderlyingDataStore.SetNull(column.Name);
+				else
+					UnderlyingDataStore.SetNotNull(column.Name);
+				UnderlyingDataStore.SetDirty(column.Name);
+			}
+			return Result.Success;
+		}
+
+		#endregion
+
+		#region Children
+
+		/// <summary>
+		/// The child that plays the role for this component: a lookup of a foreign key column or a
+		/// child collection. Made afresh (result code 30, for the caller to give it its key) when
+		/// the role has none yet.
+		/// </summary>
+		protected Result GetChild(string moniker, string role, ref IComponent child, bool lookup = true)
+		{
+			if (m_Children.TryGetValue(role, out child))
+				return Result.Success;
+			child = ServerApplication.NewComponent(moniker, UserInfo);
+			m_Children[role] = child;
+			return new Result(ResultCode.ComponentNew, ResultSeverity.Information, "");
+		}
+
+		/// <summary>The child collection of that role, as GetChild.</summary>
+		protected Result GetChild(string moniker, string role, out IComponent child)
+		{
+			child = null;
+			return GetChild(moniker, role, ref child, false);
+		}
+
+		/// <summary>Makes the component the child of that role.</summary>
+		protected void SetChild(string moniker, string role, IComponent child)
+		{
+			m_Children[role] = child;
+		}
+
+		/// <summary>Forgets the child of that role.</summary>
+		protected void RemoveChild(string moniker, string role)
+		{
+			m_Children.Remove(role);
+		}
+
+		#endregion
+
+		#region Values
+
 		/// <summary>Sets the values of a new component; derived classes set theirs, then call this.</summary>
 		public virtual void SetDefaultValues()
 		{
@@ -251,11 +408,33 @@ namespace Welririx.Core.Business
 				table.PrimaryKeyColl.TrueForAll(key => !UnderlyingDataStore.IsNull(key));
 		}
 
+		protected bool IsDirty(string name)
+		{
+			return UnderlyingDataStore.IsDirty(name);
+		}
+
+		protected bool IsNull(string name)
+		{
+			return UnderlyingDataStore.IsNull(name);
+		}
+
 		public static bool IsEmptyValue(object value)
 		{
 			return value == null || value == DBNull.Value ||
 				(value is string && (string)value == NullDefault.StringDefault) ||
-				(value is DateTime && (DateTime)value == NullDefault.DateTimeDefault);
+				(value is DateTime && (DateTime)value == NullDefault.DateTimeDefault) ||
+				(value is int && (int)value == NullDefault.IntDefault) ||
+				(value is short && (short)value == NullDefault.ShortDefault) ||
+				(value is double && (double)value == NullDefault.DoubleDefault) ||
+				(value is decimal && (decimal)value == NullDefault.DecimalDefault);
+		}
+
+		/// <summary>Whether a key value is the null record's: blank text, or 1 for a number (the key an unset link is given).</summary>
+		protected static bool IsNullRecValue(object value)
+		{
+			if (value is string)
+				return ((string)value).Trim().Length == 0;
+			return value is int && (int)value == 1;
 		}
 
 		protected void InternalOnPropertyChanged(string name, object value)
@@ -321,6 +500,16 @@ namespace Welririx.Core.Business
 
 		protected abstract Result GetTheSchemaTable(out SchemaTable oTable);
 
+		/// <summary>The schema of this component's table.</summary>
+		public SchemaTable GetTheSchemaTable()
+		{
+			SchemaTable table;
+			Result result = GetTheSchemaTable(out table);
+			if (result.HasFailed)
+				throw new ResultException(result);
+			return table;
+		}
+
 		/// <summary>Adds the columns of the table a derived component's table extends; a plain table has none.</summary>
 		protected virtual Result AppendParentClassColumnsToSchema(ref SchemaTable oTable)
 		{
@@ -347,6 +536,35 @@ namespace Welririx.Core.Business
 		protected virtual Result CheckChildrenInDatabase()
 		{
 			return Result.Success;
+		}
+
+		/// <summary>Refuses the component when a key column has no value, as a child it is linked by.</summary>
+		public virtual Result CheckRequiredIDs()
+		{
+			Result result = Result.Success;
+			SchemaTable table = GetTheSchemaTable();
+			foreach (string key in table.PrimaryKeyColl)
+			{
+				if (UnderlyingDataStore.IsNull(key))
+					result.Add(new Result(ErrorRequired, ResultSeverity.Error,
+						LoadLocalString("Component_ErrorRequired", table.Columns[key].CommonID, table.CommonID)));
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Whether the record this component names is in the database: the null record always is,
+		/// a loaded one was; any other is loaded by its key.
+		/// </summary>
+		public virtual Result CheckInDatabase()
+		{
+			if (IsNullRec || IsLoaded)
+				return Result.Success;
+			Result result = LoadByKey();
+			if (result.IsNoDataFound)
+				return new Result(ErrorInvalidRecord, ResultSeverity.Error,
+					LoadLocalString("Component_ErrorInvalidRecord", GetTheSchemaTable().CommonID));
+			return result;
 		}
 
 		#endregion
@@ -423,6 +641,27 @@ namespace Welririx.Core.Business
 				Stamp(table, whenColumn, DateTime.Now);
 			}
 			return result;
+		}
+
+		// Gives each key column that draws from a sequence and has no value yet the sequence's next value.
+		private void DrawKeys(SchemaTable table)
+		{
+			foreach (string key in table.PrimaryKeyColl)
+			{
+				SchemaColumn column = table.Columns[key];
+				if (!column.isSelfIncrementingKey || !IsEmptyValue(UnderlyingDataStore.GetValue(key)))
+					continue;
+				using (DbCommand command = Provider.CreateCommand("SELECT nextval(@p0)"))
+				{
+					DbParameter parameter = command.CreateParameter();
+					parameter.ParameterName = "p0";
+					parameter.Value = (table.Owner + "." + column.RefTable).ToLower();
+					command.Parameters.Add(parameter);
+					UnderlyingDataStore.SetValue(key, Convert.ChangeType(command.ExecuteScalar(), UnderlyingDataStore.GetValueType(key)));
+				}
+				UnderlyingDataStore.SetNotNull(key);
+				UnderlyingDataStore.SetDirty(key);
+			}
 		}
 
 		private void Stamp(SchemaTable table, string name, object value)

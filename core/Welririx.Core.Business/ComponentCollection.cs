@@ -16,41 +16,90 @@ namespace Welririx.Core.Business
 	[Serializable]
 	public abstract class ComponentCollection : Component, IComponentCollection
 	{
-		protected string m_sTableName;
 		private readonly List<IComponent> m_Items = new List<IComponent>();
+		// The items Add(item) took, which Add() saves.
+		private readonly List<IComponent> m_Added = new List<IComponent>();
 
 		protected ComponentCollection()
 		{
-			KeyColumns = new List<DBRef>();
 		}
 
 		protected ComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
-			KeyColumns = new List<DBRef>();
 		}
-
-		/// <summary>The key columns of the child table, which order the loaded children.</summary>
-		public List<DBRef> KeyColumns { get; private set; }
 
 		/// <summary>The moniker of the components this collection holds.</summary>
 		protected abstract string ChildMoniker { get; }
 
 		public int Count
 		{
-			get { return m_Items.Count; }
+			get { LoadOnce(); return m_Items.Count; }
 		}
 
 		public IComponent this[int index]
 		{
-			get { return m_Items[index]; }
+			get { LoadOnce(); return m_Items[index]; }
 		}
 
 		public IEnumerator GetEnumerator()
 		{
+			LoadOnce();
 			return m_Items.GetEnumerator();
 		}
 
+		// A collection read before it was loaded loads itself.
+		private void LoadOnce()
+		{
+			if (!IsLoaded && UserInfo != null)
+				Load();
+		}
+
+		/// <summary>Whether Add(item) links the item to the collection's parent through the item's parent columns.</summary>
+		public bool UseParentLineage { get; set; } = true;
+
+		/// <summary>
+		/// Takes a new item into the collection, linked to the collection's parent through the
+		/// item's parent columns when UseParentLineage; Add() saves it.
+		/// </summary>
+		public virtual Result Add(IComponent item)
+		{
+			foreach (DBParentLinkage linkage in UseParentLineage ? ((Component)item).ParentLinkages : new List<DBParentLinkage>())
+			{
+				if (UnderlyingDataStore.GetColumnIndex(linkage.Column) >= 0 && !UnderlyingDataStore.IsNull(linkage.Column))
+				{
+					Result result = item.SetDataValue(linkage.Column, UnderlyingDataStore.GetValue(linkage.Column));
+					if (result.HasFailed)
+						return result;
+				}
+			}
+			m_Added.Add(item);
+			return Result.Success;
+		}
+
+		/// <summary>Saves the items Add(item) took, in one transaction.</summary>
+		public override Result Add()
+		{
+			Result result = BeginTransaction("ComponentCollection.Add");
+			if (result.HasFailed)
+				return result;
+			foreach (IComponent item in m_Added)
+			{
+				result.Add(item.Add());
+				if (result.HasFailed)
+					return result.Add(RollBackTransaction("ComponentCollection.Add"));
+			}
+			m_Items.AddRange(m_Added);
+			m_Added.Clear();
+			return result.Add(CommitTransaction("ComponentCollection.Add"));
+		}
+
 		public virtual Result Load()
+		{
+			return Load(new DBOperativeCollection());
+		}
+
+		/// <summary>Loads the items that meet the collection's filter values and the conditions.</summary>
+		public virtual Result Load(DBOperativeCollection where)
 		{
 			SchemaTable table;
 			Result result = Prepare(out table);
@@ -66,6 +115,8 @@ namespace Welririx.Core.Business
 					if (!UnderlyingDataStore.IsNull(name))
 						filters.Add(name + " = " + Parameter(command, name));
 				}
+				if (where.Count > 0)
+					filters.Add(where.ToSql(table, command));
 				command.CommandText = "SELECT * FROM " + table.QualifiedName +
 					(filters.Count == 0 ? "" : " WHERE " + string.Join(" AND ", filters)) +
 					(KeyColumns.Count == 0 ? "" : " ORDER BY " + string.Join(", ", KeyColumns.ConvertAll(key => key.Column)));

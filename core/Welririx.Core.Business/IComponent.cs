@@ -1,9 +1,11 @@
+using Welririx.Core.Data;
+
 namespace Welririx.Core.Business
 {
 	/// <summary>
 	/// What every component offers its callers: its values by name and its database commands.
 	/// </summary>
-	public interface IComponent
+	public interface IComponent : IReadOnlyComponent
 	{
 		UserInfo UserInfo { get; set; }
 		bool IsEffective { get; }
@@ -13,5 +15,10 @@ namespace Welririx.Core.Business
 		Result Add();
 		Result Update();
 		Result Delete();
+		bool IsNullRec { get; }
+		Result CheckRequiredIDs();
+		Result CheckInDatabase();
+		Result CopyFrom(IComponent source, bool copyKeys);
+		SchemaTable GetTheSchemaTable();
 	}
 }

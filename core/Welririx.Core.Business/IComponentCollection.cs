@@ -10,5 +10,6 @@ namespace Welririx.Core.Business
 		int Count { get; }
 		IComponent this[int index] { get; }
 		Result Load();
+		Result Add(IComponent item);
 	}
 }

@@ -5,5 +5,6 @@ namespace Welririx.Core.Business
 	/// </summary>
 	public interface IReadOnlyComponent
 	{
+		bool IsLoaded { get; }
 	}
 }

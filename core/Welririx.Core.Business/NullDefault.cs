@@ -9,6 +9,10 @@ namespace Welririx.Core.Business
 	{
 		public static readonly string StringDefault = "";
 		public static readonly DateTime DateTimeDefault = DateTime.MinValue;
+		public static readonly int IntDefault = 0;
+		public static readonly short ShortDefault = 0;
+		public static readonly double DoubleDefault = 0;
+		public static readonly decimal DecimalDefault = 0;
 
 		/// <summary>The NULL value of a data store member of that type.</summary>
 		internal static object For(Type type)

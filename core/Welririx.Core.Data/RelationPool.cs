@@ -1,9 +1,11 @@
+using System.Collections.Generic;
+
 namespace Welririx.Core.Data
 {
 	/// <summary>
-	/// The foreign-key relations of a component's table, as GetFKRelationships fills them.
+	/// The foreign-key relations of the components' tables, by relation name.
 	/// </summary>
-	public class RelationPool
+	public class RelationPool : Dictionary<string, CRelation>
 	{
 	}
 }

@@ -16,5 +16,21 @@ namespace Welririx.Core.Data
 		public string DefaultValue { get; set; }
 		public bool HasCheckConstraint { get; set; }
 		public string Key { get; set; }
+		/// <summary>The sequence new keys of this column are drawn from (ZEQ_...).</summary>
+		public string RefTable { get; set; }
+		/// <summary>The table this column refers to, as Owner.TABLE.</summary>
+		public string FKey { get; set; }
+		public string FKeyAsCommonID { get; set; }
+		public string FKeyColName { get; set; }
+
+		public bool IsPrimary
+		{
+			get { return ParentObject != null && ParentObject.PrimaryKeyColl.Contains(Name); }
+		}
+
+		public bool isSelfIncrementingKey
+		{
+			get { return !string.IsNullOrEmpty(RefTable); }
+		}
 	}
 }

@@ -11,8 +11,9 @@ namespace Welririx.Core.Data
 	{
 		public SchemaTable()
 		{
-			Columns = new Dictionary<string, SchemaColumn>(StringComparer.OrdinalIgnoreCase);
+			Columns = new SchemaColumnCollection();
 			PrimaryKeyColl = new List<string>();
+			UniqueConstraintColl = new List<string>();
 		}
 
 		public string Name { get; set; }
@@ -22,8 +23,10 @@ namespace Welririx.Core.Data
 		public bool HasNullRec { get; set; }
 		public string Moniker { get; set; }
 		public TableType TableType { get; set; }
-		public Dictionary<string, SchemaColumn> Columns { get; private set; }
+		public SchemaColumnCollection Columns { get; private set; }
 		public List<string> PrimaryKeyColl { get; private set; }
+		/// <summary>The common IDs of the columns whose values together are unique in the table.</summary>
+		public List<string> UniqueConstraintColl { get; private set; }
 
 		/// <summary>The table's name as SQL names it: owner.name.</summary>
 		public string QualifiedName

@@ -20,6 +20,8 @@ namespace Welririx.Core
 		Error = 4,
 		ERROR = Error,
 		Severity = Error,
+		Severity2 = Error,
+		Severity25 = Error,
 		ErrorWarning = Error | Warning,
 		ValidationError = 8,
 		Severe = 16,

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.Core
 {
@@ -10,6 +11,9 @@ namespace Welririx.Core
 	/// </summary>
 	public static class ServerApplication
 	{
+		/// <summary>No component has the moniker asked for.</summary>
+		public const long ErrorNoComponent = 6011;
+
 		public const string DefaultConnectionString = "Host=localhost;Database=welririx;Username=postgres;Password=postgres";
 
 		private static readonly Dictionary<string, Type> s_Monikers = new Dictionary<string, Type>();
@@ -37,6 +41,30 @@ namespace Welririx.Core
 			IComponent component = (IComponent)Activator.CreateInstance(type);
 			component.UserInfo = user;
 			return component;
+		}
+
+		/// <summary>A new component of the one class of the program that implements the interface, with no user yet.</summary>
+		public static T NewComponent<T>() where T : class, IComponent
+		{
+			Type type = Array.Find(typeof(ServerApplication).Assembly.GetTypes(),
+				candidate => !candidate.IsAbstract && !candidate.IsInterface && typeof(T).IsAssignableFrom(candidate));
+			return (T)Activator.CreateInstance(type);
+		}
+
+		/// <summary>
+		/// Loads the agency's extension component of that moniker which belongs to the component:
+		/// its parent columns take the component's values, then it (or the collection) loads.
+		/// </summary>
+		public static Result LoadPersonalizedComponent(string moniker, IComponent owner, out IEnhancedComponent component)
+		{
+			component = null;
+			if (typeof(ServerApplication).Assembly.GetType(moniker) == null)
+				return new Result(ErrorNoComponent, ResultSeverity.Error, "No component has the moniker " + moniker);
+			component = (IEnhancedComponent)NewComponent(moniker, owner.UserInfo);
+			foreach (DBParentLinkage linkage in ((Component)component).ParentLinkages)
+				component.SetDataValue(linkage.Column, owner.GetDataValue(linkage.ParentColumn));
+			IComponentCollection collection = component as IComponentCollection;
+			return collection != null ? collection.Load() : component.LoadByKey();
 		}
 
 		public static DateTime GetDateToday()

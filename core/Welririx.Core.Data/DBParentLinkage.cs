@@ -1,0 +1,19 @@
+namespace Welririx.Core.Data
+{
+	/// <summary>
+	/// A column of a child's table that holds the key column of its parent's table.
+	/// </summary>
+	public class DBParentLinkage
+	{
+		public DBParentLinkage(string column, string parentColumn, string parentTable)
+		{
+			Column = column;
+			ParentColumn = parentColumn;
+			ParentTable = parentTable;
+		}
+
+		public string Column { get; private set; }
+		public string ParentColumn { get; private set; }
+		public string ParentTable { get; private set; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace Welririx.Property
+{
+	/// <summary>
+	/// This interface IParcelContactLinkCollection is inherits base interface IParcelContactLinkCollectionBase
+	/// </summary>
+	public interface IParcelContactLinkCollection : IParcelContactLinkCollectionBase
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Welririx.Property
+{
+	/// <summary>
+	/// This interface IParcelEasement is inherits base interface IParcelEasementBase
+	/// </summary>
+	public interface IParcelEasement : IParcelEasementBase
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Welririx.Property
+{
+	/// <summary>
+	/// This interface IParcelImperviousAreaCollection is inherits base interface IParcelImperviousAreaCollectionBase
+	/// </summary>
+	public interface IParcelImperviousAreaCollection : IParcelImperviousAreaCollectionBase
+	{
+	}
+}

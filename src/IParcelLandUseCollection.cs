@@ -1,0 +1,9 @@
+namespace Welririx.Property
+{
+	/// <summary>
+	/// This interface IParcelLandUseCollection is inherits base interface IParcelLandUseCollectionBase
+	/// </summary>
+	public interface IParcelLandUseCollection : IParcelLandUseCollectionBase
+	{
+	}
+}

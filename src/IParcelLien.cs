@@ -1,0 +1,9 @@
+namespace Welririx.Property
+{
+	/// <summary>
+	/// This interface IParcelLien is inherits base interface IParcelLienBase
+	/// </summary>
+	public interface IParcelLien : IParcelLienBase
+	{
+	}
+}
