@@ -519,18 +519,7 @@ namespace Welririx.Core.Business
 		/// <summary>Refuses the record when a key column has no value.</summary>
 		protected virtual Result CheckAllRequired()
 		{
-			Result result = Result.Success;
-			SchemaTable table;
-			Result schema = GetTheSchemaTable(out table);
-			if (schema.HasFailed)
-				return schema;
-			foreach (string key in table.PrimaryKeyColl)
-			{
-				if (UnderlyingDataStore.IsNull(key))
-					result.Add(new Result(ErrorRequired, ResultSeverity.Error,
-						LoadLocalString("Component_ErrorRequired", table.Columns[key].CommonID, table.CommonID)));
-			}
-			return result;
+			return CheckRequiredIDs();
 		}
 
 		protected virtual Result CheckChildrenInDatabase()
