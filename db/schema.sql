@@ -303,8 +303,6 @@ CREATE TABLE property.attachment (
     addby        varchar(30),
     adddttm      timestamp,
     attchmtkey   int NOT NULL,
-    descript     varchar(300),
-    filename     varchar(255),
     modby        varchar(30),
     moddttm      timestamp,
     PRIMARY KEY (attchmtkey)

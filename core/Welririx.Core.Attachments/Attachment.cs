@@ -6,7 +6,7 @@ using Welririx.Core.Data;
 namespace Welririx.Core.Attachments
 {
 	/// <summary>
-	/// An attachment: a described file that the link components (ParcelAttachment, AddressAttachment,
+	/// An attachment: a file that the link components (ParcelAttachment, AddressAttachment,
 	/// ...) tie to their records by its key. Its table ATTACHMENT of the schema Property holds one row
 	/// per attachment, keyed by ATTCHMTKEY drawn from the sequence ZEQ_ATTACHMENT; the row of key 1 is
 	/// the null record, the attachment of a link that has none.
@@ -20,13 +20,11 @@ namespace Welririx.Core.Attachments
 		[Serializable]
 		public class AttachmentData : ComponentData<AttachmentData>
 		{
-			private static readonly string[] s_Columns = { "ADDBY", "ADDDTTM", "ATTCHMTKEY", "DESCRIPT", "FILENAME", "MODBY", "MODDTTM" };
+			private static readonly string[] s_Columns = { "ADDBY", "ADDDTTM", "ATTCHMTKEY", "MODBY", "MODDTTM" };
 
 			public string ADDBY = NullDefault.StringDefault;
 			public DateTime ADDDTTM = NullDefault.DateTimeDefault;
 			public int ATTCHMTKEY = NullDefault.IntDefault;
-			public string DESCRIPT = NullDefault.StringDefault;
-			public string FILENAME = NullDefault.StringDefault;
 			public string MODBY = NullDefault.StringDefault;
 			public DateTime MODDTTM = NullDefault.DateTimeDefault;
 
@@ -44,8 +42,6 @@ namespace Welririx.Core.Attachments
 				to.ADDBY = from.ADDBY;
 				to.ADDDTTM = from.ADDDTTM;
 				to.ATTCHMTKEY = from.ATTCHMTKEY;
-				to.DESCRIPT = from.DESCRIPT;
-				to.FILENAME = from.FILENAME;
 				to.MODBY = from.MODBY;
 				to.MODDTTM = from.MODDTTM;
 			}
@@ -77,20 +73,6 @@ namespace Welririx.Core.Attachments
 		{
 			get { return (int)GetDataValue("ATTCHMTKEY"); }
 			set { Set("ATTCHMTKEY", value); }
-		}
-
-		/// <summary>What the attachment is (DESCRIPT).</summary>
-		public string Description
-		{
-			get { return (string)GetDataValue("DESCRIPT"); }
-			set { Set("DESCRIPT", value); }
-		}
-
-		/// <summary>The name of the attached file (FILENAME).</summary>
-		public string FileName
-		{
-			get { return (string)GetDataValue("FILENAME"); }
-			set { Set("FILENAME", value); }
 		}
 
 		public override string SystemLicense
@@ -132,8 +114,7 @@ namespace Welririx.Core.Attachments
 			table.TableType = TableType.OneKeyInt;
 			string[,] columns = {
 				{ "ADDBY", "AddedBy", "V", "30" }, { "ADDDTTM", "AddedDateTime", "T", "0" },
-				{ "ATTCHMTKEY", "AttachmentKey", "I", "0" }, { "DESCRIPT", "Description", "V", "300" },
-				{ "FILENAME", "FileName", "V", "255" },
+				{ "ATTCHMTKEY", "AttachmentKey", "I", "0" },
 				{ "MODBY", "LastModifiedBy", "V", "30" }, { "MODDTTM", "LastModifiedDateTime", "T", "0" } };
 			for (int i = 0; i < columns.GetLength(0); i++)
 			{
