@@ -1,64 +1,33 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 namespace Welririx.Property
 {
 	/// <summary>
-	/// AREA: a plain code table; the framework reads and writes its columns.
+	/// AREA: a plain code table.
 	/// </summary>
 	[Serializable()]
-	public abstract class AreaBase : ComponentCode, IAreaBase
+	public abstract class AreaBase : PlainComponentCode<AreaBase.AreaBaseData>, IAreaBase
 	{
-		protected static SchemaTable m_SchemaTable;
-		private static object m_SchemaTableSync = new object();
-
 		[Serializable()]
 		public class AreaBaseData : ComponentCodeData<AreaBaseData>
 		{
 			public AreaBaseData() : base(8) { }
 		}
 
-		private AreaBaseData _areaBaseData = new AreaBaseData();
-
-		public AreaBase() : base()
+		public AreaBase() : base("AREA", "Area", "Welririx.Property.Area")
 		{
-			Init("AREA", "Area", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _areaBaseData;
 		}
 
-		public AreaBase(SerializationInfo info, StreamingContext context) : base(info, context)
+		public AreaBase(SerializationInfo info, StreamingContext context) : base(info, context, "AREA", "Area", "Welririx.Property.Area")
 		{
-			Init("AREA", "Area", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _areaBaseData;
-		}
-
-		public override string SystemLicense
-		{
-			get { return ""; }
-		}
-
-		public override IComponentData UnderlyingDataStore
-		{
-			get { return _areaBaseData; }
 		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			lock (m_SchemaTableSync)
-			{
-				if (m_SchemaTable == null)
-					m_SchemaTable = NewCodeSchemaTable("AREA", "Area", "Welririx.Property.Area");
-			}
-			oTable = m_SchemaTable;
-			return Result.Success;
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
+			return GetPlainSchemaTable("AREA", "Area", "Welririx.Property.Area", out oTable);
 		}
 	}
 }

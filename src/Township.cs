@@ -1,64 +1,33 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 namespace Welririx.Property
 {
 	/// <summary>
-	/// TOWNSHIP: a plain code table; the framework reads and writes its columns.
+	/// TOWNSHIP: a plain code table.
 	/// </summary>
 	[Serializable()]
-	public class Township : ComponentCode, ITownship
+	public class Township : PlainComponentCode<Township.TownshipData>, ITownship
 	{
-		protected static SchemaTable m_SchemaTable;
-		private static object m_SchemaTableSync = new object();
-
 		[Serializable()]
 		public class TownshipData : ComponentCodeData<TownshipData>
 		{
 			public TownshipData() : base(8) { }
 		}
 
-		private TownshipData _townshipData = new TownshipData();
-
-		public Township() : base()
+		public Township() : base("TOWNSHIP", "Township", "Welririx.Property.Township")
 		{
-			Init("TOWNSHIP", "Township", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _townshipData;
 		}
 
-		public Township(SerializationInfo info, StreamingContext context) : base(info, context)
+		public Township(SerializationInfo info, StreamingContext context) : base(info, context, "TOWNSHIP", "Township", "Welririx.Property.Township")
 		{
-			Init("TOWNSHIP", "Township", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _townshipData;
-		}
-
-		public override string SystemLicense
-		{
-			get { return ""; }
-		}
-
-		public override IComponentData UnderlyingDataStore
-		{
-			get { return _townshipData; }
 		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			lock (m_SchemaTableSync)
-			{
-				if (m_SchemaTable == null)
-					m_SchemaTable = NewCodeSchemaTable("TOWNSHIP", "Township", "Welririx.Property.Township");
-			}
-			oTable = m_SchemaTable;
-			return Result.Success;
-		}
-
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
+			return GetPlainSchemaTable("TOWNSHIP", "Township", "Welririx.Property.Township", out oTable);
 		}
 	}
 }
