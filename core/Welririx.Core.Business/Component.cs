@@ -18,7 +18,7 @@ namespace Welririx.Core.Business
 	/// and read from the user's database with parameters.
 	/// </summary>
 	[Serializable]
-	public abstract class Component : IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable,
+	public abstract partial class Component : IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable,
 		ITransactable, IStateManager, INotifyPropertyChanged
 	{
 		public const long ErrorInvalidValue = (long)ErrorCodes.COMPONENT_INVALID_VALUE;

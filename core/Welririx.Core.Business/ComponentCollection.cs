@@ -14,7 +14,7 @@ namespace Welririx.Core.Business
 	/// makes one child component of ChildMoniker per row.
 	/// </summary>
 	[Serializable]
-	public abstract class ComponentCollection : Component, IComponentCollection
+	public abstract partial class ComponentCollection : Component, IComponentCollection
 	{
 		private readonly List<IComponent> m_Items = new List<IComponent>();
 		// The items Add(item) took, which Add() saves.

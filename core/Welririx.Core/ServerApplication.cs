@@ -9,7 +9,7 @@ namespace Welririx.Core
 	/// The application: its database setting and its registry of components by moniker, the full
 	/// name of the component's class.
 	/// </summary>
-	public static class ServerApplication
+	public static partial class ServerApplication
 	{
 		/// <summary>No component has the moniker asked for.</summary>
 		public const long ErrorNoComponent = 6011;

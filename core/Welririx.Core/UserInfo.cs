@@ -7,7 +7,7 @@ namespace Welririx.Core
 	/// A signed-in user: the name stamped on the records they write, their database connection,
 	/// and the licences they may use.
 	/// </summary>
-	public class UserInfo
+	public partial class UserInfo
 	{
 		private CDBProvider m_Provider;
 
