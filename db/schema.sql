@@ -599,3 +599,90 @@ CREATE TABLE property.township (
     PRIMARY KEY (code)
 );
 INSERT INTO property.township (code) VALUES ('');
+
+-- Contact (Contact.GetSchemaTable); HasNullRec
+CREATE TABLE property.contact (
+    cntctkey     int NOT NULL,
+    effdate      timestamp,
+    expdate      timestamp,
+    PRIMARY KEY (cntctkey)
+);
+CREATE SEQUENCE property.zeq_contact START 2;
+INSERT INTO property.contact (cntctkey) VALUES (1);
+
+-- ParcelContactLink (ParcelContactLinkBase.GetSchemaTable)
+CREATE TABLE property.prclcntc (
+    addby        varchar(30),
+    adddttm      timestamp,
+    contactcapacity varchar(10),
+    cntctkey     int,
+    expflag      varchar(1),
+    primown      varchar(1),
+    modby        varchar(30),
+    moddttm      timestamp,
+    ownfromdt    timestamp,
+    ownperc      double precision,
+    owntodt      timestamp,
+    prclcntctkey int NOT NULL,
+    prclkey      int,
+    PRIMARY KEY (prclcntctkey)
+);
+CREATE SEQUENCE property.zeq_prclcntc START 2;
+
+-- ParcelLien (ParcelLienBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.parcellien (
+    addby        varchar(30),
+    adddttm      timestamp,
+    lienamt      numeric,
+    comments     text,
+    comments_search varchar(2000),
+    filingby     varchar(12),
+    filingdttm   timestamp,
+    filingloc    varchar(300),
+    filingno     varchar(24),
+    filingstat   varchar(10),
+    filingtype   varchar(10),
+    grantee      varchar(300),
+    grantor      varchar(300),
+    lienholdno   varchar(24),
+    modby        varchar(30),
+    moddttm      timestamp,
+    lienkey      int NOT NULL,
+    parcelkey    int,
+    rescode      varchar(10),
+    resby        varchar(12),
+    resdttm      timestamp,
+    srvauthby    varchar(300),
+    updatedttm   timestamp,
+    PRIMARY KEY (lienkey)
+);
+CREATE SEQUENCE property.zeq_parcellien START 2;
+INSERT INTO property.parcellien (lienkey) VALUES (1);
+
+-- LienFilingType (plain code table); HasNullRec
+CREATE TABLE property.lienfilingtype (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.lienfilingtype (code) VALUES ('');
+
+-- LienFilingStatus (plain code table); HasNullRec
+CREATE TABLE property.lienfilingstatus (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.lienfilingstatus (code) VALUES ('');

@@ -1,6 +1,5 @@
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Licensing;
 using System;
 using System.Runtime.Serialization;
 

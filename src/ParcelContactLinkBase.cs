@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 

@@ -1,7 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Licensing;
 using System;
 using System.Collections;
 using System.Linq;

@@ -1,14 +1,12 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Security.Permissions;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Licensing;
 using Welririx.Resources;
 
 namespace Welririx.Property {

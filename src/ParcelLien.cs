@@ -4,12 +4,9 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Resources;
 using Welririx.Core.Data;
-using Welririx.Core.Framework; 
 
 using Welririx.Billing;
-using Welririx.Permits;
 
 namespace Welririx.Property
 {

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Serialization;
 using Welririx.Core.Attachments;
 using Welririx.Resources;
 

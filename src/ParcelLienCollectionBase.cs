@@ -1,16 +1,13 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Serialization;
 using Welririx.Core.Attachments;
 using Welririx.Resources;
 #region LocalVarDeclarations
-using Welririx.Permits;
 #endregion
 namespace Welririx.Property
 {

@@ -101,6 +101,15 @@ namespace Welririx.Core.Business
 		/// <summary>Loads the items that meet the collection's filter values and the conditions.</summary>
 		public virtual Result Load(DBOperativeCollection where)
 		{
+			return Load(new DBOperativeCollection(), where);
+		}
+
+		/// <summary>
+		/// Loads the items that meet the collection's filter values and the conditions, with only the
+		/// selected columns filled (all when none is selected).
+		/// </summary>
+		public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where)
+		{
 			SchemaTable table;
 			Result result = Prepare(out table);
 			if (result.HasFailed)
@@ -117,7 +126,8 @@ namespace Welririx.Core.Business
 				}
 				if (where.Count > 0)
 					filters.Add(where.ToSql(table, command));
-				command.CommandText = "SELECT * FROM " + table.QualifiedName +
+				command.CommandText = "SELECT " + (select.Count == 0 ? "*" : string.Join(", ", select.ConvertAll(column => column.ColumnSql(table)))) +
+					" FROM " + table.QualifiedName +
 					(filters.Count == 0 ? "" : " WHERE " + string.Join(" AND ", filters)) +
 					(KeyColumns.Count == 0 ? "" : " ORDER BY " + string.Join(", ", KeyColumns.ConvertAll(key => key.Column)));
 				rows = provider.Fill(command);

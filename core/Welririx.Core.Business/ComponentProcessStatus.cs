@@ -13,6 +13,7 @@ namespace Welririx.Core.Business
 		New = Adding,
 		NOT_EXISTS = Adding,
 		NOT_LOADED_YET = Adding,
+		Before_Creation = Adding,
 		Deleting = 2,
 		Delete = Deleting
 	}

@@ -23,6 +23,12 @@ namespace Welririx.Core
 			Message = message;
 		}
 
+		/// <summary>A result raised by the given component; the component is not kept.</summary>
+		public Result(object source, long code, ResultSeverity severity, string message)
+			: this(code, severity, message)
+		{
+		}
+
 		public Result(long code, ResultSeverity severity, Exception exception)
 			: this(code, severity, exception == null ? "" : exception.Message)
 		{

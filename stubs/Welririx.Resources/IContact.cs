@@ -1,5 +1,6 @@
 // Stand-in for the contact of the Resources module, which is outside this program: the type a
 // parcel's contact link names its contact by.
+using System;
 using Welririx.Core.Business;
 
 namespace Welririx.Resources
@@ -9,5 +10,8 @@ namespace Welririx.Resources
 	/// </summary>
 	public interface IContact : IComponent
 	{
+		int ContactKey { get; set; }
+
+		DateTime ExpireDate { get; }
 	}
 }
