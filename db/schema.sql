@@ -686,3 +686,31 @@ CREATE TABLE property.lienfilingstatus (
     PRIMARY KEY (code)
 );
 INSERT INTO property.lienfilingstatus (code) VALUES ('');
+
+-- Direction (Direction.GetSchemaTable); HasNullRec
+CREATE TABLE property.direction (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.direction (code) VALUES ('');
+
+-- AddressTownship (AddressTownship.GetSchemaTable); HasNullRec
+CREATE TABLE property.addresstownship (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.addresstownship (code) VALUES ('');
