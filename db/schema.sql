@@ -714,3 +714,108 @@ CREATE TABLE property.addresstownship (
     PRIMARY KEY (code)
 );
 INSERT INTO property.addresstownship (code) VALUES ('');
+
+-- USAddress (USAddress.GetSchemaTable); HasNullRec
+CREATE TABLE property.address (
+    addby        varchar(30),
+    adddttm      timestamp,
+    addrkey      int NOT NULL,
+    addrtype     varchar(1),
+    addressstatus varchar(10),
+    area         varchar(10),
+    block        varchar(15),
+    city         varchar(28),
+    compdir      varchar(3),
+    expdate      timestamp,
+    gpsx         double precision,
+    gpsy         double precision,
+    gpsz         double precision,
+    legaldesc    text,
+    legaldesc_search varchar(2000),
+    legalowner   varchar(300),
+    lot          varchar(15),
+    mapno        varchar(14),
+    managementgroup int,
+    modby        varchar(30),
+    moddttm      timestamp,
+    postdir      varchar(3),
+    predir       varchar(3),
+    st2name      varchar(28),
+    st2postdir   varchar(3),
+    st2predir    varchar(3),
+    st2suffix    varchar(4),
+    st3name      varchar(28),
+    st3postdir   varchar(3),
+    st3predir    varchar(3),
+    st3suffix    varchar(4),
+    state        varchar(2),
+    stname       varchar(28),
+    stno         varchar(10),
+    stnohi       varchar(10),
+    stnosortas   int,
+    stnosortashi int,
+    stsub        varchar(16),
+    subdivcode   varchar(6),
+    subdivdesc   varchar(300),
+    suffix       varchar(4),
+    zip          varchar(10),
+    allowduplicateservices varchar(1),
+    effdate      timestamp,
+    curraddr     varchar(1),
+    version      smallint,
+    opta         varchar(10),
+    optb         varchar(10),
+    optc         varchar(10),
+    optd         int,
+    fullstno     varchar(25),
+    township     varchar(10),
+    propertyuse  varchar(10),
+    inoutservicearea varchar(10),
+    PRIMARY KEY (addrkey)
+);
+CREATE SEQUENCE property.zeq_address START 2;
+INSERT INTO property.address (addrkey) VALUES (1);
+
+-- USAddressStreetName (USAddressStreetNameBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.addrstnm (
+    addby        varchar(30),
+    adddttm      timestamp,
+    stnmkey      int NOT NULL,
+    city         varchar(28),
+    estnohi      int,
+    estnolo      int,
+    modby        varchar(30),
+    moddttm      timestamp,
+    ostnohi      int,
+    ostnolo      int,
+    opta         varchar(10),
+    optb         int,
+    postdir      varchar(3),
+    predir       varchar(3),
+    state        varchar(2),
+    stname       varchar(28),
+    suffix       varchar(4),
+    zip          varchar(10),
+    PRIMARY KEY (stnmkey)
+);
+CREATE SEQUENCE property.zeq_addrstnm START 2;
+INSERT INTO property.addrstnm (stnmkey) VALUES (1);
+
+-- AddressRelationship (AddressRelationshipBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.addressrelationship (
+    addby        varchar(30),
+    adddttm      timestamp,
+    addressrelationshipkey int NOT NULL,
+    comments     text,
+    destination  int,
+    destinationrelationship varchar(30),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    source       int,
+    sourcerelationship varchar(30),
+    PRIMARY KEY (addressrelationshipkey)
+);
+CREATE SEQUENCE property.zeq_addressrelationship START 2;
+INSERT INTO property.addressrelationship (addressrelationshipkey) VALUES (1);

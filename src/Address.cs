@@ -3740,7 +3740,7 @@ namespace Welririx.Property
         /// <param name="val">The string to append to</param>
         /// <param name="toAppend">The values to append</param>
         /// <returns></returns>
-        protected void AppendWithSpaceIfNotNull(ref string val, string[] toAppend)
+        protected void AppendWithSpaceIfNotNull(ref string val, params string[] toAppend)
         {
             // Words that are null or blank are skipped, and a space is placed only between
             // non-empty parts. Example: val "12", toAppend {"", "Main", "St"} gives "12 Main St".

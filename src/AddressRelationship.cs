@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Property

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Property

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 

@@ -26,6 +26,9 @@ namespace Welririx.Property
 		/// </summary>
 		int AddressKey { get; set; }
 
+		/// <summary>The asset-management addresses of the address.</summary>
+		Welririx.AssetManagement.IAssetAddressCollection AssetAddresses { get; }
+
 		/// <summary>
 		/// Gets the AddressParcelLinks child collection
 		/// </summary>

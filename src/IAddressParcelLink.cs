@@ -5,5 +5,7 @@ namespace Welririx.Property
 	/// </summary>
 	public interface IAddressParcelLink : IAddressParcelLinkBase
 	{
+		/// <summary>The key of the link, which a copy of the link takes over.</summary>
+		int LinkKey { get; set; }
 	}
 }

@@ -11,6 +11,9 @@ namespace Welririx.Property
 	[Serializable]
 	public class StreetSuffix : StreetSuffixBase, IStreetSuffix
 	{
+		/// <summary>The moniker of the street suffix component.</summary>
+		public const string ComponentName = "Welririx.Property.StreetSuffix";
+
 		#region Constructors
 		public StreetSuffix() { }
 

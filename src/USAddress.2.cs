@@ -1,8 +1,6 @@
 using System;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.Core.SqlAccess;
-using Welririx.Core.Persistence;
 
 namespace Welririx.Property
 {

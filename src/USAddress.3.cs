@@ -1,18 +1,12 @@
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Clauses;
 using Welririx.Core.Data;
-using Welririx.Core.Helpers;
-using Welririx.Core.Interfaces;
-using Welririx.Core.MetaData;
-using Welririx.Core.Text;
 using System;
 using System.CodeDom;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
-using Welririx.Attachments;
 using Welririx.Core.Configuration;
 using Welririx.GISLib;
 

@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.GISLib;
-using Welririx.Core.Data.Query;
 
 namespace Welririx.Property
 {

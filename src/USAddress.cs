@@ -3,15 +3,12 @@ using Welririx.Core;
 using Welririx.Security;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Common;
-using Welririx.Config;
 
 namespace Welririx.Property
 {
   /// <summary>
   /// Object for USAddress
   /// </summary>
-  [Serializable]
   public partial class USAddress : Welririx.Property.Address, IUSAddress
   {
     public USAddress() 

@@ -6,8 +6,6 @@ namespace Welririx.Property {
     using System.Runtime.Serialization;
     using System.Xml.Schema;
     using System.ComponentModel;
-    using Welririx.Core.Data.Usr;
-    using Welririx.Core.Utility.Logging;
     /// <summary>
     /// Typed address record over the ADDRESS table, keyed by ADDRKEY. Each value can be reached
     /// through a named property or by column name through SetDataValue and GetDataValue, and both

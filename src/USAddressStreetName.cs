@@ -5,7 +5,7 @@ namespace Welririx.Property
     using System.Data;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using System.ComponentModel;
+    using Welririx.Core.Attributes;
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
@@ -100,7 +100,7 @@ namespace Welririx.Property
 
                 foreach (USAddressStreetName oStreetName in oStreetNames)
                 {
-                    bIsValid = USAddressStreetName.CheckStreetNumberRange(nStreetNumAsInt, oStreetName.EvenStreetNumberHigh, oStreetName.EvenStreetNumberLow, oStreetName.OddStreetNumberHigh, oStreetName.OddStreetNumberLow);
+                    bIsValid = CheckStreetNumberRange(nStreetNumAsInt, oStreetName.EvenStreetNumberHigh, oStreetName.EvenStreetNumberLow, oStreetName.OddStreetNumberHigh, oStreetName.OddStreetNumberLow);
                     if (bIsValid == true)
                         break;
                 }

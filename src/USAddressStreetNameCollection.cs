@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.SkipData;
 using Welririx.Core.Business;
 
 namespace Welririx.Property

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -10,7 +10,6 @@ using Welririx.Core.Business;
 namespace Welririx.Property
 {
     using IComponent = Welririx.Core.Business.IComponent;
-    using ComponentDataContainer = Welririx.Core.Business.ComponentDataContainer;
     using IComponentData = Welririx.Core.Business.IComponentData;
     
     

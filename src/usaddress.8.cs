@@ -1,9 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Exception;
-using Welririx.GIS;
-using Welririx.GIS.Exception;
 using Welririx.GISLib;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;

@@ -1,4 +1,7 @@
+using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Data.Common;
 using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
@@ -29,6 +32,53 @@ namespace Welririx.Core.Business
 				}
 			}
 			return result;
+		}
+
+		/// <summary>
+		/// Moves every reference to the old key of a component of the type onto the new key, in the
+		/// tables of the given monikers' components, adding the rows changed to successes. A moniker
+		/// no component has gives 6011, kept in the errors and returned.
+		/// </summary>
+		public static Result ChangeAllReferences(Type type, int oldKey, int newKey, IList<string> monikers, ref int successes, ref IList<BulkUpdateError> errors)
+		{
+			Result result = Result.Success;
+			if (errors == null)
+				errors = new List<BulkUpdateError>();
+			string referenced = Moniker.GetMonikerName(type).Substring("Welririx.".Length);
+			using (CDBProvider provider = new CDBProvider(ServerApplication.ConnectionString))
+			{
+				foreach (string moniker in monikers)
+				{
+					if (!ServerApplication.MonikerExists(moniker))
+					{
+						Result missing = new Result(ServerApplication.ErrorNoComponent, ResultSeverity.Error, "No component has the moniker " + moniker);
+						errors.Add(new BulkUpdateError(moniker, missing));
+						result.Add(missing);
+						continue;
+					}
+					SchemaTable table = ServerApplication.NewComponent(moniker, null).GetTheSchemaTable();
+					foreach (SchemaColumn column in table.Columns)
+					{
+						if (column.FKeyAsCommonID != referenced)
+							continue;
+						using (DbCommand command = provider.CreateCommand("UPDATE " + table.QualifiedName + " SET " + column.Name + " = @new WHERE " + column.Name + " = @old"))
+						{
+							AddParameter(command, "new", newKey);
+							AddParameter(command, "old", oldKey);
+							successes += command.ExecuteNonQuery();
+						}
+					}
+				}
+			}
+			return result;
+		}
+
+		private static void AddParameter(DbCommand command, string name, object value)
+		{
+			DbParameter parameter = command.CreateParameter();
+			parameter.ParameterName = name;
+			parameter.Value = value;
+			command.Parameters.Add(parameter);
 		}
 	}
 }

@@ -33,6 +33,7 @@ namespace Welririx.Core.Business
 		{
 			/// <summary>GetChild made the child afresh: its caller gives it its key.</summary>
 			public const long ComponentNew = 30;
+			public const long RESULTCODE_NO_PARENT_FOUND = ComponentNew;
 			public const long ComponentErrorRequired = ErrorRequired;
 			public const long Component_ErrorRequired = ErrorRequired;
 			public const long ComponentInvalidValue = ErrorInvalidValue;
@@ -52,6 +53,7 @@ namespace Welririx.Core.Business
 
 		protected Component()
 		{
+			RegisterDefinition();
 		}
 
 		protected Component(SerializationInfo info, StreamingContext context)
@@ -81,7 +83,7 @@ namespace Welririx.Core.Business
 		public List<DBRef> IDColumns { get; } = new List<DBRef>();
 
 		/// <summary>The columns of this component that hold the key of its parent.</summary>
-		public List<DBParentLinkage> ParentLinkages { get; } = new List<DBParentLinkage>();
+		public DBParentLinkageCollection ParentLinkages { get; } = new DBParentLinkageCollection();
 
 		/// <summary>What the component's running command is doing.</summary>
 		public ComponentProcessStatus ComponentStatus { get; protected set; }
@@ -233,7 +235,7 @@ namespace Welririx.Core.Business
 			UnderlyingDataStore.SetClean();
 			IsLoaded = true;
 			IsValid = true;
-			return result;
+			return result.Add(AddChildCollections());
 		}
 
 		/// <summary>Writes the changed columns of this component's record, stamped with who and when.</summary>
@@ -402,7 +404,7 @@ namespace Welririx.Core.Business
 		protected bool CanAutoLoad(string name)
 		{
 			SchemaTable table;
-			if (IsLoaded || IsValid || UserInfo == null || GetTheSchemaTable(out table).HasFailed)
+			if (!AutoLoad || IsLoaded || IsValid || UserInfo == null || GetTheSchemaTable(out table).HasFailed)
 				return false;
 			return !table.PrimaryKeyColl.Contains(name.ToUpper()) &&
 				table.PrimaryKeyColl.TrueForAll(key => !UnderlyingDataStore.IsNull(key));
@@ -498,7 +500,12 @@ namespace Welririx.Core.Business
 
 		#region Schema and checks
 
-		protected abstract Result GetTheSchemaTable(out SchemaTable oTable);
+		/// <summary>The schema of this component's table; a component that names no table has none.</summary>
+		protected virtual Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			oTable = null;
+			return new Result(ErrorInvalidRecord, ResultSeverity.Error, GetType().Name + " names no table");
+		}
 
 		/// <summary>The schema of this component's table.</summary>
 		public SchemaTable GetTheSchemaTable()

@@ -104,6 +104,12 @@ namespace Welririx.Core.Business
 			return Load(new DBOperativeCollection(), where);
 		}
 
+		/// <summary>Loads the items that meet the collection's filter values and the conditions, with only the selected columns.</summary>
+		public override Result Load(DBOperativeCollection select, DBOperativeCollection where, bool distinct)
+		{
+			return Load(select, where);
+		}
+
 		/// <summary>
 		/// Loads the items that meet the collection's filter values and the conditions, with only the
 		/// selected columns filled (all when none is selected).

@@ -12,6 +12,8 @@ namespace Welririx.Core.Business
 	{
 		private readonly bool[] m_Dirty;
 		private readonly bool[] m_Null;
+		// The store merged in, which holds the names this one does not.
+		private IComponentData m_Merged;
 
 		protected ComponentData(int columnCount)
 		{
@@ -25,8 +27,26 @@ namespace Welririx.Core.Business
 
 		protected abstract void Copy(T from, T to);
 
+		/// <summary>
+		/// Takes in the store of a base component: a name this store does not both index and hold a
+		/// member for is read and written in that store.
+		/// </summary>
+		public void Merge(IComponentData other)
+		{
+			m_Merged = other;
+		}
+
+		// Whether the name is the merged store's.
+		private bool InMerged(string name)
+		{
+			const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
+			return m_Merged != null && (GetColumnIndex(name) < 0 || GetType().GetField(name, flags) == null && GetType().GetProperty(name, flags) == null);
+		}
+
 		public object GetValue(string name)
 		{
+			if (InMerged(name))
+				return m_Merged.GetValue(name);
 			MemberInfo member = FindMember(name);
 			FieldInfo field = member as FieldInfo;
 			return field != null ? field.GetValue(this) : ((PropertyInfo)member).GetValue(this, null);
@@ -34,6 +54,8 @@ namespace Welririx.Core.Business
 
 		public Type GetValueType(string name)
 		{
+			if (InMerged(name))
+				return m_Merged.GetValueType(name);
 			MemberInfo member = FindMember(name);
 			FieldInfo field = member as FieldInfo;
 			return field != null ? field.FieldType : ((PropertyInfo)member).PropertyType;
@@ -42,6 +64,11 @@ namespace Welririx.Core.Business
 		/// <summary>Sets a value, converted to the member's type; null or DBNull sets its NullDefault.</summary>
 		public void SetValue(string name, object value)
 		{
+			if (InMerged(name))
+			{
+				m_Merged.SetValue(name, value);
+				return;
+			}
 			MemberInfo member = FindMember(name);
 			FieldInfo field = member as FieldInfo;
 			Type type = field != null ? field.FieldType : ((PropertyInfo)member).PropertyType;
@@ -57,18 +84,27 @@ namespace Welririx.Core.Business
 
 		public bool IsDirty(string name)
 		{
+			if (InMerged(name))
+				return m_Merged.IsDirty(name);
 			int index = GetColumnIndex(name);
 			return index >= 0 && m_Dirty[index];
 		}
 
 		public bool IsNull(string name)
 		{
+			if (InMerged(name))
+				return m_Merged.IsNull(name);
 			int index = GetColumnIndex(name);
 			return index < 0 || m_Null[index];
 		}
 
 		public void SetDirty(string name)
 		{
+			if (InMerged(name))
+			{
+				m_Merged.SetDirty(name);
+				return;
+			}
 			int index = GetColumnIndex(name);
 			if (index >= 0)
 				m_Dirty[index] = true;
@@ -76,6 +112,11 @@ namespace Welririx.Core.Business
 
 		public void SetNull(string name)
 		{
+			if (InMerged(name))
+			{
+				m_Merged.SetNull(name);
+				return;
+			}
 			int index = GetColumnIndex(name);
 			if (index >= 0)
 				m_Null[index] = true;
@@ -83,14 +124,29 @@ namespace Welririx.Core.Business
 
 		public void SetNotNull(string name)
 		{
+			if (InMerged(name))
+			{
+				m_Merged.SetNotNull(name);
+				return;
+			}
 			int index = GetColumnIndex(name);
 			if (index >= 0)
 				m_Null[index] = false;
 		}
 
+		/// <summary>Marks every column unchanged and null.</summary>
+		public void Reset()
+		{
+			SetClean();
+			for (int i = 0; i < m_Null.Length; i++)
+				m_Null[i] = true;
+		}
+
 		public void SetClean()
 		{
 			Array.Clear(m_Dirty, 0, m_Dirty.Length);
+			if (m_Merged != null)
+				m_Merged.SetClean();
 		}
 
 		private MemberInfo FindMember(string name)

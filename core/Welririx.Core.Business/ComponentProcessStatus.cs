@@ -15,6 +15,8 @@ namespace Welririx.Core.Business
 		NOT_LOADED_YET = Adding,
 		Before_Creation = Adding,
 		Deleting = 2,
+		/// <summary>The component is a search's criteria, not a record.</summary>
+		Searching = 3,
 		Delete = Deleting
 	}
 }

@@ -19,6 +19,13 @@ namespace Welririx.Core.Business
 		Result CheckRequiredIDs();
 		Result CheckInDatabase();
 		Result CopyFrom(IComponent source, bool copyKeys);
+		Result CopyFrom(IComponent source);
+		Result CopyFrom(IComponent source, bool copyKeys, bool copyChildren);
+		bool AutoLoad { get; set; }
+		bool ProcessCollectionsRecursively { get; set; }
+		string MonikerName { get; }
+		object GetProperty(string path);
+		Result SetProperty(string path, object value);
 		SchemaTable GetTheSchemaTable();
 	}
 }

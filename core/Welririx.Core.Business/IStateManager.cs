@@ -5,5 +5,6 @@ namespace Welririx.Core.Business
 	/// </summary>
 	public interface IStateManager
 	{
+		bool IsDirty(string name);
 	}
 }

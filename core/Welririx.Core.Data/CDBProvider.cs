@@ -13,6 +13,8 @@ namespace Welririx.Core.Data
 	public class CDBProvider : IDisposable
 	{
 		public const long TransactionError = 2034;
+		/// <summary>A query or command on the connection failed.</summary>
+		public const long CommandError = 2035;
 
 		private readonly string m_ConnectionString;
 		private readonly List<string> m_TransactionNames = new List<string>();

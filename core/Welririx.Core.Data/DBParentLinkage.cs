@@ -13,6 +13,12 @@ namespace Welririx.Core.Data
 		}
 
 		public string Column { get; private set; }
+
+		/// <summary>The child's own column, as some callers name it.</summary>
+		public string ChildColumn
+		{
+			get { return Column; }
+		}
 		public string ParentColumn { get; private set; }
 		public string ParentTable { get; private set; }
 	}

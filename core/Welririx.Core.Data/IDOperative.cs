@@ -11,8 +11,18 @@ namespace Welririx.Core.Data
 	/// </summary>
 	public class IDOperative
 	{
+		// Whether the term selects every column of its table.
+		private readonly bool m_AllColumns;
+
 		protected IDOperative()
 		{
+		}
+
+		/// <summary>Every column of the table, to select.</summary>
+		public IDOperative(string productFamily, string table)
+			: this(productFamily, table, ComparisonOperator.Equal, null)
+		{
+			m_AllColumns = true;
 		}
 
 		/// <summary>The column equals the value.</summary>
@@ -34,15 +44,37 @@ namespace Welririx.Core.Data
 		public ComparisonOperator Comparison { get; protected set; }
 		public object Value { get; protected set; }
 
+		/// <summary>How the term names its column.</summary>
+		public virtual IDOperativeType Type
+		{
+			get { return IDOperativeType.ByName; }
+		}
+
+		/// <summary>The term's table ("Address" of "Address.StreetName") in its product family.</summary>
+		public ProductFamilyAndTable[] ProductFamilyAndTableArray
+		{
+			get
+			{
+				int dot = Column.IndexOf('.');
+				return new[] { new ProductFamilyAndTable(ProductFamily, m_AllColumns ? Column : dot < 0 ? "" : Column.Substring(0, dot)) };
+			}
+		}
+
 		/// <summary>How the term joins the one before it; None takes the group's joiner.</summary>
 		public virtual Concatinator Joiner
 		{
 			get { return Concatinator.None; }
 		}
 
-		/// <summary>The SQL expression of the column over the table.</summary>
+		/// <summary>The SQL expression of the column over the table; table.* for every column.</summary>
 		public virtual string ColumnSql(SchemaTable table)
 		{
+			if (m_AllColumns)
+			{
+				if (!string.Equals(Column, table.Name, StringComparison.OrdinalIgnoreCase))
+					throw new ArgumentException("The table " + table.Name + " is not " + Column);
+				return table.QualifiedName + ".*";
+			}
 			string[] parts = Column.Split('.');
 			string name = parts[parts.Length - 1].ToUpperInvariant();
 			if (!table.Columns.ContainsKey(name) || (parts.Length > 1 && !string.Equals(parts[0], table.Name, StringComparison.OrdinalIgnoreCase)))

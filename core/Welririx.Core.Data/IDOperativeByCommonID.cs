@@ -39,7 +39,18 @@ namespace Welririx.Core.Data
 			get { return Column; }
 		}
 
+		/// <summary>The common ID with its table's in front, as the term names it: "Address.StreetName".</summary>
+		public string QualifiedCommonID
+		{
+			get { return Column; }
+		}
+
 		public OrderByDirection Direction { get; private set; }
+
+		public override IDOperativeType Type
+		{
+			get { return IDOperativeType.ByCommonID; }
+		}
 
 		/// <summary>The common ID's column over the table, through a subquery where it follows a foreign key.</summary>
 		public override string ColumnSql(SchemaTable table)

@@ -18,6 +18,8 @@ namespace Welririx.Core.Data
 		public string Key { get; set; }
 		/// <summary>The sequence new keys of this column are drawn from (ZEQ_...).</summary>
 		public string RefTable { get; set; }
+		/// <summary>The key of the column's domain (a list of allowed values), 0 when it has none.</summary>
+		public int DomainKey { get; set; }
 		/// <summary>The table this column refers to, as Owner.TABLE.</summary>
 		public string FKey { get; set; }
 		public string FKeyAsCommonID { get; set; }

@@ -39,6 +39,13 @@ namespace Welririx.Core.Data
 		}
 
 		/// <summary>The column of that common ID (in any case), or null.</summary>
+		/// <summary>The column of the name, which may be qualified by its table ("ADDRESS.STNAME"); null when there is none.</summary>
+		public SchemaColumn GetByName(string name)
+		{
+			name = name.Substring(name.LastIndexOf('.') + 1);
+			return m_Columns.Find(column => string.Equals(column.Name, name, StringComparison.OrdinalIgnoreCase));
+		}
+
 		public SchemaColumn GetByCommonId(string commonId)
 		{
 			return m_Columns.Find(column => string.Equals(column.CommonID, commonId, StringComparison.OrdinalIgnoreCase));

@@ -1,3 +1,5 @@
+using System;
+
 namespace Welririx.Core
 {
 	/// <summary>
@@ -9,6 +11,12 @@ namespace Welririx.Core
 		public static string GetCompName(string moniker)
 		{
 			return moniker.Substring(moniker.LastIndexOf('.') + 1);
+		}
+
+		/// <summary>The moniker of a component type; an interface (IAddress) names its component (Address).</summary>
+		public static string GetMonikerName(Type type)
+		{
+			return type.IsInterface && type.Name.StartsWith("I") ? type.Namespace + "." + type.Name.Substring(1) : type.FullName;
 		}
 	}
 }

@@ -23,6 +23,12 @@ namespace Welririx.Core
 			Message = message;
 		}
 
+		public Result(long code, ResultSeverity severity, string message, Exception exception)
+			: this(code, severity, message)
+		{
+			Exception = exception;
+		}
+
 		/// <summary>A result raised by the given component; the component is not kept.</summary>
 		public Result(object source, long code, ResultSeverity severity, string message)
 			: this(code, severity, message)
@@ -107,6 +113,12 @@ namespace Welririx.Core
 			m_Entries.AddRange(other.m_Entries);
 			Severity = severity;
 			return this;
+		}
+
+		/// <summary>Adds an entry of the code, severity and message, in place.</summary>
+		public Result Add(long code, ResultSeverity severity, string message)
+		{
+			return Add(new Result(code, severity, message));
 		}
 
 		public static Result operator +(Result left, Result right)

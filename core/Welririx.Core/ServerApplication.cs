@@ -24,31 +24,70 @@ namespace Welririx.Core
 			get { return Environment.GetEnvironmentVariable("WELRIRIX_DB") ?? DefaultConnectionString; }
 		}
 
+		/// <summary>The locale of the addresses: the environment variable WELRIRIX_LOCALE (US, CA, GB, AU, NZ or JP), else US.</summary>
+		public static string AddressLocale
+		{
+			get { return Environment.GetEnvironmentVariable("WELRIRIX_LOCALE") ?? "US"; }
+		}
+
+		// The generic address monikers, which name the address classes of the locale.
+		private static readonly string[] s_LocaleMonikers =
+		{
+			"Welririx.Property.Address", "Welririx.Property.AddressCollection",
+			"Welririx.Property.AddressStreetName", "Welririx.Property.AddressStreetNameCollection"
+		};
+
 		/// <summary>A new component of the moniker's class, working for the given user.</summary>
 		public static IComponent NewComponent(string moniker, UserInfo user)
+		{
+			Type type = ComponentType(moniker);
+			if (type == null)
+				throw new ArgumentException("No component has the moniker " + moniker, "moniker");
+			IComponent component = (IComponent)Activator.CreateInstance(type);
+			component.UserInfo = user;
+			return component;
+		}
+
+		/// <summary>A new component of the moniker's class for the given user; it works through the user's own provider.</summary>
+		public static IComponent NewComponent(string moniker, CDBProvider provider, UserInfo user)
+		{
+			return NewComponent(moniker, user);
+		}
+
+		/// <summary>A new component of the moniker the interface names, working for the signed-in user.</summary>
+		public static T NewComponent<T>() where T : class, IComponent
+		{
+			return (T)NewComponent(Moniker.GetMonikerName(typeof(T)), UserInfo.Current);
+		}
+
+		/// <summary>A new component of the moniker the interface names, with no user nor provider: enough to read its schema.</summary>
+		public static T NewProviderlessComponent<T>() where T : class, IComponent
+		{
+			return (T)NewComponent(Moniker.GetMonikerName(typeof(T)), null);
+		}
+
+		/// <summary>Whether a component has the moniker.</summary>
+		public static bool MonikerExists(string moniker)
+		{
+			return ComponentType(moniker) != null;
+		}
+
+		// The class of the moniker (a generic address moniker names the locale's class), or null.
+		private static Type ComponentType(string moniker)
 		{
 			Type type;
 			lock (s_Monikers)
 			{
 				if (!s_Monikers.TryGetValue(moniker, out type))
 				{
-					type = typeof(ServerApplication).Assembly.GetType(moniker);
+					string name = Array.IndexOf(s_LocaleMonikers, moniker) < 0 ? moniker : moniker.Insert(moniker.LastIndexOf('.') + 1, AddressLocale);
+					type = typeof(ServerApplication).Assembly.GetType(name);
 					if (type == null || type.IsAbstract || !typeof(IComponent).IsAssignableFrom(type))
-						throw new ArgumentException("No component has the moniker " + moniker, "moniker");
+						type = null;
 					s_Monikers.Add(moniker, type);
 				}
 			}
-			IComponent component = (IComponent)Activator.CreateInstance(type);
-			component.UserInfo = user;
-			return component;
-		}
-
-		/// <summary>A new component of the one class of the program that implements the interface, with no user yet.</summary>
-		public static T NewComponent<T>() where T : class, IComponent
-		{
-			Type type = Array.Find(typeof(ServerApplication).Assembly.GetTypes(),
-				candidate => !candidate.IsAbstract && !candidate.IsInterface && typeof(T).IsAssignableFrom(candidate));
-			return (T)Activator.CreateInstance(type);
+			return type;
 		}
 
 		/// <summary>
@@ -58,13 +97,19 @@ namespace Welririx.Core
 		public static Result LoadPersonalizedComponent(string moniker, IComponent owner, out IEnhancedComponent component)
 		{
 			component = null;
-			if (typeof(ServerApplication).Assembly.GetType(moniker) == null)
+			if (!MonikerExists(moniker))
 				return new Result(ErrorNoComponent, ResultSeverity.Error, "No component has the moniker " + moniker);
 			component = (IEnhancedComponent)NewComponent(moniker, owner.UserInfo);
 			foreach (DBParentLinkage linkage in ((Component)component).ParentLinkages)
 				component.SetDataValue(linkage.Column, owner.GetDataValue(linkage.ParentColumn));
 			IComponentCollection collection = component as IComponentCollection;
 			return collection != null ? collection.Load() : component.LoadByKey();
+		}
+
+		/// <summary>The value as an int; null gives 0.</summary>
+		public static int GetInt(object value)
+		{
+			return Converter.CastToInt(value);
 		}
 
 		public static DateTime GetDateToday()

@@ -1,3 +1,4 @@
+using System;
 using Welririx.Core.Data;
 using Welririx.Licensing;
 
@@ -11,9 +12,19 @@ namespace Welririx.Core
 	{
 		private CDBProvider m_Provider;
 
+		[ThreadStatic]
+		private static UserInfo s_Current;
+
 		internal UserInfo(string userName)
 		{
 			UserName = userName;
+			s_Current = this;
+		}
+
+		/// <summary>The user signed in last on this thread.</summary>
+		public static UserInfo Current
+		{
+			get { return s_Current; }
 		}
 
 		public string UserName { get; private set; }

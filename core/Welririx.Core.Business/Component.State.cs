@@ -1,0 +1,68 @@
+using System.Data;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+	public abstract partial class Component : IStateManager
+	{
+		/// <summary>The component's dirty and null flags.</summary>
+		public IStateManager StateManager
+		{
+			get { return this; }
+		}
+
+		bool IStateManager.IsDirty(string name)
+		{
+			return IsDirty(name);
+		}
+
+		/// <summary>Whether any column has changed since the record was loaded or saved.</summary>
+		public bool IsDirty()
+		{
+			foreach (string name in GetTheSchemaTable().Columns.Keys)
+			{
+				if (IsDirty(name))
+					return true;
+			}
+			return false;
+		}
+
+		/// <summary>Marks every column unchanged.</summary>
+		public void SetClean()
+		{
+			UnderlyingDataStore.SetClean();
+		}
+
+		/// <summary>Whether the user holds the component's licence.</summary>
+		public bool IsLicensed
+		{
+			get { return UserInfo.HasLicense(SystemLicense); }
+		}
+
+		/// <summary>The queries over the component's table.</summary>
+		public DataSource DataSrc
+		{
+			get { return new DataSource(this); }
+		}
+
+		/// <summary>Loads the first row that meets the conditions, with the selected columns (all when none is).</summary>
+		public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where, bool distinct)
+		{
+			return Load(select, where, null, distinct, true);
+		}
+
+		/// <summary>
+		/// Loads the first row that meets the conditions, with the selected columns (all when none
+		/// is); NoDataFound when none does. No order is kept for a single row, and the flags of the
+		/// callers ask for nothing else.
+		/// </summary>
+		public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection order, bool distinct, bool firstOnly)
+		{
+			DataSet rows = null;
+			Result result = DataSrc.Select(select, where, ref rows);
+			if (result.IsSuccess && !result.IsNoDataFound)
+				result = Fill(rows.Tables[0].Rows[0]);
+			return result;
+		}
+	}
+}

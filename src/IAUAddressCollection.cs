@@ -1,0 +1,9 @@
+namespace Welririx.Property
+{
+	/// <summary>
+	/// A collection of AUAddress objects.
+	/// </summary>
+	public interface IAUAddressCollection : IAddressCollection
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Welririx.Property
+{
+	/// <summary>
+	/// A collection of CAAddress objects.
+	/// </summary>
+	public interface ICAAddressCollection : IAddressCollection
+	{
+	}
+}

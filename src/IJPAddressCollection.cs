@@ -1,0 +1,9 @@
+namespace Welririx.Property
+{
+	/// <summary>
+	/// A collection of JPAddress objects.
+	/// </summary>
+	public interface IJPAddressCollection : IAddressCollection
+	{
+	}
+}
