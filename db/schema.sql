@@ -819,3 +819,10 @@ CREATE TABLE property.addressrelationship (
 );
 CREATE SEQUENCE property.zeq_addressrelationship START 2;
 INSERT INTO property.addressrelationship (addressrelationshipkey) VALUES (1);
+
+-- ContactIdentity (ContactIdentity.GetSchemaTable); HasNullRec
+CREATE TABLE property.cntctid (
+    idkey        int NOT NULL,
+    PRIMARY KEY (idkey)
+);
+INSERT INTO property.cntctid (idkey) VALUES (1);

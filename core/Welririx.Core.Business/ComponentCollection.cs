@@ -138,15 +138,14 @@ namespace Welririx.Core.Business
 					(KeyColumns.Count == 0 ? "" : " ORDER BY " + string.Join(", ", KeyColumns.ConvertAll(key => key.Column)));
 				rows = provider.Fill(command);
 			}
-			result = MakeItemList(rows);
-			IsLoaded = true;
-			return result;
+			return MakeItemList(rows);
 		}
 
-		/// <summary>Replaces the items by one child component per row.</summary>
-		protected virtual Result MakeItemList(DataTable rows)
+		/// <summary>Replaces the items by one child component per row; the collection counts as loaded.</summary>
+		protected internal virtual Result MakeItemList(DataTable rows)
 		{
 			Result result = Result.Success;
+			IsLoaded = true;
 			m_Items.Clear();
 			foreach (DataRow row in rows.Rows)
 			{

@@ -21,7 +21,7 @@ namespace Welririx.Core.Data.Engine
 			{
 				return new Result(CDBProvider.CommandError, ResultSeverity.Error, e);
 			}
-			Result result = ((ComponentCollection)collection).Fill(rows);
+			Result result = ((ComponentCollection)collection).MakeItemList(rows);
 			return rows.Rows.Count == 0 ? result.Add(Result.NoDataFound) : result;
 		}
 	}

@@ -16,7 +16,6 @@ namespace Welririx.Core
 		Visible = Information,
 		Warning = 2,
 		WARNING = Warning,
-		Recover = Warning,
 		Error = 4,
 		ERROR = Error,
 		Severity = Error,
@@ -30,6 +29,8 @@ namespace Welririx.Core
 		ErrorCritical = Critical,
 		Fatal = 64,
 		TERMINATE = Fatal,
-		Unexpected = Fatal
+		Unexpected = Fatal,
+		/// <summary>An error the user can mend (a required value, a value out of its rule): it fails.</summary>
+		Recover = 128
 	}
 }
