@@ -19,4 +19,9 @@ $AS_POSTGRES dropdb --if-exists welririx
 $AS_POSTGRES createdb welririx
 $AS_POSTGRES psql -q -v ON_ERROR_STOP=1 -d welririx < db/schema.sql
 
-dotnet test Welririx.sln
+# The US tests, then each other locale's in a process of its own (WELRIRIX_LOCALE): a process
+# holds one locale's address schema.
+dotnet test Welririx.sln --filter "Locale!=CA&Locale!=GB&Locale!=AU&Locale!=NZ&Locale!=JP"
+for locale in CA GB AU NZ JP; do
+	WELRIRIX_LOCALE=$locale dotnet test Welririx.sln --no-build --filter "Locale=$locale"
+done
