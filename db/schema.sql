@@ -605,6 +605,7 @@ CREATE TABLE property.contact (
     cntctkey     int NOT NULL,
     effdate      timestamp,
     expdate      timestamp,
+    idkey        int,
     PRIMARY KEY (cntctkey)
 );
 CREATE SEQUENCE property.zeq_contact START 2;
@@ -823,6 +824,160 @@ INSERT INTO property.addressrelationship (addressrelationshipkey) VALUES (1);
 -- ContactIdentity (ContactIdentity.GetSchemaTable); HasNullRec
 CREATE TABLE property.cntctid (
     idkey        int NOT NULL,
+    expdate      timestamp,
     PRIMARY KEY (idkey)
 );
 INSERT INTO property.cntctid (idkey) VALUES (1);
+
+-- AddressAlert (AddressAlertBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.addressalert (
+    addby        varchar(30),
+    adddttm      timestamp,
+    addresskey   int,
+    addressalertkey int NOT NULL,
+    alertdefinitionkey int,
+    alerttype    varchar(1),
+    appendedalerttext text,
+    appendedalerttext_search varchar(2000),
+    comments     varchar(300),
+    delinquencymsalertkey int,
+    effdate      timestamp,
+    expdate      timestamp,
+    initiatedby  varchar(12),
+    modby        varchar(30),
+    moddttm      timestamp,
+    reason       varchar(10),
+    resolution   varchar(10),
+    resolvedby   varchar(12),
+    PRIMARY KEY (addressalertkey)
+);
+CREATE SEQUENCE property.zeq_addressalert START 2;
+INSERT INTO property.addressalert (addressalertkey) VALUES (1);
+
+-- AddressAttachment (AddressAttachmentBase.GetSchemaTable)
+CREATE TABLE property.attchmtaddr (
+    addby        varchar(30),
+    adddttm      timestamp,
+    addrkey      int NOT NULL,
+    attchmtkey   int NOT NULL,
+    defattchmt   varchar(1),
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (addrkey, attchmtkey)
+);
+
+-- AddressContactLink (AddressContactLinkBase.GetSchemaTable)
+CREATE TABLE property.addrcntc (
+    addby        varchar(30),
+    adddttm      timestamp,
+    addrkey      int,
+    addrcntckey  int NOT NULL,
+    cntctkey     int,
+    contactcapacity varchar(10),
+    occupant     varchar(1),
+    owner        varchar(1),
+    modby        varchar(30),
+    moddttm      timestamp,
+    occfromdt    timestamp,
+    occtodt      timestamp,
+    ownfromdt    timestamp,
+    owntodt      timestamp,
+    PRIMARY KEY (addrcntckey)
+);
+CREATE SEQUENCE property.zeq_addrcntc START 2;
+
+-- AddressLien (AddressLienBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.addrlien (
+    addby        varchar(30),
+    adddttm      timestamp,
+    addrkey      int,
+    lienamt      numeric,
+    comments     text,
+    comments_search varchar(2000),
+    filingby     varchar(12),
+    filingdttm   timestamp,
+    filingloc    varchar(300),
+    filingno     varchar(24),
+    filingstat   varchar(10),
+    filingtype   varchar(10),
+    grantee      varchar(300),
+    grantor      varchar(300),
+    lienholdno   varchar(24),
+    modby        varchar(30),
+    moddttm      timestamp,
+    lienkey      int NOT NULL,
+    rescode      varchar(10),
+    resby        varchar(12),
+    resdttm      timestamp,
+    srvauthby    varchar(300),
+    updatedttm   timestamp,
+    PRIMARY KEY (lienkey)
+);
+CREATE SEQUENCE property.zeq_addrlien START 2;
+INSERT INTO property.addrlien (lienkey) VALUES (1);
+
+-- AddressNotice (AddressNoticeBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.addrnotc (
+    addby        varchar(30),
+    adddttm      timestamp,
+    addrkey      int,
+    assessedby   varchar(12),
+    assessdttm   timestamp,
+    comments     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    noticekey    int NOT NULL,
+    ordinance    varchar(30),
+    notice       varchar(10),
+    PRIMARY KEY (noticekey)
+);
+CREATE SEQUENCE property.zeq_addrnotc START 2;
+INSERT INTO property.addrnotc (noticekey) VALUES (1);
+
+-- AddressParcelLink (AddressParcelLinkBase.GetSchemaTable)
+CREATE TABLE property.addrprcl (
+    addby        varchar(30),
+    adddttm      timestamp,
+    addrkey      int NOT NULL,
+    modby        varchar(30),
+    moddttm      timestamp,
+    prclkey      int NOT NULL,
+    PRIMARY KEY (addrkey, prclkey)
+);
+
+-- AlertDefinition (AlertDefinition.GetSchemaTable); HasNullRec
+CREATE TABLE property.alertdefn (
+    alertdefnkey int NOT NULL,
+    PRIMARY KEY (alertdefnkey)
+);
+INSERT INTO property.alertdefn (alertdefnkey) VALUES (1);
+
+-- AlertReason (plain code table, stand-in); HasNullRec
+CREATE TABLE property.alertreason (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.alertreason (code) VALUES ('');
+
+-- AlertResolution (plain code table, stand-in); HasNullRec
+CREATE TABLE property.alertresolution (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.alertresolution (code) VALUES ('');

@@ -6,22 +6,12 @@ using System.Runtime.Serialization;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.QueryModifier;
-using Welririx.Core.Data.Sorting;
 using Welririx.Core.Attributes;
-using Welririx.Core.Query.SavedQuery;
-using Welririx.Core.Security.Authorization;
-using Welririx.Core.Security.Authentication;
-using Welririx.Core.SystemAdministration.Codes;
-using Welririx.Core.SystemAdministration.Properties;
-using Welririx.Core.SystemAdministration.Change;
 using Welririx.Core.Attachments;
 using Welririx.Property;
-using Welririx.Core.Preference;
 
 namespace Welririx.Property
 {

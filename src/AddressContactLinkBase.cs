@@ -9,9 +9,6 @@ namespace Welririx.Property
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Diagnostics;
-	using Welririx.Core.Formatters;
-	using Welririx;
 
 	/// <summary>
 	/// Component AddressContactLinkBase ...

@@ -1,6 +1,5 @@
 namespace Welririx.Property
 {
-    using Welririx;
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
@@ -9,6 +8,7 @@ namespace Welririx.Property
     using System;
     using System.Collections;
     using System.ComponentModel;
+    using IComponent = Welririx.Core.Business.IComponent;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
@@ -39,19 +39,19 @@ namespace Welririx.Property
             DBOperativeCollection dBOperativeCollection = new DBOperativeCollection();
             dBOperativeCollection.Add(new IDOperativeByCommonID("Property", "AddressContactLink.OwnerToDate", ComparisonOperator.GreaterThanOrEqualTo, ServerApplication.GetDateToday()));
             dBOperativeCollection.Add(new IDOperativeByCommonID("Property", "AddressContactLink.OwnerToDate", ComparisonOperator.Is, "null"));
-            oDBOperativeCollection.Add(new IDOpNestCollection(dBOperativeCollection, Concatinator.And, Concatinator.None));
+            oDBOperativeCollection.Add(new IDOpNestCollection(dBOperativeCollection, Concatinator.Or, Concatinator.None));
             DBOperativeCollection col = new DBOperativeCollection();
             col.Add(new IDOperativeByCommonID("Property", "AddressContactLink.IsOccupant", ComparisonOperator.EqualsTo, "Y"));
             DBOperativeCollection coll = new DBOperativeCollection();
             coll.Add(new IDOperativeByCommonID("Property", "AddressContactLink.OccupantToDate", ComparisonOperator.GreaterThanOrEqualTo, ServerApplication.GetDateToday()));
             coll.Add(new IDOperativeByCommonID("Property", "AddressContactLink.OccupantToDate", ComparisonOperator.Is, "null"));
-            col.Add(new IDOpNestCollection(coll, Concatinator.And, Concatinator.None));
+            col.Add(new IDOpNestCollection(coll, Concatinator.Or, Concatinator.None));
             DBOperativeCollection par = new DBOperativeCollection();
             // The two groups are joined with Or inside par, and par is joined to the caller's
             // conditions with And, so the caller's filters apply to both the owner and the
             // occupant branch.
-            par.Add(new IDOpNestCollection(oDBOperativeCollection, Concatinator.Or, Concatinator.And));
-            par.Add(new IDOpNestCollection(col, Concatinator.Or, Concatinator.And));
+            par.Add(new IDOpNestCollection(oDBOperativeCollection, Concatinator.And, Concatinator.Or));
+            par.Add(new IDOpNestCollection(col, Concatinator.And, Concatinator.Or));
             oWhere.Add(new IDOpNestCollection(par, Concatinator.And, Concatinator.None));
             DBOperativeCollection coll3 = new DBOperativeCollection();
             // These columns form the single result table that MakeItemList turns into items; a
@@ -116,11 +116,10 @@ namespace Welririx.Property
             dBOperativeCollection.Add(new IDOperativeByCommonID("Property", "AddressContactLink.OccupantToDate", ComparisonOperator.LessThan, ServerApplication.GetDateToday()));
             dBOperativeCollection.Add(new IDOperativeByCommonID("Property", "AddressContactLink.OccupantToDate", ComparisonOperator.IsNot, "null"));
             DBOperativeCollection par = new DBOperativeCollection();
-            // Both groups use Concatinator.None for the outer joiner, unlike the Or used in
-            // CurrentOwnerOccupant, so how the owner and occupant groups combine depends on how
-            // the data layer reads None.
+            // Each group's conditions are joined with And inside it, and the occupant group joins
+            // the owner group with Or, as in CurrentOwnerOccupant.
             par.Add(new IDOpNestCollection(oDBOperativeCollection, Concatinator.None, Concatinator.And));
-            par.Add(new IDOpNestCollection(dBOperativeCollection, Concatinator.None, Concatinator.And));
+            par.Add(new IDOpNestCollection(dBOperativeCollection, Concatinator.And, Concatinator.Or));
             oWhere.Add(new IDOpNestCollection(par, Concatinator.And, Concatinator.None));
             DBOperativeCollection col = new DBOperativeCollection();
             // IsOccupant is not selected here, unlike the current query, so loaded items carry no

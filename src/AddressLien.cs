@@ -2,23 +2,13 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using Welririx;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Common;
-using Welririx.Utilities;
-using Welririx.Message;
-using Welririx.Resources.ComponentRoles;
-using Welririx.Resources.SystemCodes;
-using Welririx.Rights;
-using Welririx.Attachments;
-using Welririx.Notes;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 using Welririx.Billing;
 
-using RES = Welririx.Core.UILabels;
 
 
 namespace Welririx.Property

@@ -3,24 +3,13 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 
-using Welririx;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Common;
-using Welririx.Utilities;
-using Welririx.Message;
-using Welririx.Resources.ComponentRoles;
-using Welririx.Resources.SystemCodes;
-using Welririx.Rights;
-using Welririx.Attachments;
-using Welririx.Notes;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
-using RES = Welririx.Core.UILabels;
 
 
 namespace Welririx.Property

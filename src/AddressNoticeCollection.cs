@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;

@@ -14,6 +14,16 @@ namespace Welririx.Property
 		public AddressParcelLink() : base() { }
 		public AddressParcelLink(SerializationInfo info, StreamingContext context) : base(info, context) {}
 		#endregion Constructors
+
+		/// <summary>
+		/// The key of the parcel the link joins (PRCLKEY), which with the address's key keys the
+		/// link; a copy of the link made for another address takes it over.
+		/// </summary>
+		public int LinkKey
+		{
+			get { return (int)GetDataValue("PRCLKEY"); }
+			set { SetDataValue("PRCLKEY", value); }
+		}
 		#region Methods
 		/// <summary>
 		/// Automatically updates the data store with the values of the component.

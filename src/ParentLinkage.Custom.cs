@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;

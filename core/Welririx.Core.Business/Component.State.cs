@@ -64,5 +64,12 @@ namespace Welririx.Core.Business
 				result = Fill(rows.Tables[0].Rows[0]);
 			return result;
 		}
+
+		/// <summary>The refusal of a value of the wrong type for the named property.</summary>
+		protected Result InvalidateProperty(string name, object value)
+		{
+			return new Result(ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+				name, UnderlyingDataStore.GetValueType(name).FullName, System.Convert.ToString(value)));
+		}
 	}
 }

@@ -34,6 +34,9 @@ namespace Welririx.Core.Business
 			/// <summary>GetChild made the child afresh: its caller gives it its key.</summary>
 			public const long ComponentNew = 30;
 			public const long RESULTCODE_NO_PARENT_FOUND = ComponentNew;
+			public const long ChildNotFound = ComponentNew;
+			public const long ComponentErrorInvalidValue = ErrorInvalidValue;
+			public const long ParentComponentNotEffective = ErrorNotEffective;
 			public const long ComponentErrorRequired = ErrorRequired;
 			public const long Component_ErrorRequired = ErrorRequired;
 			public const long ComponentInvalidValue = ErrorInvalidValue;

@@ -14,6 +14,7 @@ namespace Welririx.Core.Business
 		NOT_EXISTS = Adding,
 		NOT_LOADED_YET = Adding,
 		Before_Creation = Adding,
+		InProcess = Adding,
 		Deleting = 2,
 		/// <summary>The component is a search's criteria, not a record.</summary>
 		Searching = 3,

@@ -9,29 +9,51 @@ namespace Welririx.Core.Data
 	/// </summary>
 	public class DataSource
 	{
-		private readonly Component m_Component;
+		private CDBProvider m_Provider;
+		private SchemaTable m_Table;
 
+		/// <summary>A data source to be given its schema and provider by Init.</summary>
+		public DataSource()
+		{
+		}
+
+		/// <summary>The data source of the component's own table.</summary>
 		public DataSource(Component component)
 		{
-			m_Component = component;
+			m_Provider = component.UserInfo.GetProvider();
+			m_Table = component.GetTheSchemaTable();
+		}
+
+		/// <summary>The schema the queries may reach (their foreign keys lead to its tables) and the provider they run through.</summary>
+		public Result Init(CDBSchema schema, CDBProvider provider)
+		{
+			m_Provider = provider;
+			return Result.Success;
 		}
 
 		/// <summary>
-		/// The selected columns (all when none is) of the component's table's rows that meet the
-		/// conditions, in a table of the data set named after the table; NoDataFound when none does.
+		/// The selected columns (all when none is) of the rows that meet the conditions, in a table
+		/// of the data set named after the table; NoDataFound when none does. The table is the
+		/// component's, or that of the first term's common ID.
 		/// </summary>
 		public Result Select(DBOperativeCollection select, DBOperativeCollection where, ref DataSet ds)
 		{
-			SchemaTable table = m_Component.GetTheSchemaTable();
-			SqlBuilder query = new SqlBuilder(m_Component.UserInfo.GetProvider());
-			Result result = query.AddTableToQuery(table.ProductFamily, table.CommonID);
-			query.SetAllSelectColumns(select);
-			query.SetAllWhereOperatives(where);
-			DataSetPager rows = null;
-			if (result.IsSuccess)
-				result = query.ExecuteSql(ref rows);
+			DataSetPager rows;
+			Result result = Select_AsSingleTable(select, where, out rows);
 			if (rows != null)
 				ds = rows;
+			return result;
+		}
+
+		public Result Select_AsSingleTable(DBOperativeCollection select, DBOperativeCollection where, out DataSetPager rows)
+		{
+			rows = null;
+			SqlBuilder query = new SqlBuilder(m_Provider);
+			Result result = m_Table == null ? Result.Success : query.AddTableToQuery(m_Table.ProductFamily, m_Table.CommonID);
+			query.SetAllSelectColumns(select);
+			query.SetAllWhereOperatives(where);
+			if (result.IsSuccess)
+				result = query.ExecuteSql(ref rows);
 			return result;
 		}
 	}

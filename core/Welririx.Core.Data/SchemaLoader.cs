@@ -38,5 +38,12 @@ namespace Welririx.Core.Data
 				schema.Add(table);
 			return Result.Success;
 		}
+
+		/// <summary>A new schema of the table the common ID path names.</summary>
+		public Result GenerateSchemaByCommonID(string productFamily, string commonIdPath, out CDBSchema schema)
+		{
+			schema = null;
+			return AddToSchemaByCommonID(productFamily, commonIdPath, ref schema);
+		}
 	}
 }

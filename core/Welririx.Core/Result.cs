@@ -29,6 +29,12 @@ namespace Welririx.Core
 			Exception = exception;
 		}
 
+		/// <summary>An error of the code.</summary>
+		public Result(long code, string message)
+			: this(code, ResultSeverity.Error, message)
+		{
+		}
+
 		/// <summary>A result raised by the given component; the component is not kept.</summary>
 		public Result(object source, long code, ResultSeverity severity, string message)
 			: this(code, severity, message)

@@ -112,6 +112,12 @@ namespace Welririx.Core
 			return Converter.CastToInt(value);
 		}
 
+		/// <summary>The loader of schemas for the provider's database.</summary>
+		public static SchemaLoader GetSchemaLoader(CDBProvider provider)
+		{
+			return new SchemaLoader();
+		}
+
 		public static DateTime GetDateToday()
 		{
 			return DateTime.Today;

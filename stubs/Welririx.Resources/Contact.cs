@@ -23,11 +23,12 @@ namespace Welririx.Resources
 		[Serializable]
 		public class ContactData : ComponentData<ContactData>
 		{
-			private static readonly string[] s_Columns = { "CNTCTKEY", "EFFDATE", "EXPDATE" };
+			private static readonly string[] s_Columns = { "CNTCTKEY", "EFFDATE", "EXPDATE", "IDKEY" };
 
 			public int CNTCTKEY = NullDefault.IntDefault;
 			public DateTime EFFDATE = NullDefault.DateTimeDefault;
 			public DateTime EXPDATE = NullDefault.DateTimeDefault;
+			public int IDKEY = 1;
 
 			public ContactData() : base(s_Columns.Length)
 			{
@@ -43,6 +44,7 @@ namespace Welririx.Resources
 				to.CNTCTKEY = from.CNTCTKEY;
 				to.EFFDATE = from.EFFDATE;
 				to.EXPDATE = from.EXPDATE;
+				to.IDKEY = from.IDKEY;
 			}
 		}
 
@@ -83,6 +85,18 @@ namespace Welririx.Resources
 		{
 			get { return (DateTime)GetDataValue("EXPDATE"); }
 			set { Set("EXPDATE", value); }
+		}
+
+		/// <summary>The identity the contact stands for (IDKEY); key 1, the null record, when none.</summary>
+		public IContactIdentity Identity
+		{
+			get
+			{
+				IComponent identity = null;
+				if (GetChild("Welririx.Resources.ContactIdentity", "Identity", ref identity, true)[0].Code == ResultCode.ComponentNew)
+					((IContactIdentity)identity).IdentityKey = (int)GetDataValue("IDKEY");
+				return (IContactIdentity)identity;
+			}
 		}
 
 		/// <summary>No expiry date or one after today, and no effective date or one on or before today.</summary>
@@ -132,6 +146,7 @@ namespace Welririx.Resources
 					table.Columns["CNTCTKEY"].RefTable = "ZEQ_CONTACT";
 					table.Columns.Add("EFFDATE", NewColumn(table, "EFFDATE", "EffectiveDate", "T"));
 					table.Columns.Add("EXPDATE", NewColumn(table, "EXPDATE", "ExpireDate", "T"));
+					table.Columns.Add("IDKEY", NewColumn(table, "IDKEY", "Identity", "I"));
 					table.PrimaryKeyColl.Add("CNTCTKEY");
 					m_SchemaTable = table;
 				}

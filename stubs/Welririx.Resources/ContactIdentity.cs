@@ -22,9 +22,10 @@ namespace Welririx.Resources
 		[Serializable]
 		public class ContactIdentityData : ComponentData<ContactIdentityData>
 		{
-			private static readonly string[] s_Columns = { "IDKEY" };
+			private static readonly string[] s_Columns = { "IDKEY", "EXPDATE" };
 
 			public int IDKEY = NullDefault.IntDefault;
+			public DateTime EXPDATE = NullDefault.DateTimeDefault;
 
 			public ContactIdentityData() : base(s_Columns.Length)
 			{
@@ -38,6 +39,7 @@ namespace Welririx.Resources
 			protected override void Copy(ContactIdentityData from, ContactIdentityData to)
 			{
 				to.IDKEY = from.IDKEY;
+				to.EXPDATE = from.EXPDATE;
 			}
 		}
 
@@ -72,6 +74,12 @@ namespace Welririx.Resources
 				if (result.HasFailed)
 					throw new ResultException(result);
 			}
+		}
+
+		/// <summary>The date the identity expires (EXPDATE).</summary>
+		public DateTime ExpireDate
+		{
+			get { return (DateTime)GetDataValue("EXPDATE"); }
 		}
 
 		public override string SystemLicense
@@ -109,6 +117,12 @@ namespace Welririx.Resources
 					column.Key = "PRIMARY";
 					table.Columns.Add(column.Name, column);
 					table.PrimaryKeyColl.Add(column.Name);
+					column = new SchemaColumn();
+					column.Name = "EXPDATE";
+					column.CommonID = "ExpireDate";
+					column.DataType = "T";
+					column.ParentObject = table;
+					table.Columns.Add(column.Name, column);
 					m_SchemaTable = table;
 				}
 			}

@@ -1,5 +1,6 @@
 // Stand-in for the contact identity of the Resources module, which is outside this program: an
 // address names its management group (MANAGEMENTGROUP) by this interface.
+using System;
 using Welririx.Core.Business;
 
 namespace Welririx.Resources
@@ -8,5 +9,7 @@ namespace Welririx.Resources
 	public interface IContactIdentity : IComponent
 	{
 		int IdentityKey { get; set; }
+
+		DateTime ExpireDate { get; }
 	}
 }
