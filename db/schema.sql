@@ -981,3 +981,105 @@ CREATE TABLE property.alertresolution (
     PRIMARY KEY (code)
 );
 INSERT INTO property.alertresolution (code) VALUES ('');
+
+-- The CA and GB address columns of ADDRESS (CAAddress.GetSchemaTable, GBAddress.GetSchemaTable),
+-- their street-name tables and the street types; loaded after db/schema.sql.
+ALTER TABLE property.address ADD COLUMN caaddrtype varchar(1);
+ALTER TABLE property.address ADD COLUMN cacity varchar(28);
+ALTER TABLE property.address ADD COLUMN cacompdir varchar(3);
+ALTER TABLE property.address ADD COLUMN capostcode varchar(7);
+ALTER TABLE property.address ADD COLUMN capostdir varchar(3);
+ALTER TABLE property.address ADD COLUMN capredir varchar(3);
+ALTER TABLE property.address ADD COLUMN caprovince varchar(2);
+ALTER TABLE property.address ADD COLUMN cast2name varchar(28);
+ALTER TABLE property.address ADD COLUMN cast2postdir varchar(3);
+ALTER TABLE property.address ADD COLUMN cast2predir varchar(3);
+ALTER TABLE property.address ADD COLUMN cast2suffix varchar(6);
+ALTER TABLE property.address ADD COLUMN cast3name varchar(28);
+ALTER TABLE property.address ADD COLUMN cast3postdir varchar(3);
+ALTER TABLE property.address ADD COLUMN cast3predir varchar(3);
+ALTER TABLE property.address ADD COLUMN cast3suffix varchar(6);
+ALTER TABLE property.address ADD COLUMN castname varchar(28);
+ALTER TABLE property.address ADD COLUMN castno varchar(10);
+ALTER TABLE property.address ADD COLUMN castnohi varchar(10);
+ALTER TABLE property.address ADD COLUMN castnosortas int;
+ALTER TABLE property.address ADD COLUMN castnosortashi int;
+ALTER TABLE property.address ADD COLUMN castsub varchar(16);
+ALTER TABLE property.address ADD COLUMN casuffix varchar(6);
+ALTER TABLE property.address ADD COLUMN gbaddrtype varchar(1);
+ALTER TABLE property.address ADD COLUMN gbcompassdir varchar(3);
+ALTER TABLE property.address ADD COLUMN gbcounty varchar(20);
+ALTER TABLE property.address ADD COLUMN gbhousename varchar(20);
+ALTER TABLE property.address ADD COLUMN gbsubname varchar(30);
+ALTER TABLE property.address ADD COLUMN gbhouseno varchar(5);
+ALTER TABLE property.address ADD COLUMN gbhousenohi varchar(5);
+ALTER TABLE property.address ADD COLUMN gbhousenosortas int;
+ALTER TABLE property.address ADD COLUMN gbhousenosortashi int;
+ALTER TABLE property.address ADD COLUMN gblocality varchar(20);
+ALTER TABLE property.address ADD COLUMN gblocality2 varchar(35);
+ALTER TABLE property.address ADD COLUMN gbpostcode varchar(8);
+ALTER TABLE property.address ADD COLUMN gbst2name varchar(30);
+ALTER TABLE property.address ADD COLUMN gbst3name varchar(30);
+ALTER TABLE property.address ADD COLUMN gbstname varchar(30);
+ALTER TABLE property.address ADD COLUMN gbtown varchar(20);
+
+-- StreetType (StreetType.GetSchemaTable); HasNullRec
+CREATE TABLE property.sttype (
+    addby        varchar(30),
+    adddttm      timestamp,
+    code         varchar(10) NOT NULL,
+    descript     varchar(300),
+    effdate      timestamp,
+    expdate      timestamp,
+    modby        varchar(30),
+    moddttm      timestamp,
+    PRIMARY KEY (code)
+);
+INSERT INTO property.sttype (code) VALUES ('');
+
+-- CAAddressStreetName (CAAddressStreetNameBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.addrstca (
+    addby        varchar(30),
+    adddttm      timestamp,
+    stnmkey      int NOT NULL,
+    city         varchar(28),
+    estnohi      int,
+    estnolo      int,
+    modby        varchar(30),
+    moddttm      timestamp,
+    ostnohi      int,
+    ostnolo      int,
+    postcode     varchar(7),
+    postdir      varchar(3),
+    predir       varchar(3),
+    province     varchar(2),
+    stname       varchar(28),
+    suffix       varchar(6),
+    PRIMARY KEY (stnmkey)
+);
+CREATE SEQUENCE property.zeq_addrstca START 2;
+INSERT INTO property.addrstca (stnmkey) VALUES (1);
+
+-- GBAddressStreetName (GBAddressStreetNameBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.addrstgb (
+    addby        varchar(30),
+    adddttm      timestamp,
+    addrstnmkey  int NOT NULL,
+    county       varchar(30),
+    estnohi      int,
+    estnolo      int,
+    modby        varchar(30),
+    moddttm      timestamp,
+    locality     varchar(35),
+    locality2    varchar(35),
+    ostnohi      int,
+    ostnolo      int,
+    postcode     varchar(8),
+    stname2      varchar(100),
+    stname3      varchar(100),
+    stname       varchar(100),
+    town         varchar(30),
+    PRIMARY KEY (addrstnmkey)
+);
+CREATE SEQUENCE property.zeq_addrstgb START 2;
+INSERT INTO property.addrstgb (addrstnmkey) VALUES (1);

@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.GISLib;
 using Welririx.Core.Business;
-using Welririx.Core.DataObject;
 
 namespace Welririx.Property
 {

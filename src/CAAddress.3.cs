@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessServices.DataAccess;
-using Welririx.Core.BusinessServices.Query;
 using Welririx.GISLib;
 using Welririx.Property;
 

@@ -2,9 +2,7 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.DataService;
 using Welririx.Core.Data;
-using Welririx.Core.ModelService;
 
 namespace Welririx.Property
 {
@@ -436,7 +434,7 @@ namespace Welririx.Property
             // The out parameter is set before the call so it holds a defined value even if
             // GetSchemaTable returns early.
             oTable = null;
-            oResult = this.GetSchemaTable(out oTable);
+            oResult = GetSchemaTable(out oTable);
 
             // Parent columns are appended only to a table that loaded successfully; on failure the
             // table is returned as GetSchemaTable left it.

@@ -2,15 +2,9 @@ namespace Welririx.Property
 {
   using System;
   using Welririx.Core;
-  using Welririx.Core.UserRoles;
   using Welririx.Core.Business;
-  using Welririx.Core.Classification;
   using Welririx.Core.Data;
-  using Welririx.Core.Log;
-  using Welririx.Core.Logic;
-  using Welririx.Core.Protocol;
   using Welririx.Property;
-  using Welririx.Core.Common;
   using Welririx.GISLib;
 
   /// <summary>

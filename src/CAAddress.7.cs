@@ -7,10 +7,6 @@ using System.Text;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.UserProfile;
-using Welririx.Core.Utilities;
-using Welririx.Product.Triton;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.Property
@@ -460,9 +456,10 @@ namespace Welririx.Property
                     {
                         // Otherwise the split falls at the last space inside the first 39
                         // characters, and line 2 keeps that leading space. If those 39 characters
-                        // hold no space, LastIndexOf returns -1 and Substring throws.
+                        // hold no space, the split falls at character 39.
                         int w = NullDefault.IntDefault;
                         w = strTemp2.LastIndexOf(' ');
+                        if (w < 0) w = 39;
 
                         sAddressLine1 = strTemp.Substring(0, w);
                         sAddressLine2 = strTemp.Substring(w);

@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 
 namespace Welririx.Property {
     /// <summary>

@@ -5,7 +5,6 @@ namespace Welririx.Property
   using Welririx.Core;
   using Welririx.Core.Business;
   using Welririx.Core.Data;
-  using Welririx.Core.Common;
 
   [Serializable]
   public partial class CAAddress : Address, ICAAddress

@@ -15,6 +15,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
+using Welririx.Core.Data.Mapping;
 
 namespace Welririx.Property
 {
@@ -3881,7 +3882,7 @@ namespace Welririx.Property
         {
             // ROAD shows a range, e.g. HouseNumber "12" and HouseNumberHigh "18" give "12 to 18";
             // every other type shows the house number alone.
-            if ( Type == Address.AddressType.ROAD )
+            if ( Type == AddressType.ROAD )
             {
                 return string.Format("{0} to {1}", HouseNumber, HouseNumberHigh );
             }
@@ -3950,8 +3951,9 @@ namespace Welririx.Property
                     {
                         int idx = NullDefault.IntDefault;
                         // Otherwise the split falls at the last space within the first 39
-                        // characters; line 2 keeps that leading space.
+                        // characters; line 2 keeps that leading space. With no space there, at 39.
                         idx = strTemp.LastIndexOf(' ');
+                        if (idx < 0) idx = 39;
                         sAddressLine1 = strAddress.Substring(0, idx);
                         sAddressLine2 = strAddress.Substring(idx);
                     }

@@ -204,7 +204,7 @@ namespace Welririx.Property
 				// The final argument asks GetChild to supply a ContactIdentity even when none is
 				// attached yet; the returned result decides which side of the link is copied to
 				// the other.
-				result = GetChild("Welririx.Resources.ContactIdentity", "ManagementGroup", out contactIdentity, true);
+				result = GetChild("Welririx.Resources.ContactIdentity", "ManagementGroup", ref contactIdentity, true);
 				
 				// When the lookup reports code 30, the stored group key is pushed into the
 				// returned contact. Otherwise the contact's own key is copied back into the stored

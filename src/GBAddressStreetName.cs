@@ -9,10 +9,7 @@ using Welririx.Core.Business;
 using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Denormalisation;
-using Welririx.Core.Security;
-using Welririx.Core.Threading.Tasks;
-using Welririx.Core.Translation;
+using Welririx.Core.Data.Mapping;
 
 namespace Welririx.Property
 {

@@ -7,16 +7,9 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Configuration;
-using Welririx.Core.Collections;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Messaging;
-using Welririx.Core.Resources;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
-using Welririx.Core.Metrics.UsageMetrics;
 
 
 

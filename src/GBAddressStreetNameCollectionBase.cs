@@ -6,14 +6,10 @@ namespace Welririx.Property
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Authentication;
     using Welririx.Core.Configuration;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
-    using Welririx.Core.Utility;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Threading.Tasks;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")]
     public class GBAddressStreetNameCollectionBase : ComponentCollection, IGBAddressStreetNameCollectionBase

@@ -39,8 +39,7 @@ namespace Welririx.Core.Business
 		// Whether the name is the merged store's.
 		private bool InMerged(string name)
 		{
-			const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
-			return m_Merged != null && (GetColumnIndex(name) < 0 || GetType().GetField(name, flags) == null && GetType().GetProperty(name, flags) == null);
+			return m_Merged != null && (GetColumnIndex(name) < 0 || MemberOf(name) == null);
 		}
 
 		public object GetValue(string name)
@@ -151,11 +150,26 @@ namespace Welririx.Core.Business
 
 		private MemberInfo FindMember(string name)
 		{
-			const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
-			MemberInfo member = (MemberInfo)GetType().GetField(name, flags) ?? GetType().GetProperty(name, flags);
+			MemberInfo member = MemberOf(name);
 			if (member == null)
 				throw new ArgumentException("No column " + name + " in " + GetType().Name, "name");
 			return member;
+		}
+
+		// The public member of the column's name; else the member that a constant m_fieldName_<member>
+		// of the component declaring this store names the column by (CAAddress: m_fieldName_City = "CACITY").
+		private MemberInfo MemberOf(string name)
+		{
+			const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
+			MemberInfo member = (MemberInfo)GetType().GetField(name, flags) ?? GetType().GetProperty(name, flags);
+			if (member != null || GetType().DeclaringType == null)
+				return member;
+			foreach (FieldInfo constant in GetType().DeclaringType.GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static))
+			{
+				if (constant.IsLiteral && constant.Name.StartsWith("m_fieldName_") && string.Equals((string)constant.GetRawConstantValue(), name, StringComparison.OrdinalIgnoreCase))
+					return GetType().GetField(constant.Name.Substring("m_fieldName_".Length), flags);
+			}
+			return null;
 		}
 	}
 }

@@ -45,6 +45,9 @@ namespace Welririx.Core
 				throw new ArgumentException("No component has the moniker " + moniker, "moniker");
 			IComponent component = (IComponent)Activator.CreateInstance(type);
 			component.UserInfo = user;
+			Component made = component as Component;
+			if (made != null)
+				made.Initialize();
 			return component;
 		}
 
