@@ -233,9 +233,8 @@ namespace Welririx.Property {
 					if (currentPA.IsEffective == true && currentPA.Address.IsEffective == true) {
 						IAddressParcelLink newPA = (IAddressParcelLink)ServerApplication.NewComponent("Welririx.Property.AddressParcelLink", this.UserInfo);
 						theResult = newPA.CopyFrom(currentPA, false);
-						// Here the key is set on the linked Address object, not on the link
-						// itself.
-						newPA.Address.AddressKey = currentPA.Address.AddressKey;
+						// The copy links the same address.
+						newPA.Address = currentPA.Address;
 						if (theResult.IsSuccess) {
 							theResult = newParcel.AddressParcelLinks.Add(newPA);
 						}
@@ -412,9 +411,9 @@ namespace Welririx.Property {
 			   }
 
 			   this.IsCurrent = true;
-			   // This update overwrites the result gathered from the expiry step, so the commit
-			   // decision rests on this update's outcome.
-			   theResult = this.Update();
+			   // This update's result is added to the expiry step's, so the commit decision rests
+			   // on both.
+			   theResult = theResult + this.Update();
 		   }
 
 		   if (theResult.IsSuccess) {

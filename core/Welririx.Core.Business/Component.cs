@@ -642,13 +642,14 @@ namespace Welririx.Core.Business
 			return result;
 		}
 
-		// Gives each key column that draws from a sequence and has no value yet the sequence's next value.
+		// Gives each key column that draws from a sequence the sequence's next value: an added record
+		// always gets a new key, whatever key a copy brought along.
 		private void DrawKeys(SchemaTable table)
 		{
 			foreach (string key in table.PrimaryKeyColl)
 			{
 				SchemaColumn column = table.Columns[key];
-				if (!column.isSelfIncrementingKey || !IsEmptyValue(UnderlyingDataStore.GetValue(key)))
+				if (!column.isSelfIncrementingKey)
 					continue;
 				using (DbCommand command = Provider.CreateCommand("SELECT nextval(@p0)"))
 				{

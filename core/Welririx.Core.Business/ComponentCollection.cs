@@ -79,18 +79,18 @@ namespace Welririx.Core.Business
 		/// <summary>Saves the items Add(item) took, in one transaction.</summary>
 		public override Result Add()
 		{
-			Result result = BeginTransaction("ComponentCollection.Add");
+			Result result = BeginTransaction("ComponentCollection_Add");
 			if (result.HasFailed)
 				return result;
 			foreach (IComponent item in m_Added)
 			{
 				result.Add(item.Add());
 				if (result.HasFailed)
-					return result.Add(RollBackTransaction("ComponentCollection.Add"));
+					return result.Add(RollBackTransaction("ComponentCollection_Add"));
 			}
 			m_Items.AddRange(m_Added);
 			m_Added.Clear();
-			return result.Add(CommitTransaction("ComponentCollection.Add"));
+			return result.Add(CommitTransaction("ComponentCollection_Add"));
 		}
 
 		public virtual Result Load()
