@@ -1083,3 +1083,62 @@ CREATE TABLE property.addrstgb (
 );
 CREATE SEQUENCE property.zeq_addrstgb START 2;
 INSERT INTO property.addrstgb (addrstnmkey) VALUES (1);
+
+-- Property.MapAddress, the stored procedure Address.LoadMap calls (Npgsql names its arguments:
+-- SELECT * FROM Property.MapAddress(p_street := ..., ...)). It returns the ADDRESS rows whose
+-- given parts match, ordered by key and version, at most p_limit of them (NULL or 0: all). A part
+-- that is NULL or blank is not given. p_street (the address's street line, or a free-form one)
+-- matches the rows whose street name is one of its words; p_city and p_state match CITY and STATE
+-- ignoring case and outer spaces; p_zipcode matches the start of ZIP. The other locales' parts
+-- name columns of their own locales: given one, the function refuses (feature_not_supported).
+CREATE OR REPLACE FUNCTION property.mapaddress(
+    p_street     text DEFAULT NULL,
+    p_city       text DEFAULT NULL,
+    p_state      text DEFAULT NULL,
+    p_zipcode    text DEFAULT NULL,
+    p_suburb     text DEFAULT NULL,
+    p_postalcode text DEFAULT NULL,
+    p_province   text DEFAULT NULL,
+    p_county     text DEFAULT NULL,
+    p_postcode   text DEFAULT NULL,
+    p_town       text DEFAULT NULL,
+    p_cityname   text DEFAULT NULL,
+    p_limit      integer DEFAULT NULL)
+RETURNS SETOF property.address
+LANGUAGE plpgsql STABLE
+AS $$
+BEGIN
+    IF btrim(concat(p_suburb, p_postalcode, p_province, p_county, p_postcode, p_town, p_cityname)) <> '' THEN
+        RAISE EXCEPTION 'Property.MapAddress matches only US addresses (street, city, state, ZIP)'
+            USING ERRCODE = 'feature_not_supported';
+    END IF;
+    RETURN QUERY
+    SELECT a.*
+    FROM property.address a
+    WHERE (btrim(coalesce(p_street, '')) = ''
+            OR ' ' || upper(regexp_replace(btrim(p_street), '\s+', ' ', 'g')) || ' ' LIKE '% ' || upper(btrim(a.stname)) || ' %')
+        AND (btrim(coalesce(p_city, '')) = '' OR upper(btrim(a.city)) = upper(btrim(p_city)))
+        AND (btrim(coalesce(p_state, '')) = '' OR upper(btrim(a.state)) = upper(btrim(p_state)))
+        AND (btrim(coalesce(p_zipcode, ''), ' -') = ''
+            OR upper(left(btrim(a.zip), length(btrim(p_zipcode)))) = upper(btrim(p_zipcode)))
+    ORDER BY a.addrkey, a.version
+    LIMIT nullif(greatest(p_limit, 0), 0);
+END;
+$$;
+
+-- The links that reference an address: deleting an address they still name is refused.
+ALTER TABLE property.addrprcl ADD FOREIGN KEY (addrkey) REFERENCES property.address (addrkey);
+ALTER TABLE property.addrcntc ADD FOREIGN KEY (addrkey) REFERENCES property.address (addrkey);
+ALTER TABLE property.addressrelationship ADD FOREIGN KEY (source) REFERENCES property.address (addrkey);
+ALTER TABLE property.addressrelationship ADD FOREIGN KEY (destination) REFERENCES property.address (addrkey);
+ALTER TABLE property.addrlien ADD FOREIGN KEY (addrkey) REFERENCES property.address (addrkey);
+ALTER TABLE property.addrnotc ADD FOREIGN KEY (addrkey) REFERENCES property.address (addrkey);
+ALTER TABLE property.attchmtaddr ADD FOREIGN KEY (addrkey) REFERENCES property.address (addrkey);
+ALTER TABLE property.addressalert ADD FOREIGN KEY (addresskey) REFERENCES property.address (addrkey);
+
+-- PropertyAddressLink (stand-in: the links of real properties to addresses)
+CREATE TABLE property.propertyaddresslink (
+    addrkey      int NOT NULL REFERENCES property.address (addrkey),
+    propertykey  int NOT NULL,
+    PRIMARY KEY (addrkey, propertykey)
+);

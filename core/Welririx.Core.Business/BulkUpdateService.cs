@@ -36,7 +36,8 @@ namespace Welririx.Core.Business
 
 		/// <summary>
 		/// Moves every reference to the old key of a component of the type onto the new key, in the
-		/// tables of the given monikers' components, adding the rows changed to successes. A moniker
+		/// tables of the given monikers' components, through the signed-in user's connection, adding
+		/// the rows changed to successes. A moniker
 		/// no component has gives 6011, kept in the errors and returned.
 		/// </summary>
 		public static Result ChangeAllReferences(Type type, int oldKey, int newKey, IList<string> monikers, ref int successes, ref IList<BulkUpdateError> errors)
@@ -45,7 +46,8 @@ namespace Welririx.Core.Business
 			if (errors == null)
 				errors = new List<BulkUpdateError>();
 			string referenced = Moniker.GetMonikerName(type).Substring("Welririx.".Length);
-			using (CDBProvider provider = new CDBProvider(ServerApplication.ConnectionString))
+			// The signed-in user's provider, so the moves belong to the transaction the caller opened.
+			CDBProvider provider = UserInfo.Current.GetProvider();
 			{
 				foreach (string moniker in monikers)
 				{

@@ -7,7 +7,7 @@ namespace Welririx.Core.Business
 	{
 		/// <summary>
 		/// The value at a dotted path of public properties, read one step at a time, e.g.
-		/// "ZipCode.PrimaryKey". The result is null as soon as a step gives null. The step
+		/// "ZipCode.PrimaryKey". The result is null as soon as a step gives null or names no property. The step
 		/// "PrimaryKey" on a component gives the value of its first key column.
 		/// </summary>
 		public object GetProperty(string path)
@@ -20,7 +20,7 @@ namespace Welririx.Core.Business
 				Component component = target as Component;
 				target = name == "PrimaryKey" && component != null
 					? component.GetDataValue(component.GetTheSchemaTable().PrimaryKeyColl[0])
-					: FindProperty(target, name).GetValue(target, null);
+					: FindProperty(target, name) == null ? null : FindProperty(target, name).GetValue(target, null);
 			}
 			return target;
 		}
@@ -37,6 +37,8 @@ namespace Welririx.Core.Business
 			if (target == null)
 				throw new ArgumentException("Nothing is at " + path.Substring(0, dot), "path");
 			PropertyInfo property = FindProperty(target, path.Substring(dot + 1));
+			if (property == null)
+				throw new ArgumentException(target.GetType().Name + " has no property " + path.Substring(dot + 1), "path");
 			if (value != null && !property.PropertyType.IsInstanceOfType(value))
 				return new Result(ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 					path, property.PropertyType.FullName, Convert.ToString(value)));
@@ -52,7 +54,7 @@ namespace Welririx.Core.Business
 		}
 
 		// The public property of that name, taken from the most derived class that declares one, so
-		// that a property hidden with "new" is not ambiguous.
+		// that a property hidden with "new" is not ambiguous; null when there is none.
 		private static PropertyInfo FindProperty(object target, string name)
 		{
 			for (Type type = target.GetType(); type != null; type = type.BaseType)
@@ -61,7 +63,7 @@ namespace Welririx.Core.Business
 				if (property != null)
 					return property;
 			}
-			throw new ArgumentException(target.GetType().Name + " has no property " + name, "path");
+			return null;
 		}
 	}
 }

@@ -24,6 +24,8 @@ namespace Welririx.Core.Business
 		public const long ErrorInvalidValue = (long)ErrorCodes.COMPONENT_INVALID_VALUE;
 		public const long ErrorRequired = 6001;
 		public const long ErrorNotLicensed = 6002;
+		/// <summary>The record is still referenced by other rows, so it cannot be deleted.</summary>
+		public const long ErrorInUse = 6012;
 
 		public const long ErrorInvalidRecord = 6003;
 		public const long ErrorNotEffective = 6004;
@@ -282,7 +284,14 @@ namespace Welririx.Core.Business
 			using (DbCommand command = Provider.CreateCommand(""))
 			{
 				command.CommandText = "DELETE FROM " + table.QualifiedName + " WHERE " + KeyCondition(command, table);
-				rows = command.ExecuteNonQuery();
+				try
+				{
+					rows = command.ExecuteNonQuery();
+				}
+				catch (Npgsql.PostgresException e) when (e.SqlState == "23503")
+				{
+					return new Result(ErrorInUse, ResultSeverity.Error, e);
+				}
 			}
 			IsLoaded = false;
 			return rows == 0 ? Result.NoDataFound : result;
@@ -344,7 +353,8 @@ namespace Welririx.Core.Business
 			{
 				if (!copyKeys && column.IsPrimary)
 					continue;
-				UnderlyingDataStore.SetValue(column.Name, from.GetValue(column.Name));
+				// Read through the source, which loads its record first where it can.
+				UnderlyingDataStore.SetValue(column.Name, source.GetDataValue(column.Name));
 				if (from.IsNull(column.Name))
 					UnderlyingDataStore.SetNull(column.Name);
 				else

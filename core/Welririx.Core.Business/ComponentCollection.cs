@@ -31,27 +31,44 @@ namespace Welririx.Core.Business
 		/// <summary>The moniker of the components this collection holds.</summary>
 		protected abstract string ChildMoniker { get; }
 
+		/// <summary>The items loaded, then those taken in by Add(item) and not saved yet.</summary>
 		public int Count
 		{
-			get { LoadOnce(); return m_Items.Count; }
+			get { LoadOnce(); return m_Items.Count + m_Added.Count; }
 		}
 
 		public IComponent this[int index]
 		{
-			get { LoadOnce(); return m_Items[index]; }
+			get { LoadOnce(); return index < m_Items.Count ? m_Items[index] : m_Added[index - m_Items.Count]; }
 		}
 
 		public IEnumerator GetEnumerator()
 		{
 			LoadOnce();
-			return m_Items.GetEnumerator();
+			List<IComponent> items = new List<IComponent>(m_Items);
+			items.AddRange(m_Added);
+			return items.GetEnumerator();
 		}
 
-		// A collection read before it was loaded loads itself.
+		// A collection read before it was loaded loads itself, when one of its filters is set (the
+		// child collection of a record not saved yet has none, and holds only the items taken in).
 		private void LoadOnce()
 		{
-			if (!IsLoaded && UserInfo != null)
+			if (!IsLoaded && UserInfo != null && HasFilter())
 				Load();
+		}
+
+		private bool HasFilter()
+		{
+			SchemaTable table;
+			if (GetTheSchemaTable(out table).HasFailed)
+				return false;
+			foreach (string name in table.Columns.Keys)
+			{
+				if (!UnderlyingDataStore.IsNull(name))
+					return true;
+			}
+			return false;
 		}
 
 		/// <summary>Whether Add(item) links the item to the collection's parent through the item's parent columns.</summary>

@@ -93,6 +93,12 @@ namespace Welririx.Core
 			}
 		}
 
+		/// <summary>The code.</summary>
+		public override string ToString()
+		{
+			return Code;
+		}
+
 		public string Code
 		{
 			get { return (string)GetDataValue(m_CodeColumn); }
