@@ -1,21 +1,9 @@
 using System;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
-using Welririx.Core.IOUtility;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.NativeFile;
-using Welririx.Core.Log;
-using Welririx.Core.Resource;
 using Welririx.Core.Security;
-using Welririx.Core.Service;
-using Welririx.Core.Attachment;
-using Welririx.Jobs;
+using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.RoutingService;
-using Welririx.Core.DataPipelineService;
-using Welririx.Core.Client;
-using Welririx.Core.Server;
 using Welririx.Property;
 using System.Runtime.Serialization;
 namespace Welririx.Property
@@ -169,7 +157,7 @@ namespace Welririx.Property
 			public string INOUTSERVICEAREA;
 			public string TOWNSHIP;
 
-			public GenericAddressBaseData() : base(142)
+			public GenericAddressBaseData() : base(144)
 			{			}
 			public override int GetColumnIndex(string name)
 			{
@@ -918,7 +906,7 @@ namespace Welririx.Property
 					);
 			}
 
-			rslt=CloneComponent(this,address,address.GetTheSchemaTable());
+			rslt+=CloneComponent(this,address,address.GetTheSchemaTable());
 			return rslt;
 		}
 		

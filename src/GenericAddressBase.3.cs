@@ -1,7 +1,6 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.SysAdmin;
 
 namespace Welririx.Property
 {

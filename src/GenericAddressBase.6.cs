@@ -1,25 +1,7 @@
 using System;
 using System.IO.Compression;
-using Welririx.Core.Auditing;
-using Welririx.Core.SDOs;
 using Welririx.Core.Business;
-using Welririx.Core.ConfigurableFeatures;
-using Welririx.Core.DocumentManagement;
 using Welririx.Core;
-using Welririx.Core.BaseClasses;
-using Welririx.Core.Extensibility.Configuration;
-using Welririx.Core.Messages;
-using Welririx.Core.NotificationManagement;
-using Welririx.Core.Printing;
-using Welririx.Core.Query;
-using Welririx.ServiceBase;
-using Welririx.Core.SettingsMigration;
-using Welririx.Core.XChangeEngine;
-using Welririx.Core.Extensibility.ExtensibleRule;
-using Welririx.Core.Extensibility.CorePackages;
-using Welririx.Core.StateTransition;
-using Welririx.Core.Session;
-using Welririx.Core.Directory;
 
 namespace Welririx.Property
 {

@@ -4,12 +4,7 @@ using System;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
 using Welririx.Core.Configuration;
-using Welririx.Core.State;
-using Welririx.Core.Util;
-using Welririx.Core.Ini;
-using CoreObjects;
 
 #endregion Using Directives
 
@@ -681,7 +676,7 @@ namespace Welririx.Property
             // The out parameter is cleared first, so callers see null if GetSchemaTable fails
             // before assigning it.
             oTable = null;
-            result = this.GetSchemaTable(out oTable);
+            result = GetSchemaTable(out oTable);
 
             // Parent columns are appended only when the own schema was read. On failure, that
             // result is returned unchanged and the table is left as GetSchemaTable left it.

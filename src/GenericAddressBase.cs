@@ -2,15 +2,10 @@ using System;
 using System.Runtime.Serialization;
 using System.Security.Principal;
 using System.Security.Permissions;
-using Welririx.Core.Events;
-using Welririx.Core.Specialized;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core;
-using Welririx.Core.NLS;
-using Welririx.Core.Messaging;
-using Welririx.Core.DataTypes;
 
 namespace Welririx.Property {
 	public abstract partial class GenericAddressBase : Component {

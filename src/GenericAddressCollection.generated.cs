@@ -4,11 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Message;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
-using Welririx.Minder;
-using Welririx.Minder.MasterDetail;
 using Core  = Welririx.Core;
 using Core2 = Welririx;
 using Welririx.Property;
@@ -86,7 +82,8 @@ namespace Welririx.Property
 			result = GenericAddress.CloneComponent(this,addressCollection, addressCollection.GetTheSchemaTable());
 			foreach( DictionaryEntry de in Children)
 			{
-				IAddress buff =  de.Value as IAddress;
+				IAddress buff;
+				result += ((GenericAddress)de.Value).WrapAddress(out buff);
 				if(!result.IsSuccess) break;
 				addressCollection.Add(buff);
 			}

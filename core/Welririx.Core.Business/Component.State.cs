@@ -71,5 +71,11 @@ namespace Welririx.Core.Business
 			return new Result(ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 				name, UnderlyingDataStore.GetValueType(name).FullName, System.Convert.ToString(value)));
 		}
+
+		/// <summary>Loads the component's record by its key.</summary>
+		public virtual Result Load()
+		{
+			return LoadByKey();
+		}
 	}
 }

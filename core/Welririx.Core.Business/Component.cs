@@ -419,8 +419,11 @@ namespace Welririx.Core.Business
 			SchemaTable table;
 			if (!AutoLoad || IsLoaded || IsValid || UserInfo == null || GetTheSchemaTable(out table).HasFailed)
 				return false;
-			return !table.PrimaryKeyColl.Contains(name.ToUpper()) &&
+			// The look-up counts from here, so that the reads a load makes of this component do
+			// not load it again.
+			IsValid = !table.PrimaryKeyColl.Contains(name.ToUpper()) &&
 				table.PrimaryKeyColl.TrueForAll(key => !UnderlyingDataStore.IsNull(key));
+			return IsValid;
 		}
 
 		protected bool IsDirty(string name)
@@ -688,7 +691,10 @@ namespace Welririx.Core.Business
 		{
 			DbParameter parameter = command.CreateParameter();
 			parameter.ParameterName = "p" + command.Parameters.Count;
-			parameter.Value = UnderlyingDataStore.IsNull(name) ? DBNull.Value : UnderlyingDataStore.GetValue(name);
+			// A column flagged null is written as NULL unless it holds a value other than its null
+			// default (one SetDefaultValues gave it).
+			object value = UnderlyingDataStore.GetValue(name);
+			parameter.Value = value == null || UnderlyingDataStore.IsNull(name) && Equals(value, NullDefault.For(UnderlyingDataStore.GetValueType(name))) ? DBNull.Value : value;
 			command.Parameters.Add(parameter);
 			return "@" + parameter.ParameterName;
 		}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Specialized;
 using System.ComponentModel;
 
 namespace Welririx.Core.Business
@@ -34,6 +35,39 @@ namespace Welririx.Core.Business
 			foreach (object item in this)
 				items.Add(item);
 			return items;
+		}
+
+		/// <summary>The items held now (loaded, then taken in), keyed by their place; reading them loads nothing.</summary>
+		protected IDictionary Children
+		{
+			get
+			{
+				OrderedDictionary children = new OrderedDictionary();
+				foreach (object item in m_Items)
+					children.Add(children.Count, item);
+				foreach (object item in m_Added)
+					children.Add(children.Count, item);
+				return children;
+			}
+		}
+
+		/// <summary>Forgets the items, loaded or taken in; from now on the collection holds what is put in, and loads nothing itself.</summary>
+		public Result Clear()
+		{
+			m_Items.Clear();
+			m_Added.Clear();
+			IsLoaded = true;
+			return Result.Success;
+		}
+
+		/// <summary>The collection loads all its rows at once and does not page: there is no paging to switch off.</summary>
+		public void DisableAutoPage()
+		{
+		}
+
+		/// <summary>The collection loads all its rows at once and does not page: there is no paging to switch on.</summary>
+		public void EnableAutoPage()
+		{
 		}
 	}
 }

@@ -110,7 +110,7 @@ namespace Welririx.Core.Business
 			return result.Add(CommitTransaction("ComponentCollection_Add"));
 		}
 
-		public virtual Result Load()
+		public override Result Load()
 		{
 			return Load(new DBOperativeCollection());
 		}

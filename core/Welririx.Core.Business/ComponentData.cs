@@ -25,6 +25,12 @@ namespace Welririx.Core.Business
 
 		public abstract int GetColumnIndex(string name);
 
+		/// <summary>Whether the store (or the store merged in) holds the column.</summary>
+		public bool ColumnExists(string name)
+		{
+			return GetColumnIndex(name) >= 0 || m_Merged != null && m_Merged.ColumnExists(name);
+		}
+
 		protected abstract void Copy(T from, T to);
 
 		/// <summary>

@@ -12,6 +12,8 @@ namespace Welririx.Core.Business
 		object GetDataValue(string name);
 		Result SetDataValue(string name, object value);
 		Result LoadByKey();
+		Result Load();
+		IComponentData UnderlyingDataStore { get; }
 		Result Add();
 		Result Update();
 		Result Delete();

@@ -9,7 +9,8 @@ namespace Welririx.Core.Business
 	{
 		int Count { get; }
 		IComponent this[int index] { get; }
-		Result Load();
 		Result Add(IComponent item);
+		void DisableAutoPage();
+		void EnableAutoPage();
 	}
 }

@@ -6,6 +6,7 @@ namespace Welririx.Core.Business
 	public interface IComponentData
 	{
 		int GetColumnIndex(string name);
+		bool ColumnExists(string name);
 		object GetValue(string name);
 		System.Type GetValueType(string name);
 		void SetValue(string name, object value);

@@ -38,7 +38,11 @@ namespace Welririx.Core.Data
 			return m_ByName.ContainsKey(name);
 		}
 
-		/// <summary>The column of that common ID (in any case), or null.</summary>
+		public SchemaColumn this[int index]
+		{
+			get { return m_Columns[index]; }
+		}
+
 		/// <summary>The column of the name, which may be qualified by its table ("ADDRESS.STNAME"); null when there is none.</summary>
 		public SchemaColumn GetByName(string name)
 		{
@@ -46,6 +50,7 @@ namespace Welririx.Core.Data
 			return m_Columns.Find(column => string.Equals(column.Name, name, StringComparison.OrdinalIgnoreCase));
 		}
 
+		/// <summary>The column of that common ID (in any case), or null.</summary>
 		public SchemaColumn GetByCommonId(string commonId)
 		{
 			return m_Columns.Find(column => string.Equals(column.CommonID, commonId, StringComparison.OrdinalIgnoreCase));
