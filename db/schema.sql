@@ -1084,6 +1084,90 @@ CREATE TABLE property.addrstgb (
 CREATE SEQUENCE property.zeq_addrstgb START 2;
 INSERT INTO property.addrstgb (addrstnmkey) VALUES (1);
 
+-- The AU, NZ and JP columns of ADDRESS (AUAddress, NZAddress, JPAddress.GetSchemaTable) not in db/schema.sql yet.
+ALTER TABLE property.address ADD COLUMN auaddrtype               varchar(1);
+ALTER TABLE property.address ADD COLUMN aucompdir                varchar(3);
+ALTER TABLE property.address ADD COLUMN auflat                   varchar(6);
+ALTER TABLE property.address ADD COLUMN auhnohi                  varchar(6);
+ALTER TABLE property.address ADD COLUMN auhnosortas              int;
+ALTER TABLE property.address ADD COLUMN auhnosortashi            int;
+ALTER TABLE property.address ADD COLUMN auhouseno                varchar(6);
+ALTER TABLE property.address ADD COLUMN aupostcode               varchar(5);
+ALTER TABLE property.address ADD COLUMN aust2name                varchar(28);
+ALTER TABLE property.address ADD COLUMN aust2type                varchar(4);
+ALTER TABLE property.address ADD COLUMN aust3name                varchar(28);
+ALTER TABLE property.address ADD COLUMN aust3type                varchar(4);
+ALTER TABLE property.address ADD COLUMN austate                  varchar(4);
+ALTER TABLE property.address ADD COLUMN austname                 varchar(28);
+ALTER TABLE property.address ADD COLUMN austtype                 varchar(4);
+ALTER TABLE property.address ADD COLUMN ausuburb                 varchar(30);
+ALTER TABLE property.address ADD COLUMN nzaddrtype               varchar(1);
+ALTER TABLE property.address ADD COLUMN nzcompdir                varchar(3);
+ALTER TABLE property.address ADD COLUMN nzflat                   varchar(6);
+ALTER TABLE property.address ADD COLUMN nzhnohi                  varchar(6);
+ALTER TABLE property.address ADD COLUMN nzhnosortas              int;
+ALTER TABLE property.address ADD COLUMN nzhnosortashi            int;
+ALTER TABLE property.address ADD COLUMN nzhouseno                varchar(6);
+ALTER TABLE property.address ADD COLUMN nzpostcode               varchar(5);
+ALTER TABLE property.address ADD COLUMN nzst2name                varchar(28);
+ALTER TABLE property.address ADD COLUMN nzst2type                varchar(4);
+ALTER TABLE property.address ADD COLUMN nzst3name                varchar(28);
+ALTER TABLE property.address ADD COLUMN nzst3type                varchar(4);
+ALTER TABLE property.address ADD COLUMN nzstate                  varchar(4);
+ALTER TABLE property.address ADD COLUMN nzstname                 varchar(28);
+ALTER TABLE property.address ADD COLUMN nzsttype                 varchar(4);
+ALTER TABLE property.address ADD COLUMN nzsuburb                 varchar(30);
+ALTER TABLE property.address ADD COLUMN jpaddrtype               varchar(1);
+ALTER TABLE property.address ADD COLUMN jpstate                  varchar(50);
+ALTER TABLE property.address ADD COLUMN jpsuburb                 varchar(30);
+ALTER TABLE property.address ADD COLUMN jpcity                   varchar(50);
+ALTER TABLE property.address ADD COLUMN jplastnamefirstnametitle varchar(50);
+ALTER TABLE property.address ADD COLUMN jppostcode               varchar(50);
+ALTER TABLE property.address ADD COLUMN jpsubarea                varchar(50);
+ALTER TABLE property.address ADD COLUMN jpsubareablockbuilding   varchar(50);
+
+-- AUAddressStreetName (AUAddressStreetNameBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.addrstau (
+    addby        varchar(30),
+    adddttm      timestamp,
+    stnmkey      int NOT NULL,
+    estnohi      int,
+    estnolo      int,
+    modby        varchar(30),
+    moddttm      timestamp,
+    ostnohi      int,
+    ostnolo      int,
+    postcode     varchar(5),
+    state        varchar(4),
+    stname       varchar(28),
+    sttype       varchar(4),
+    suburb       varchar(30),
+    PRIMARY KEY (stnmkey)
+);
+CREATE SEQUENCE property.zeq_addrstau START 2;
+INSERT INTO property.addrstau (stnmkey) VALUES (1);
+
+-- NZAddressStreetName (NZAddressStreetNameBase.GetSchemaTable); HasNullRec
+CREATE TABLE property.addrstnz (
+    addby        varchar(30),
+    adddttm      timestamp,
+    stnmkey      int NOT NULL,
+    estnohi      int,
+    estnolo      int,
+    modby        varchar(30),
+    moddttm      timestamp,
+    ostnohi      int,
+    ostnolo      int,
+    postcode     varchar(5),
+    state        varchar(4),
+    stname       varchar(28),
+    sttype       varchar(4),
+    suburb       varchar(30),
+    PRIMARY KEY (stnmkey)
+);
+CREATE SEQUENCE property.zeq_addrstnz START 2;
+INSERT INTO property.addrstnz (stnmkey) VALUES (1);
+
 -- Property.MapAddress, the stored procedure Address.LoadMap calls (Npgsql names its arguments:
 -- SELECT * FROM Property.MapAddress(p_street := ..., ...)). It returns the ADDRESS rows whose
 -- given parts match, ordered by key and version, at most p_limit of them (NULL or 0: all). A part

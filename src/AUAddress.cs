@@ -8,10 +8,8 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Schema;
 
 using Welririx.Property;
-using Welririx.Property.Addresses;
 
 namespace Welririx.Property {
     //----------------------------------------------------------------------------
@@ -2212,7 +2210,7 @@ namespace Welririx.Property {
                 // Street
                 if (StreetName != null && StreetName.Length > 0 & !StreetName.Equals(" ")) {
                     StreetName = StreetName.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".StreetName", ComparisonOperator.Equals, StreetName + sStart));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".StreetName", ComparisonOperator.Like, StreetName + sStart));
                 }
                 // StreetType
                 if (this.StreetType != null && this.StreetType.Code != null && (this.StreetType.Code.Length > 0 & !this.StreetType.Code.Equals(" "))) {
@@ -2935,8 +2933,9 @@ namespace Welririx.Property {
                         int idx = NullDefault.IntDefault;
                         // Otherwise the break falls at the last space within the first 39
                         // characters, and line two keeps that leading space. If there is no space
-                        // in that span, the index is -1.
+                        // in that span, the break falls at 39.
                         idx = sTemp.LastIndexOf(' ');
+                        if (idx < 0) idx = 39;
                         line = sTempStreetAddress.Substring(0, idx);
                         line2 = sTempStreetAddress.Substring(idx);
                     }

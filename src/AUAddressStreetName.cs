@@ -8,13 +8,6 @@ using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Rule;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Session;
-using Welririx.Core.Session.Agents;
-using Welririx.Core.Session.Agents.Containerisation;
-using Welririx.Core.Security;
-using Welririx.Core.ServiceManagement;
 
 
 

@@ -4,20 +4,11 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CoreObjects = Hansen.Core;
-using Hansen.Core.Business;
-using Hansen.Core.Attachments;
-using CDM = Hansen.Core.CurrentDataManager;
-using Hansen.Core;
-using Hansen.Core.Structures;
-using Hansen.Core.Data;
-using Hansen.Extensibility;
-using Hansen.Core.Security;
-using Hansen.Configuration;
-using Hansen.Core.Views;
-using Hansen.Core.CodeBook;
-using Hansen.Threading;
-using Hansen.Utilities;
+using CoreObjects = Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Attachments;
+using Welririx.Core;
+using Welririx.Core.Data;
 
 namespace Welririx.Property
 {
@@ -31,11 +22,11 @@ namespace Welririx.Property
 		#region Table Info
 
 		/// <summary>Static variable for the schema data store</summary>
-		protected static Hansen.Core.Data.SchemaTable m_SchemaTable;
+		protected static Welririx.Core.Data.SchemaTable m_SchemaTable;
 
 		#region Definition
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AUAddressStreetNameBaseData>
+public class AUAddressStreetNameBaseData : Welririx.Core.Business.ComponentData<AUAddressStreetNameBaseData>
 	{
 		public string ADDBY;
 		public System.DateTime ADDDTTM;
@@ -137,7 +128,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 		{
 			m_sTableName = "ADDRSTAU";
 
-			KeyColumns.Add(new Hansen.Core.Data.DBRef(m_sTableName, "STNMKEY"));
+			KeyColumns.Add(new Welririx.Core.Data.DBRef(m_sTableName, "STNMKEY"));
 
 			SetDefaultValues();
 		}
@@ -150,7 +141,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 		{
 			m_sTableName = "ADDRSTAU";
 
-			KeyColumns.Add(new Hansen.Core.Data.DBRef(m_sTableName, "STNMKEY"));
+			KeyColumns.Add(new Welririx.Core.Data.DBRef(m_sTableName, "STNMKEY"));
 
 			SetDefaultValues();
 		}
@@ -178,10 +169,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
                                         IsLoaded = false;
                                         bDirtyFlagSet = true;
 				}
-				if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+				if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 				{
 					_aUAddressStreetNameBaseData.SetNull("STNMKEY");
-					_aUAddressStreetNameBaseData.STNMKEY = Hansen.Core.Business.NullDefault.IntDefault;
+					_aUAddressStreetNameBaseData.STNMKEY = Welririx.Core.Business.NullDefault.IntDefault;
 				}
 				else
 				{
@@ -222,10 +213,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					_aUAddressStreetNameBaseData.SetDirty("ESTNOHI");
 					bDirtyFlagSet = true;
 				}
-				if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+				if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 				{
 					_aUAddressStreetNameBaseData.SetNull("ESTNOHI");
-					_aUAddressStreetNameBaseData.ESTNOHI = Hansen.Core.Business.NullDefault.IntDefault;
+					_aUAddressStreetNameBaseData.ESTNOHI = Welririx.Core.Business.NullDefault.IntDefault;
 				}
 				else
 				{
@@ -262,10 +253,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					_aUAddressStreetNameBaseData.SetDirty("ESTNOLO");
 					bDirtyFlagSet = true;
 				}
-				if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+				if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 				{
 					_aUAddressStreetNameBaseData.SetNull("ESTNOLO");
-					_aUAddressStreetNameBaseData.ESTNOLO = Hansen.Core.Business.NullDefault.IntDefault;
+					_aUAddressStreetNameBaseData.ESTNOLO = Welririx.Core.Business.NullDefault.IntDefault;
 				}
 				else
 				{
@@ -302,10 +293,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					_aUAddressStreetNameBaseData.SetDirty("OSTNOHI");
 					bDirtyFlagSet = true;
 				}
-				if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+				if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 				{
 					_aUAddressStreetNameBaseData.SetNull("OSTNOHI");
-					_aUAddressStreetNameBaseData.OSTNOHI = Hansen.Core.Business.NullDefault.IntDefault;
+					_aUAddressStreetNameBaseData.OSTNOHI = Welririx.Core.Business.NullDefault.IntDefault;
 				}
 				else
 				{
@@ -342,10 +333,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					_aUAddressStreetNameBaseData.SetDirty("OSTNOLO");
 					bDirtyFlagSet = true;
 				}
-				if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+				if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 				{
 					_aUAddressStreetNameBaseData.SetNull("OSTNOLO");
-					_aUAddressStreetNameBaseData.OSTNOLO = Hansen.Core.Business.NullDefault.IntDefault;
+					_aUAddressStreetNameBaseData.OSTNOLO = Welririx.Core.Business.NullDefault.IntDefault;
 				}
 				else
 				{
@@ -382,10 +373,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					_aUAddressStreetNameBaseData.SetDirty("POSTCODE");
 					bDirtyFlagSet = true;
 				}
-				if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+				if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 				{
 					_aUAddressStreetNameBaseData.SetNull("POSTCODE");
-					_aUAddressStreetNameBaseData.POSTCODE = Hansen.Core.Business.NullDefault.StringDefault;
+					_aUAddressStreetNameBaseData.POSTCODE = Welririx.Core.Business.NullDefault.StringDefault;
 				}
 				else
 				{
@@ -422,10 +413,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					_aUAddressStreetNameBaseData.SetDirty("STATE");
 					bDirtyFlagSet = true;
 				}
-				if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+				if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 				{
 					_aUAddressStreetNameBaseData.SetNull("STATE");
-					_aUAddressStreetNameBaseData.STATE = Hansen.Core.Business.NullDefault.StringDefault;
+					_aUAddressStreetNameBaseData.STATE = Welririx.Core.Business.NullDefault.StringDefault;
 				}
 				else
 				{
@@ -462,10 +453,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					_aUAddressStreetNameBaseData.SetDirty("STNAME");
 					bDirtyFlagSet = true;
 				}
-				if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+				if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 				{
 					_aUAddressStreetNameBaseData.SetNull("STNAME");
-					_aUAddressStreetNameBaseData.STNAME = Hansen.Core.Business.NullDefault.StringDefault;
+					_aUAddressStreetNameBaseData.STNAME = Welririx.Core.Business.NullDefault.StringDefault;
 				}
 				else
 				{
@@ -491,10 +482,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					LoadByKey();
 				}
 				// Hook it up
-				Hansen.Core.Result oResult = null;
-				Hansen.Core.Business.IComponent oChildComponent = null;
-				if (_aUAddressStreetNameBaseData.STTYPE == Hansen.Core.Business.NullDefault.StringDefault) { _aUAddressStreetNameBaseData.STTYPE = " "; _aUAddressStreetNameBaseData.SetNotNull("STTYPE"); }
-				oResult = base.GetChild("Hansen.Property.StreetSuffix", "StreetType", ref oChildComponent, true);
+				Welririx.Core.Result oResult = null;
+				Welririx.Core.Business.IComponent oChildComponent = null;
+				if (_aUAddressStreetNameBaseData.STTYPE == Welririx.Core.Business.NullDefault.StringDefault) { _aUAddressStreetNameBaseData.STTYPE = " "; _aUAddressStreetNameBaseData.SetNotNull("STTYPE"); }
+				oResult = base.GetChild("Welririx.Property.StreetSuffix", "StreetType", ref oChildComponent, true);
 
 				if( oResult[0].Code == 30 )
 				{
@@ -515,7 +506,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					LoadByKey();
 				}
 				bool bDirtyFlagSet = false;
-				if ( value == null && _aUAddressStreetNameBaseData.STTYPE != Hansen.Core.Business.NullDefault.StringDefault || value != null && _aUAddressStreetNameBaseData.STTYPE != value.Code )
+				if ( value == null && _aUAddressStreetNameBaseData.STTYPE != Welririx.Core.Business.NullDefault.StringDefault || value != null && _aUAddressStreetNameBaseData.STTYPE != value.Code )
 				{
 					_aUAddressStreetNameBaseData.SetDirty("STTYPE");
 					bDirtyFlagSet = true;
@@ -525,14 +516,14 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 				{
 					// remove the child component
 					// Remove the link to the other business component
-					base.RemoveChild("Hansen.Property.StreetSuffix", "StreetType");
+					base.RemoveChild("Welririx.Property.StreetSuffix", "StreetType");
 					_aUAddressStreetNameBaseData.STTYPE = " ";
 				}
 				else
 				{
 					// Give it a hook to the other business component
 					// Give the other business component a way to get to this object
-					base.SetChild("Hansen.Property.StreetSuffix", "StreetType", value);
+					base.SetChild("Welririx.Property.StreetSuffix", "StreetType", value);
 					_aUAddressStreetNameBaseData.STTYPE = value.Code;
 				}
 
@@ -570,10 +561,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					_aUAddressStreetNameBaseData.SetDirty("SUBURB");
 					bDirtyFlagSet = true;
 				}
-				if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+				if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 				{
 					_aUAddressStreetNameBaseData.SetNull("SUBURB");
-					_aUAddressStreetNameBaseData.SUBURB = Hansen.Core.Business.NullDefault.StringDefault;
+					_aUAddressStreetNameBaseData.SUBURB = Welririx.Core.Business.NullDefault.StringDefault;
 				}
 				else
 				{
@@ -597,8 +588,8 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 		}
 
 		/// <summary>UnderlyingDataStore property</summary>
-		[Hansen.Core.Attributes.ClientVisibility(Hansen.Core.Attributes.ClientVisibility.VisibilityLevel.Managed)]
-		public override Hansen.Core.Business.IComponentData UnderlyingDataStore
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Managed)]
+		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get { return _aUAddressStreetNameBaseData; }
 		}
@@ -609,14 +600,14 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 
 		/// <summary>Check all the required variables have been set</summary>
 		/// <remarks>Call this method to check all required properties have been set</remarks>
-		/// <returns>Hansen.Core.Result</returns>
-		protected override Hansen.Core.Result CheckAllRequired()
+		/// <returns>Welririx.Core.Result</returns>
+		protected override Welririx.Core.Result CheckAllRequired()
 		{
-			Hansen.Core.Result oResult = Hansen.Core.Result.Success;
+			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
 			oResult = base.CheckAllRequired();
 			if (string.IsNullOrEmpty(StreetName))
 			{
-				oResult = oResult.Add(new Hansen.Core.Result(2580006, Hansen.Core.ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired", new string[] {"StreetName", "AUAddressStreetName"})));
+				oResult = oResult.Add(new Welririx.Core.Result(2580006, Welririx.Core.ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired", new string[] {"StreetName", "AUAddressStreetName"})));
 			}
 
 			// Perform specific validation for fields that can still maintain a empty string DB value.
@@ -638,23 +629,23 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 
 		/// <summary>Check the children, if any, that their values exist in the database</summary>
 		/// <remarks>Call this method to ensure that all children reference records exist in the database. This will only be called with children defined as reference records. Do not call this method if the component has no children defined as reference records</remarks>
-		/// <returns>Hansen.Core.Result</returns>
-		protected override Hansen.Core.Result CheckChildrenInDatabase()
+		/// <returns>Welririx.Core.Result</returns>
+		protected override Welririx.Core.Result CheckChildrenInDatabase()
 		{
-			Hansen.Core.Result oResult = Hansen.Core.Result.Success;
+			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
 			oResult = base.CheckChildrenInDatabase();
-			Hansen.Core.Result iResult;
+			Welririx.Core.Result iResult;
 			if (StreetType != null)
 			{
-				iResult = ((Hansen.Core.Business.IComponent)this. StreetType).CheckInDatabase();
+				iResult = ((Welririx.Core.Business.IComponent)this. StreetType).CheckInDatabase();
 				if (!iResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Hansen.Core.Result(2580008, Hansen.Core.ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"StreetType"})));
+					oResult = oResult.Add(new Welririx.Core.Result(2580008, Welririx.Core.ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"StreetType"})));
 					oResult = oResult.Add(iResult);
 				}
 				else if (IsDirty("STTYPE") && !StreetType.IsEffective && StreetType.IsLoaded)
 				{
-					oResult = oResult.Add(new Hansen.Core.Result(2029, Hansen.Core.ResultSeverity.Severe, LoadLocalString("Component_ErrorNotEffective", new string[] {"StreetType"})));
+					oResult = oResult.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Severe, LoadLocalString("Component_ErrorNotEffective", new string[] {"StreetType"})));
 				}
 				else
 				{
@@ -780,10 +771,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 		/// Gets all foreign key referenced tables related to this table and returns them in oFKRelationships
 		/// </summary>
 		/// <param name="oFKRelationships">ref RelationPool</param>
-		/// <returns>System.Hansen.Core.Result</returns>
-		public static Hansen.Core.Result GetFKRelationships(ref Hansen.Core.Data.RelationPool oFKRelationships)
+		/// <returns>System.Welririx.Core.Result</returns>
+		public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
 		{
-			Hansen.Core.Result oResult = Hansen.Core.Result.Success;
+			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
 			if (!oFKRelationships.ContainsKey("FK_ADDRST61_STTYPE1"))
 			{
 				CRelation oRelation = new CRelation();
@@ -803,11 +794,11 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 		/// <summary>
 		/// Gets the table schema definition
 		/// </summary>
-		/// <param name="oTable">The out Hansen.Core.Data.SchemaTable</param>
-		/// <returns>System.Hansen.Core.Result</returns>
-		public static Hansen.Core.Result GetSchemaTable(out Hansen.Core.Data.SchemaTable oTable)
+		/// <param name="oTable">The out Welririx.Core.Data.SchemaTable</param>
+		/// <returns>System.Welririx.Core.Result</returns>
+		public static Welririx.Core.Result GetSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
 		{
-			Hansen.Core.Result oResult = Hansen.Core.Result.Success;
+			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
 
 			if(m_SchemaTable == null)
 			{
@@ -816,16 +807,16 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 				{
 					if(m_SchemaTable == null)
 					{
-						oTable = new Hansen.Core.Data.SchemaTable();
+						oTable = new Welririx.Core.Data.SchemaTable();
 						oTable.Name = "ADDRSTAU";
 						oTable.Owner = "Property";
 						oTable.CommonID = "AUAddressStreetName";
 						oTable.ProductFamily = "Property";
 						oTable.HasNullRec = true;
-						oTable.Moniker = "Hansen.Property.AUAddressStreetName";
-						oTable.TableType = Hansen.Core.Data.TableType.BaseCodeRef;
+						oTable.Moniker = "Welririx.Property.AUAddressStreetName";
+						oTable.TableType = Welririx.Core.Data.TableType.BaseCodeRef;
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "ADDBY";
 							oColumn.CommonID = "AddedBy";
 							oColumn.DataType = "V";
@@ -838,7 +829,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("ADDBY", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "ADDDTTM";
 							oColumn.CommonID = "AddedDateTime";
 							oColumn.DataType = "T";
@@ -851,7 +842,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("ADDDTTM", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "STNMKEY";
 							oColumn.CommonID = "AddressStreetNameKey";
 							oColumn.DataType = "I";
@@ -867,7 +858,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("STNMKEY", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "ESTNOHI";
 							oColumn.CommonID = "EvenStreetNumberHigh";
 							oColumn.DataType = "I";
@@ -880,7 +871,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("ESTNOHI", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "ESTNOLO";
 							oColumn.CommonID = "EvenStreetNumberLow";
 							oColumn.DataType = "I";
@@ -893,7 +884,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("ESTNOLO", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "MODBY";
 							oColumn.CommonID = "LastModifiedBy";
 							oColumn.DataType = "V";
@@ -906,7 +897,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("MODBY", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "MODDTTM";
 							oColumn.CommonID = "LastModifiedDateTime";
 							oColumn.DataType = "T";
@@ -919,7 +910,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("MODDTTM", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "OSTNOHI";
 							oColumn.CommonID = "OddStreetNumberHigh";
 							oColumn.DataType = "I";
@@ -932,7 +923,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("OSTNOHI", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "OSTNOLO";
 							oColumn.CommonID = "OddStreetNumberLow";
 							oColumn.DataType = "I";
@@ -945,7 +936,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("OSTNOLO", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "POSTCODE";
 							oColumn.CommonID = "PostalCode";
 							oColumn.DataType = "V";
@@ -958,7 +949,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("POSTCODE", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "STATE";
 							oColumn.CommonID = "State";
 							oColumn.DataType = "V";
@@ -971,7 +962,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("STATE", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "STNAME";
 							oColumn.CommonID = "StreetName";
 							oColumn.DataType = "V";
@@ -984,7 +975,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("STNAME", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "STTYPE";
 							oColumn.CommonID = "StreetType";
 							oColumn.DataType = "V";
@@ -1000,7 +991,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							oTable.Columns.Add("STTYPE", oColumn);
 						}
 						{
-							Hansen.Core.Data.SchemaColumn oColumn = new Hansen.Core.Data.SchemaColumn();
+							Welririx.Core.Data.SchemaColumn oColumn = new Welririx.Core.Data.SchemaColumn();
 							oColumn.Name = "SUBURB";
 							oColumn.CommonID = "Suburb";
 							oColumn.DataType = "V";
@@ -1034,10 +1025,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 		/// Returns the schema for the table.
 		/// </summary>
 		/// <param name="oTable">out SchemaTable value</param>
-		/// <returns>Hansen.Core.Result value</returns>
-		protected override Hansen.Core.Result GetTheSchemaTable(out Hansen.Core.Data.SchemaTable oTable)
+		/// <returns>Welririx.Core.Result value</returns>
+		protected override Welririx.Core.Result GetTheSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
 		{
-			Hansen.Core.Result oResult = Hansen.Core.Result.Success;
+			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
 			oTable = null;
 			oResult = GetSchemaTable(out oTable);
 			if (oResult.IsSuccess)
@@ -1050,10 +1041,10 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 		/// <summary>SetDataValue method</summary>
 		/// <param name="name">string value</param>
 		/// <param name="value">object</param>
-		/// <returns>Hansen.Core.Result</returns>
-		public override Hansen.Core.Result SetDataValue(string name, object value)
+		/// <returns>Welririx.Core.Result</returns>
+		public override Welririx.Core.Result SetDataValue(string name, object value)
 		{
-			Hansen.Core.Result oResult = Hansen.Core.Result.Success;
+			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
 			switch(name.ToUpper())
 			{
 				case "ADDBY":
@@ -1069,7 +1060,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.ADDBY = (string) value;
 							InternalOnPropertyChanged("ADDBY", _aUAddressStreetNameBaseData.ADDBY);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("ADDBY");
 						}
@@ -1080,7 +1071,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -1096,7 +1087,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.ADDDTTM = (System.DateTime) value;
 							InternalOnPropertyChanged("ADDDTTM", _aUAddressStreetNameBaseData.ADDDTTM);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("ADDDTTM");
 						}
@@ -1107,7 +1098,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					}
 					break;
 				case "ESTNOHI":
@@ -1123,7 +1114,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.ESTNOHI = (int) value;
 							InternalOnPropertyChanged("ESTNOHI", _aUAddressStreetNameBaseData.ESTNOHI);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("ESTNOHI");
 						}
@@ -1134,7 +1125,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					}
 					break;
 				case "ESTNOLO":
@@ -1150,7 +1141,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.ESTNOLO = (int) value;
 							InternalOnPropertyChanged("ESTNOLO", _aUAddressStreetNameBaseData.ESTNOLO);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("ESTNOLO");
 						}
@@ -1161,7 +1152,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -1177,7 +1168,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.MODBY = (string) value;
 							InternalOnPropertyChanged("MODBY", _aUAddressStreetNameBaseData.MODBY);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("MODBY");
 						}
@@ -1188,7 +1179,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -1204,7 +1195,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.MODDTTM = (System.DateTime) value;
 							InternalOnPropertyChanged("MODDTTM", _aUAddressStreetNameBaseData.MODDTTM);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("MODDTTM");
 						}
@@ -1215,7 +1206,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					}
 					break;
 				case "OSTNOHI":
@@ -1231,7 +1222,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.OSTNOHI = (int) value;
 							InternalOnPropertyChanged("OSTNOHI", _aUAddressStreetNameBaseData.OSTNOHI);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("OSTNOHI");
 						}
@@ -1242,7 +1233,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					}
 					break;
 				case "OSTNOLO":
@@ -1258,7 +1249,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.OSTNOLO = (int) value;
 							InternalOnPropertyChanged("OSTNOLO", _aUAddressStreetNameBaseData.OSTNOLO);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("OSTNOLO");
 						}
@@ -1269,7 +1260,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					}
 					break;
 				case "POSTCODE":
@@ -1285,7 +1276,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.POSTCODE = (string) value;
 							InternalOnPropertyChanged("POSTCODE", _aUAddressStreetNameBaseData.POSTCODE);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("POSTCODE");
 						}
@@ -1296,7 +1287,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					}
 					break;
 				case "STATE":
@@ -1312,7 +1303,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.STATE = (string) value;
 							InternalOnPropertyChanged("STATE", _aUAddressStreetNameBaseData.STATE);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("STATE");
 						}
@@ -1323,7 +1314,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					}
 					break;
 				case "STNAME":
@@ -1339,7 +1330,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.STNAME = (string) value;
 							InternalOnPropertyChanged("STNAME", _aUAddressStreetNameBaseData.STNAME);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("STNAME");
 						}
@@ -1350,7 +1341,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					}
 					break;
 				case "STNMKEY":
@@ -1365,7 +1356,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
                     NotifyParent();
 				InternalOnPropertyChanged("STNMKEY", _aUAddressStreetNameBaseData.STNMKEY);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("STNMKEY");
 						}
@@ -1376,7 +1367,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					}
 					break;
 				case "STTYPE":
@@ -1392,7 +1383,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.STTYPE = (string) value;
 							InternalOnPropertyChanged("STTYPE", _aUAddressStreetNameBaseData.STTYPE);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("STTYPE");
 						}
@@ -1403,7 +1394,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					}
 					break;
 				case "SUBURB":
@@ -1419,7 +1410,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 							_aUAddressStreetNameBaseData.SUBURB = (string) value;
 							InternalOnPropertyChanged("SUBURB", _aUAddressStreetNameBaseData.SUBURB);
 						}
-						if( Hansen.Core.Business.Component.IsEmptyValue(value) )
+						if( Welririx.Core.Business.Component.IsEmptyValue(value) )
 						{
 							_aUAddressStreetNameBaseData.SetNull("SUBURB");
 						}
@@ -1430,7 +1421,7 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 					}
 					else
 					{
-						oResult = new Hansen.Core.Result(28011, Hansen.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					}
 					break;
 				default:
@@ -1443,20 +1434,20 @@ public class AUAddressStreetNameBaseData : Hansen.Core.Business.ComponentData<AU
 		/// <summary>SetDefaultValues method</summary>
 		public override void SetDefaultValues()
 		{
-			_aUAddressStreetNameBaseData.ADDBY = Hansen.Core.Business.NullDefault.StringDefault;
-			_aUAddressStreetNameBaseData.ADDDTTM = Hansen.Core.Business.NullDefault.DateTimeDefault;
-			_aUAddressStreetNameBaseData.ESTNOHI = Hansen.Core.Business.NullDefault.IntDefault;
-			_aUAddressStreetNameBaseData.ESTNOLO = Hansen.Core.Business.NullDefault.IntDefault;
-			_aUAddressStreetNameBaseData.MODBY = Hansen.Core.Business.NullDefault.StringDefault;
-			_aUAddressStreetNameBaseData.MODDTTM = Hansen.Core.Business.NullDefault.DateTimeDefault;
-			_aUAddressStreetNameBaseData.OSTNOHI = Hansen.Core.Business.NullDefault.IntDefault;
-			_aUAddressStreetNameBaseData.OSTNOLO = Hansen.Core.Business.NullDefault.IntDefault;
-			_aUAddressStreetNameBaseData.POSTCODE = Hansen.Core.Business.NullDefault.StringDefault;
-			_aUAddressStreetNameBaseData.STATE = Hansen.Core.Business.NullDefault.StringDefault;
-			_aUAddressStreetNameBaseData.STNAME = Hansen.Core.Business.NullDefault.StringDefault;
-			_aUAddressStreetNameBaseData.STNMKEY = Hansen.Core.Business.NullDefault.IntDefault;
-			_aUAddressStreetNameBaseData.STTYPE = Hansen.Core.Business.NullDefault.StringDefault;
-			_aUAddressStreetNameBaseData.SUBURB = Hansen.Core.Business.NullDefault.StringDefault;
+			_aUAddressStreetNameBaseData.ADDBY = Welririx.Core.Business.NullDefault.StringDefault;
+			_aUAddressStreetNameBaseData.ADDDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
+			_aUAddressStreetNameBaseData.ESTNOHI = Welririx.Core.Business.NullDefault.IntDefault;
+			_aUAddressStreetNameBaseData.ESTNOLO = Welririx.Core.Business.NullDefault.IntDefault;
+			_aUAddressStreetNameBaseData.MODBY = Welririx.Core.Business.NullDefault.StringDefault;
+			_aUAddressStreetNameBaseData.MODDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
+			_aUAddressStreetNameBaseData.OSTNOHI = Welririx.Core.Business.NullDefault.IntDefault;
+			_aUAddressStreetNameBaseData.OSTNOLO = Welririx.Core.Business.NullDefault.IntDefault;
+			_aUAddressStreetNameBaseData.POSTCODE = Welririx.Core.Business.NullDefault.StringDefault;
+			_aUAddressStreetNameBaseData.STATE = Welririx.Core.Business.NullDefault.StringDefault;
+			_aUAddressStreetNameBaseData.STNAME = Welririx.Core.Business.NullDefault.StringDefault;
+			_aUAddressStreetNameBaseData.STNMKEY = Welririx.Core.Business.NullDefault.IntDefault;
+			_aUAddressStreetNameBaseData.STTYPE = Welririx.Core.Business.NullDefault.StringDefault;
+			_aUAddressStreetNameBaseData.SUBURB = Welririx.Core.Business.NullDefault.StringDefault;
 
 			base.SetDefaultValues();
 		}

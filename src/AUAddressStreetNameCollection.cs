@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.LookupCache;
-using Welririx.Common.ULF;
 
 namespace Welririx.Property
 {
@@ -87,9 +84,9 @@ namespace Welririx.Property
 			    oBuilder.SetAllWhereOperatives(oWhereOperatives);
 			if (oBuilder != null && oResult.IsSuccess)
 			    oResult = oBuilder.ExecuteSql(ref oDataSet);
-			// Skipped only when the query succeeded and found no rows, which leaves the collection
-			// empty; every other outcome builds the item list from the first table.
-			if (!oResult.IsSuccess || !oResult.IsNoDataFound)
+			// Built only when the query succeeded and found rows; a failed query's result is
+			// returned as it is.
+			if (oResult.IsSuccess && !oResult.IsNoDataFound)
 				oResult = MakeItemList(oDataSet.Tables[0]);
 			return oResult;
 		}

@@ -701,6 +701,7 @@ namespace Welririx.Property
         {
             AddProperty(where, family, m_fieldName_State, ((IComponentCode)State).Code);
             AddProperty(where, family, m_fieldName_CityName, CityName);
+            AddProperty(where, family, m_fieldName_Suburb, Suburb);
             AddProperty(where, family, m_fieldName_SubArea, SubArea);
             AddProperty(where, family, m_fieldName_SubArea_Building_Block, SubArea_Building_Block);
         }
@@ -787,7 +788,7 @@ namespace Welririx.Property
             {
                 IPrefectureName prefecture = ServerApplication.NewComponent<IPrefectureName>();
                 ((IComponentCode)prefecture).Code = ((IComponentCode)State).Code;
-                childResult = ((IReadOnlyComponent)prefecture).Load();
+                childResult = ((IComponent)prefecture).LoadByKey();
                 if (childResult.IsNoDataFound)
                 {
                     result = result.Add(new Result(2560015L, ResultSeverity.ValidationError, "Prefecture does not exist."));
@@ -968,7 +969,7 @@ namespace Welririx.Property
         /// </summary>
         public override Result LookupSearch(out DataSetPager ds, int nMaxRecords)
         {
-            SqlBuilder sqlBuilder = new SqlBuilder(((IReadOnlyComponent)UserInfo).GetProvider());
+            SqlBuilder sqlBuilder = new SqlBuilder(UserInfo.GetProvider());
             DBOperativeCollection select = new DBOperativeCollection();
             DBOperativeCollection where = new DBOperativeCollection();
             DBOperativeCollection order = new DBOperativeCollection();

@@ -1902,7 +1902,7 @@ namespace Welririx.Property
                 if (StreetName != null && StreetName.Length > 0 && !StreetName.Equals(" "))
                 {
                     StreetName = StreetName.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".StreetName", ComparisonOperator.Equal, StreetName + strWildcard));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".StreetName", ComparisonOperator.Like, StreetName + strWildcard));
                 }
 
                 if (StreetType != null && StreetType.Code != null && StreetType.Code.Length > 0 && !StreetType.Code.Equals(" "))
@@ -2565,10 +2565,12 @@ namespace Welririx.Property
                     else
                     {
                         // Otherwise the cut moves back to the last space inside the first 39
-                        // characters, so no word is split across the two lines.
+                        // characters, so no word is split across the two lines; with no space
+                        // there, the cut falls at 39.
                         int i = NullDefault.IntDefault;
                         // Find last available space.
                         i = strLeft.LastIndexOf(' ');
+                        if (i < 0) i = 39;
                         // Line one is everything before that space. Line two starts at the space
                         // itself, so it begins with a blank.
                         sAddressLine1 = strLine2.Substring(0, i);

@@ -4,8 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.DataAccess;
-using Welririx.Core.DataAccess.ODP;
 
 namespace Welririx.Property
 {

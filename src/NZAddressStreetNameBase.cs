@@ -3,11 +3,9 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Transactions;
 
-using TIESClasses;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Services;
 
 namespace Welririx.Property
 {

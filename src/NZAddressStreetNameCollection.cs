@@ -43,7 +43,7 @@ namespace Welririx.Property
 			string strStreetType;
 
 			//Create Database specific SQL Builder
-			sqlBuilder  = new SqlBuilder((( IReadOnlyComponent )(this.UserInfo)).GetProvider());
+			sqlBuilder  = new SqlBuilder(this.UserInfo.GetProvider());
 
 			//Create Select Columns
 			oCols = new DBOperativeCollection();
@@ -149,9 +149,9 @@ namespace Welririx.Property
 				result = sqlBuilder.ExecuteSql(ref oPager);
 			}
 
-			// With no matching rows the list is still built from the pager; the first table is
-			// read from the pager filled by ExecuteSql, which must therefore have set it.
-			if(!result.IsSuccess || !result.IsNoDataFound)
+			// Built only when the query succeeded and found rows; a failed query's result is
+			// returned as it is.
+			if(result.IsSuccess && !result.IsNoDataFound)
 			{
 				result = MakeItemList(oPager.Tables[0]);					
 			}

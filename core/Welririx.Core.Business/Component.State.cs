@@ -39,10 +39,13 @@ namespace Welririx.Core.Business
 			get { return UserInfo.HasLicense(SystemLicense); }
 		}
 
+		[System.NonSerialized]
+		private DataSource m_DataSource;
+
 		/// <summary>The queries over the component's table.</summary>
 		public DataSource DataSrc
 		{
-			get { return new DataSource(this); }
+			get { return m_DataSource ?? (m_DataSource = new DataSource(this)); }
 		}
 
 		/// <summary>Loads the first row that meets the conditions, with the selected columns (all when none is).</summary>

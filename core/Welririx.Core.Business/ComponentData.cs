@@ -45,7 +45,7 @@ namespace Welririx.Core.Business
 		// Whether the name is the merged store's.
 		private bool InMerged(string name)
 		{
-			return m_Merged != null && (GetColumnIndex(name) < 0 || MemberOf(name) == null);
+			return m_Merged != null && (GetColumnIndex(name) < 0 || Member(name) == null);
 		}
 
 		public object GetValue(string name)
@@ -156,24 +156,27 @@ namespace Welririx.Core.Business
 
 		private MemberInfo FindMember(string name)
 		{
-			MemberInfo member = MemberOf(name);
+			MemberInfo member = Member(name);
 			if (member == null)
 				throw new ArgumentException("No column " + name + " in " + GetType().Name, "name");
 			return member;
 		}
 
-		// The public member of the column's name; else the member that a constant m_fieldName_<member>
-		// of the component declaring this store names the column by (CAAddress: m_fieldName_City = "CACITY").
-		private MemberInfo MemberOf(string name)
+		// The member of the column's name, else the member the component that declares this store
+		// names the column after (its constant m_fieldName_Suburb = "AUSUBURB": member Suburb); or null.
+		private MemberInfo Member(string name)
 		{
 			const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
 			MemberInfo member = (MemberInfo)GetType().GetField(name, flags) ?? GetType().GetProperty(name, flags);
 			if (member != null || GetType().DeclaringType == null)
 				return member;
-			foreach (FieldInfo constant in GetType().DeclaringType.GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static))
+			foreach (FieldInfo constant in GetType().DeclaringType.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
 			{
-				if (constant.IsLiteral && constant.Name.StartsWith("m_fieldName_") && string.Equals((string)constant.GetRawConstantValue(), name, StringComparison.OrdinalIgnoreCase))
-					return GetType().GetField(constant.Name.Substring("m_fieldName_".Length), flags);
+				if (constant.IsLiteral && constant.Name.StartsWith("m_fieldName_") && string.Equals(constant.GetRawConstantValue() as string, name, StringComparison.OrdinalIgnoreCase))
+				{
+					string field = constant.Name.Substring("m_fieldName_".Length);
+					return (MemberInfo)GetType().GetField(field, flags) ?? GetType().GetProperty(field, flags);
+				}
 			}
 			return null;
 		}

@@ -5,23 +5,22 @@ using Welririx.Core.Data.Paging;
 namespace Welririx.Core.Data
 {
 	/// <summary>
-	/// The queries a component runs over its own table.
+	/// The queries a component runs over its own table, or that run over the tables a schema reaches.
 	/// </summary>
 	public class DataSource
 	{
+		private readonly Component m_Component;
 		private CDBProvider m_Provider;
-		private SchemaTable m_Table;
 
 		/// <summary>A data source to be given its schema and provider by Init.</summary>
 		public DataSource()
 		{
 		}
 
-		/// <summary>The data source of the component's own table.</summary>
+		/// <summary>The data source of the component's own table, through its user's provider.</summary>
 		public DataSource(Component component)
 		{
-			m_Provider = component.UserInfo.GetProvider();
-			m_Table = component.GetTheSchemaTable();
+			m_Component = component;
 		}
 
 		/// <summary>The schema the queries may reach (their foreign keys lead to its tables) and the provider they run through.</summary>
@@ -30,6 +29,9 @@ namespace Welririx.Core.Data
 			m_Provider = provider;
 			return Result.Success;
 		}
+
+		/// <summary>The most rows a query returns; 0 returns them all.</summary>
+		public int MaxRecords { get; set; }
 
 		/// <summary>
 		/// The selected columns (all when none is) of the rows that meet the conditions, in a table
@@ -48,8 +50,14 @@ namespace Welririx.Core.Data
 		public Result Select_AsSingleTable(DBOperativeCollection select, DBOperativeCollection where, out DataSetPager rows)
 		{
 			rows = null;
-			SqlBuilder query = new SqlBuilder(m_Provider);
-			Result result = m_Table == null ? Result.Success : query.AddTableToQuery(m_Table.ProductFamily, m_Table.CommonID);
+			SqlBuilder query = new SqlBuilder(m_Component != null ? m_Component.UserInfo.GetProvider() : m_Provider);
+			query.DataSource.MaxRecords = MaxRecords;
+			Result result = Result.Success;
+			if (m_Component != null)
+			{
+				SchemaTable table = m_Component.GetTheSchemaTable();
+				result = query.AddTableToQuery(table.ProductFamily, table.CommonID);
+			}
 			query.SetAllSelectColumns(select);
 			query.SetAllWhereOperatives(where);
 			if (result.IsSuccess)

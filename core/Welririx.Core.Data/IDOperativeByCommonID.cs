@@ -84,7 +84,7 @@ namespace Welririx.Core.Data
 				return sql;
 			string inner = "t" + index;
 			return "(SELECT " + PathSql(referenced, inner, parts, index + 1) + " FROM " + referenced.QualifiedName + " " + inner +
-				" WHERE " + inner + "." + column.FKeyColName + " = " + sql + ")";
+				" WHERE " + inner + "." + ReferencedKey(column, referenced) + " = " + sql + ")";
 		}
 
 		private static SchemaColumn Find(SchemaTable table, string commonId)
@@ -101,7 +101,13 @@ namespace Welririx.Core.Data
 			if (string.IsNullOrEmpty(column.FKeyAsCommonID))
 				throw new ArgumentException("The column " + column.Name + " references no table");
 			referenced = ServerApplication.NewComponent("Welririx." + column.FKeyAsCommonID, null).GetTheSchemaTable();
-			return string.Equals(Find(referenced, commonId).Name, column.FKeyColName, StringComparison.OrdinalIgnoreCase);
+			return string.Equals(Find(referenced, commonId).Name, ReferencedKey(column, referenced), StringComparison.OrdinalIgnoreCase);
+		}
+
+		// The column the foreign key references: the one it names, else the referenced table's key.
+		private static string ReferencedKey(SchemaColumn column, SchemaTable referenced)
+		{
+			return string.IsNullOrEmpty(column.FKeyColName) ? referenced.PrimaryKeyColl[0] : column.FKeyColName;
 		}
 	}
 }

@@ -25,6 +25,9 @@ namespace Welririx.Core.Data
 			m_Provider = provider;
 		}
 
+		/// <summary>The query's settings: its MaxRecords limits the rows ExecuteSql returns (0: all).</summary>
+		public DataSource DataSource { get; } = new DataSource(null);
+
 		/// <summary>Forgets the tables, columns, conditions and order of an earlier query.</summary>
 		public void InitializeQuery()
 		{
@@ -84,7 +87,8 @@ namespace Welririx.Core.Data
 					string where = m_Where.ToSql(table, command);
 					command.CommandText = "SELECT " + SelectSql(table) + " FROM " + table.QualifiedName +
 						(where.Length == 0 ? "" : " WHERE " + where) +
-						(m_OrderBy.Count == 0 ? "" : " ORDER BY " + string.Join(", ", m_OrderBy.ConvertAll(order => order.ColumnSql(table) + " ASC")));
+						(m_OrderBy.Count == 0 ? "" : " ORDER BY " + string.Join(", ", m_OrderBy.ConvertAll(order => order.ColumnSql(table) + " ASC"))) +
+						(DataSource.MaxRecords > 0 ? " LIMIT " + Limit(command) : "");
 					using (DbDataReader reader = command.ExecuteReader())
 						rows.Load(reader);
 				}
@@ -95,6 +99,16 @@ namespace Welririx.Core.Data
 			}
 			pager = new DataSetPager(rows);
 			return rows.Rows.Count == 0 ? Result.NoDataFound : result;
+		}
+
+		// The row limit, as a parameter of the command.
+		private string Limit(DbCommand command)
+		{
+			DbParameter parameter = command.CreateParameter();
+			parameter.ParameterName = "p" + command.Parameters.Count;
+			parameter.Value = DataSource.MaxRecords;
+			command.Parameters.Add(parameter);
+			return "@" + parameter.ParameterName;
 		}
 
 		private static IDOperativeByCommonID FirstQualified(DBOperativeCollection terms)
