@@ -38,6 +38,14 @@ namespace Welririx.Property.Tests
 		[InlineData("Welririx.Property.PropertyUse")]
 		[InlineData("Welririx.Property.StreetSuffix")]
 		[InlineData("Welririx.Property.SubDivision")]
+		[InlineData("Welririx.Property.Direction")]
+		[InlineData("Welririx.Property.AddressTownship")]
+		[InlineData("Welririx.Property.StreetType")]
+		[InlineData("Welririx.Property.Township")]
+		[InlineData("Welririx.Property.ParcelType")]
+		[InlineData("Welririx.Property.ParcelLogType")]
+		[InlineData("Welririx.Property.LienFilingStatus")]
+		[InlineData("Welririx.Property.LienFilingType")]
 		public void CT_CodeTable_AddLoadUpdateDelete(string moniker)
 		{
 			string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 3).ToUpper();
