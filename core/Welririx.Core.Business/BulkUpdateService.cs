@@ -63,24 +63,16 @@ namespace Welririx.Core.Business
 					{
 						if (column.FKeyAsCommonID != referenced)
 							continue;
-						using (DbCommand command = provider.CreateCommand("UPDATE " + table.QualifiedName + " SET " + column.Name + " = @new WHERE " + column.Name + " = @old"))
+						using (DbCommand command = provider.CreateCommand(""))
 						{
-							AddParameter(command, "new", newKey);
-							AddParameter(command, "old", oldKey);
+							command.CommandText = "UPDATE " + table.QualifiedName + " SET " + column.Name + " = " + CDBProvider.AddParameter(command, newKey) +
+								" WHERE " + column.Name + " = " + CDBProvider.AddParameter(command, oldKey);
 							successes += command.ExecuteNonQuery();
 						}
 					}
 				}
 			}
 			return result;
-		}
-
-		private static void AddParameter(DbCommand command, string name, object value)
-		{
-			DbParameter parameter = command.CreateParameter();
-			parameter.ParameterName = name;
-			parameter.Value = value;
-			command.Parameters.Add(parameter);
 		}
 	}
 }

@@ -664,12 +664,9 @@ namespace Welririx.Core.Business
 				SchemaColumn column = table.Columns[key];
 				if (!column.isSelfIncrementingKey)
 					continue;
-				using (DbCommand command = Provider.CreateCommand("SELECT nextval(@p0)"))
+				using (DbCommand command = Provider.CreateCommand(""))
 				{
-					DbParameter parameter = command.CreateParameter();
-					parameter.ParameterName = "p0";
-					parameter.Value = (table.Owner + "." + column.RefTable).ToLower();
-					command.Parameters.Add(parameter);
+					command.CommandText = "SELECT nextval(" + CDBProvider.AddParameter(command, (table.Owner + "." + column.RefTable).ToLower()) + ")";
 					UnderlyingDataStore.SetValue(key, Convert.ChangeType(command.ExecuteScalar(), UnderlyingDataStore.GetValueType(key)));
 				}
 				UnderlyingDataStore.SetNotNull(key);
@@ -689,14 +686,11 @@ namespace Welririx.Core.Business
 		// Adds the named column's value to the command as a parameter and returns its placeholder.
 		internal string Parameter(DbCommand command, string name)
 		{
-			DbParameter parameter = command.CreateParameter();
-			parameter.ParameterName = "p" + command.Parameters.Count;
 			// A column flagged null is written as NULL unless it holds a value other than its null
 			// default (one SetDefaultValues gave it).
 			object value = UnderlyingDataStore.GetValue(name);
-			parameter.Value = value == null || UnderlyingDataStore.IsNull(name) && Equals(value, NullDefault.For(UnderlyingDataStore.GetValueType(name))) ? DBNull.Value : value;
-			command.Parameters.Add(parameter);
-			return "@" + parameter.ParameterName;
+			bool isNull = UnderlyingDataStore.IsNull(name) && Equals(value, NullDefault.For(UnderlyingDataStore.GetValueType(name)));
+			return CDBProvider.AddParameter(command, isNull ? null : value);
 		}
 
 		private string KeyCondition(DbCommand command, SchemaTable table)

@@ -43,9 +43,7 @@ namespace Welririx.Core.Business
 			get
 			{
 				OrderedDictionary children = new OrderedDictionary();
-				foreach (object item in m_Items)
-					children.Add(children.Count, item);
-				foreach (object item in m_Added)
+				foreach (object item in Held())
 					children.Add(children.Count, item);
 				return children;
 			}

@@ -45,9 +45,15 @@ namespace Welririx.Core.Business
 		public IEnumerator GetEnumerator()
 		{
 			LoadOnce();
+			return Held().GetEnumerator();
+		}
+
+		// The items held now: those loaded, then those taken in.
+		private List<IComponent> Held()
+		{
 			List<IComponent> items = new List<IComponent>(m_Items);
 			items.AddRange(m_Added);
-			return items.GetEnumerator();
+			return items;
 		}
 
 		// A collection read before it was loaded loads itself, when one of its filters is set (the
@@ -61,14 +67,13 @@ namespace Welririx.Core.Business
 		private bool HasFilter()
 		{
 			SchemaTable table;
-			if (GetTheSchemaTable(out table).HasFailed)
-				return false;
-			foreach (string name in table.Columns.Keys)
-			{
-				if (!UnderlyingDataStore.IsNull(name))
-					return true;
-			}
-			return false;
+			return GetTheSchemaTable(out table).IsSuccess && FilterColumns(table).Count > 0;
+		}
+
+		// The columns whose filter values are set.
+		private List<string> FilterColumns(SchemaTable table)
+		{
+			return new List<string>(table.Columns.Keys).FindAll(name => !UnderlyingDataStore.IsNull(name));
 		}
 
 		/// <summary>Whether Add(item) links the item to the collection's parent through the item's parent columns.</summary>
@@ -141,12 +146,7 @@ namespace Welririx.Core.Business
 			DataTable rows;
 			using (DbCommand command = provider.CreateCommand(""))
 			{
-				List<string> filters = new List<string>();
-				foreach (string name in table.Columns.Keys)
-				{
-					if (!UnderlyingDataStore.IsNull(name))
-						filters.Add(name + " = " + Parameter(command, name));
-				}
+				List<string> filters = FilterColumns(table).ConvertAll(name => name + " = " + Parameter(command, name));
 				if (where.Count > 0)
 					filters.Add(where.ToSql(table, command));
 				command.CommandText = "SELECT " + (select.Count == 0 ? "*" : string.Join(", ", select.ConvertAll(column => column.ColumnSql(table)))) +

@@ -49,6 +49,16 @@ namespace Welririx.Core.Data
 			return command;
 		}
 
+		/// <summary>Adds the value (null as NULL) to the command as its next parameter and returns the placeholder.</summary>
+		public static string AddParameter(DbCommand command, object value)
+		{
+			DbParameter parameter = command.CreateParameter();
+			parameter.ParameterName = "p" + command.Parameters.Count;
+			parameter.Value = value ?? DBNull.Value;
+			command.Parameters.Add(parameter);
+			return "@" + parameter.ParameterName;
+		}
+
 		/// <summary>Runs a query and returns its rows.</summary>
 		public DataTable Fill(DbCommand command)
 		{

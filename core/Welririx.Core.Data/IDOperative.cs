@@ -112,11 +112,7 @@ namespace Welririx.Core.Data
 
 		private static string Parameter(DbCommand command, object value)
 		{
-			DbParameter parameter = command.CreateParameter();
-			parameter.ParameterName = "p" + command.Parameters.Count;
-			parameter.Value = value is char ? value.ToString() : value ?? DBNull.Value;
-			command.Parameters.Add(parameter);
-			return "@" + parameter.ParameterName;
+			return CDBProvider.AddParameter(command, value is char ? value.ToString() : value);
 		}
 	}
 }

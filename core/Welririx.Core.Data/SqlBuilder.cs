@@ -88,7 +88,7 @@ namespace Welririx.Core.Data
 					command.CommandText = "SELECT " + SelectSql(table) + " FROM " + table.QualifiedName +
 						(where.Length == 0 ? "" : " WHERE " + where) +
 						(m_OrderBy.Count == 0 ? "" : " ORDER BY " + string.Join(", ", m_OrderBy.ConvertAll(order => order.ColumnSql(table) + " ASC"))) +
-						(DataSource.MaxRecords > 0 ? " LIMIT " + Limit(command) : "");
+						(DataSource.MaxRecords > 0 ? " LIMIT " + CDBProvider.AddParameter(command, DataSource.MaxRecords) : "");
 					using (DbDataReader reader = command.ExecuteReader())
 						rows.Load(reader);
 				}
@@ -99,16 +99,6 @@ namespace Welririx.Core.Data
 			}
 			pager = new DataSetPager(rows);
 			return rows.Rows.Count == 0 ? Result.NoDataFound : result;
-		}
-
-		// The row limit, as a parameter of the command.
-		private string Limit(DbCommand command)
-		{
-			DbParameter parameter = command.CreateParameter();
-			parameter.ParameterName = "p" + command.Parameters.Count;
-			parameter.Value = DataSource.MaxRecords;
-			command.Parameters.Add(parameter);
-			return "@" + parameter.ParameterName;
 		}
 
 		private static IDOperativeByCommonID FirstQualified(DBOperativeCollection terms)
