@@ -80,5 +80,13 @@ namespace Welririx.Core.Business
 		{
 			return LoadByKey();
 		}
+
+		/// <summary>Sets a column's value; a refusal is thrown as a ResultException.</summary>
+		protected void Set(string column, object value)
+		{
+			Result result = SetDataValue(column, value);
+			if (result.HasFailed)
+				throw new ResultException(result);
+		}
 	}
 }

@@ -126,40 +126,13 @@ namespace Welririx.Core
 		/// <summary>The SchemaTable of a plain code table of the schema Property: the columns every code table has, keyed by CODE.</summary>
 		protected static SchemaTable NewCodeSchemaTable(string name, string commonId, string moniker)
 		{
-			SchemaTable table = new SchemaTable();
-			table.Name = name;
-			table.Owner = "Property";
-			table.CommonID = commonId;
-			table.ProductFamily = "Property";
-			table.HasNullRec = true;
-			table.Moniker = moniker;
-			table.TableType = TableType.CODE | TableType.FREE_FORM_KEY;
-			string[,] columns = {
+			SchemaTable table = SchemaTable.NewPlain(name, commonId, "Property", moniker, true, "CODE", null, new string[,] {
 				{ "ADDBY", "AddedBy", "V", "30" }, { "ADDDTTM", "AddedDateTime", "T", "0" },
 				{ "CODE", "Code", "V", "10" }, { "DESCRIPT", "Description", "V", "300" },
 				{ "EFFDATE", "EffectiveDate", "T", "0" }, { "EXPDATE", "ExpireDate", "T", "0" },
-				{ "MODBY", "LastModifiedBy", "V", "30" }, { "MODDTTM", "LastModifiedDateTime", "T", "0" } };
-			for (int i = 0; i < columns.GetLength(0); i++)
-			{
-				SchemaColumn column = new SchemaColumn();
-				column.Name = columns[i, 0];
-				column.CommonID = columns[i, 1];
-				column.DataType = columns[i, 2];
-				column.Length = int.Parse(columns[i, 3]);
-				column.ParentObject = table;
-				column.DefaultValue = "";
-				table.Columns.Add(column.Name, column);
-			}
-			table.Columns["CODE"].Key = "PRIMARY";
-			table.PrimaryKeyColl.Add("CODE");
+				{ "MODBY", "LastModifiedBy", "V", "30" }, { "MODDTTM", "LastModifiedDateTime", "T", "0" } });
+			table.TableType = TableType.CODE | TableType.FREE_FORM_KEY;
 			return table;
-		}
-
-		private void Set(string column, object value)
-		{
-			Result result = SetDataValue(column, value);
-			if (result.HasFailed)
-				throw new ResultException(result);
 		}
 	}
 }

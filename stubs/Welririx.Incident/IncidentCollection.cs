@@ -73,7 +73,8 @@ namespace Welririx.Incident
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			return Incident.GetSchemaTable(out oTable);
+			oTable = Incident.Table;
+			return Result.Success;
 		}
 	}
 }

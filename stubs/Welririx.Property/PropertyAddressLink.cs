@@ -14,30 +14,15 @@ namespace Welririx.Property
 	public class PropertyAddressLink : LinkComponent, IPropertyAddressLink
 	{
 		[Serializable]
-		public class PropertyAddressLinkData : ComponentData<PropertyAddressLinkData>
+		public class PropertyAddressLinkData : PlainComponentData<PropertyAddressLinkData>
 		{
-			internal static readonly string[] s_Columns = { "ADDRKEY", "PROPERTYKEY" };
-
 			public int ADDRKEY = NullDefault.IntDefault;
 			public int PROPERTYKEY = NullDefault.IntDefault;
-
-			public PropertyAddressLinkData() : base(s_Columns.Length)
-			{
-			}
-
-			public override int GetColumnIndex(string name)
-			{
-				return Array.IndexOf(s_Columns, name.ToUpperInvariant());
-			}
-
-			protected override void Copy(PropertyAddressLinkData from, PropertyAddressLinkData to)
-			{
-				to.ADDRKEY = from.ADDRKEY;
-				to.PROPERTYKEY = from.PROPERTYKEY;
-			}
 		}
 
-		private static SchemaTable s_SchemaTable;
+		/// <summary>The schema of the table PROPERTYADDRESSLINK, keyed by both its columns.</summary>
+		internal static readonly SchemaTable Table = NewTable();
+
 		private readonly PropertyAddressLinkData _data = new PropertyAddressLinkData();
 
 		public PropertyAddressLink()
@@ -85,37 +70,19 @@ namespace Welririx.Property
 			get { return _data; }
 		}
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			if (s_SchemaTable == null)
-			{
-				SchemaTable table = new SchemaTable();
-				table.Name = "PROPERTYADDRESSLINK";
-				table.Owner = "Property";
-				table.CommonID = "PropertyAddressLink";
-				table.ProductFamily = "Property";
-				table.Moniker = "Welririx.Property.PropertyAddressLink";
-				table.TableType = TableType.LinkComponent;
-				foreach (string name in PropertyAddressLinkData.s_Columns)
-				{
-					SchemaColumn column = new SchemaColumn();
-					column.Name = name;
-					column.CommonID = name == "ADDRKEY" ? "AddressKey" : "PropertyKey";
-					column.DataType = "I";
-					column.ParentObject = table;
-					column.Key = "PRIMARY";
-					table.Columns.Add(name, column);
-					table.PrimaryKeyColl.Add(name);
-				}
-				s_SchemaTable = table;
-			}
-			oTable = s_SchemaTable;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		private static SchemaTable NewTable()
 		{
-			return GetSchemaTable(out oTable);
+			SchemaTable table = SchemaTable.NewPlain("PROPERTYADDRESSLINK", "PropertyAddressLink", "Property", "Welririx.Property.PropertyAddressLink",
+				false, "ADDRKEY", null, new string[,] { { "ADDRKEY", "AddressKey", "I", "0" }, { "PROPERTYKEY", "PropertyKey", "I", "0" } });
+			table.Columns["PROPERTYKEY"].Key = "PRIMARY";
+			table.PrimaryKeyColl.Add("PROPERTYKEY");
+			return table;
 		}
 	}
 }

@@ -46,7 +46,8 @@ namespace Welririx.Property
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			return PropertyAddressLink.GetSchemaTable(out oTable);
+			oTable = PropertyAddressLink.Table;
+			return Result.Success;
 		}
 	}
 }
