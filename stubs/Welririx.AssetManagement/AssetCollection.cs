@@ -19,25 +19,9 @@ namespace Welririx.AssetManagement
 
 		/// <summary>The filter values of the collection: ADDRKEY once Address is set.</summary>
 		[Serializable]
-		public class AssetCollectionData : ComponentData<AssetCollectionData>
+		public class AssetCollectionData : PlainComponentData<AssetCollectionData>
 		{
-			private static readonly string[] s_Columns = { "ADDRKEY" };
-
 			public int ADDRKEY = NullDefault.IntDefault;
-
-			public AssetCollectionData() : base(s_Columns.Length)
-			{
-			}
-
-			public override int GetColumnIndex(string name)
-			{
-				return Array.IndexOf(s_Columns, name.ToUpperInvariant());
-			}
-
-			protected override void Copy(AssetCollectionData from, AssetCollectionData to)
-			{
-				to.ADDRKEY = from.ADDRKEY;
-			}
 		}
 
 		private readonly AssetCollectionData _assetCollectionData = new AssetCollectionData();

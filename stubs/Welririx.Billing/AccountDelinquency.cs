@@ -15,20 +15,8 @@ namespace Welririx.Billing
 	public class AccountDelinquency : Component, IAccountDelinquency
 	{
 		[Serializable]
-		public class AccountDelinquencyData : ComponentData<AccountDelinquencyData>
+		public class AccountDelinquencyData : PlainComponentData<AccountDelinquencyData>
 		{
-			public AccountDelinquencyData() : base(0)
-			{
-			}
-
-			public override int GetColumnIndex(string name)
-			{
-				return -1;
-			}
-
-			protected override void Copy(AccountDelinquencyData from, AccountDelinquencyData to)
-			{
-			}
 		}
 
 		private readonly AccountDelinquencyData _data = new AccountDelinquencyData();
