@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 
 namespace Welririx.Core.Business
@@ -162,9 +163,24 @@ namespace Welririx.Core.Business
 			return member;
 		}
 
+		// The members found by store type and column name, looked up once each.
+		private static readonly Dictionary<Tuple<Type, string>, MemberInfo> s_Members = new Dictionary<Tuple<Type, string>, MemberInfo>();
+
+		private MemberInfo Member(string name)
+		{
+			Tuple<Type, string> key = Tuple.Create(GetType(), name.ToUpperInvariant());
+			lock (s_Members)
+			{
+				MemberInfo member;
+				if (!s_Members.TryGetValue(key, out member))
+					s_Members.Add(key, member = LookUpMember(name));
+				return member;
+			}
+		}
+
 		// The member of the column's name, else the member the component that declares this store
 		// names the column after (its constant m_fieldName_Suburb = "AUSUBURB": member Suburb); or null.
-		private MemberInfo Member(string name)
+		private MemberInfo LookUpMember(string name)
 		{
 			const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
 			MemberInfo member = (MemberInfo)GetType().GetField(name, flags) ?? GetType().GetProperty(name, flags);
