@@ -183,6 +183,33 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
+		public void A3_A6_USAddress_AndStreetName_Inquire()
+		{
+			string street = NewStreet("ELM");
+			USAddressStreetName name = AddStreetName(street, 10, 20, 11, 21);
+			USAddress twelve = NewAddress(AddressType.Address, "12", street);
+			USAddress fourteen = NewAddress(AddressType.Address, "14", street);
+			Assert.True(twelve.Add().IsSuccess && fourteen.Add().IsSuccess);
+
+			foreach (USAddress added in new[] { twelve, fourteen })
+			{
+				USAddress inquiry = NewAddress(AddressType.Address, added.StreetNumber, street);
+				Result result = inquiry.Inquire();
+				Assert.True(result.IsSuccess && !result.IsNoDataFound, result.Message);
+				Assert.Equal(added.AddressKey, inquiry.AddressKey);
+			}
+			Assert.True(NewAddress(AddressType.Address, "16", street).Inquire().IsNoDataFound);
+
+			USAddressStreetName nameInquiry = (USAddressStreetName)ServerApplication.NewComponent("Welririx.Property.AddressStreetName", m_User);
+			nameInquiry.StreetName = street;
+			nameInquiry.City = "Springfield";
+			nameInquiry.ZIP = "12345";
+			Result found = nameInquiry.Inquire();
+			Assert.True(found.IsSuccess && !found.IsNoDataFound, found.Message);
+			Assert.Equal(name.AddressStreetNameKey, nameInquiry.AddressStreetNameKey);
+		}
+
+		[Fact]
 		public void A6_USAddressStreetName_Ranges()
 		{
 			USAddressStreetName odd = (USAddressStreetName)ServerApplication.NewComponent("Welririx.Property.AddressStreetName", m_User);

@@ -11,18 +11,18 @@ namespace Welririx.Core.Data
 	/// </summary>
 	public class IDOperative
 	{
-		// Whether the term selects every column of its table.
+		// Whether the term selects every column of its table (named bare, without a column).
 		private readonly bool m_AllColumns;
 
 		protected IDOperative()
 		{
 		}
 
-		/// <summary>Every column of the table, to select.</summary>
-		public IDOperative(string productFamily, string table)
-			: this(productFamily, table, ComparisonOperator.Equal, null)
+		/// <summary>Every column of a table named bare ("ADDRESS"), or one column ("ADDRESS.ADDRKEY"), to select.</summary>
+		public IDOperative(string productFamily, string tableOrColumn)
+			: this(productFamily, tableOrColumn, ComparisonOperator.Equal, null)
 		{
-			m_AllColumns = true;
+			m_AllColumns = tableOrColumn.IndexOf('.') < 0;
 		}
 
 		/// <summary>The column equals the value.</summary>
