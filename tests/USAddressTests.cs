@@ -73,6 +73,23 @@ namespace Welririx.Property.Tests
 			Assert.True(gone.LoadByKey().IsNoDataFound);
 		}
 
+		[Fact]
+		public void A1_USAddress_TypeNone_Refused_AndNextAddSaved()
+		{
+			string street = NewStreet("ASH");
+			AddStreetName(street, 0, 0, 0, 0);
+			Result refused = NewAddress(AddressType.None, "8", street).Add();
+			Assert.False(refused.IsSuccess);
+			Assert.Contains("None is not a valid address type", refused.Message);
+
+			USAddress next = NewAddress(AddressType.Address, "8", street);
+			Assert.True(next.Add().IsSuccess);
+			USAddress seen = (USAddress)ServerApplication.NewComponent("Welririx.Property.Address", SignInService.SignIn("other"));
+			seen.AddressKey = next.AddressKey;
+			Assert.True(seen.LoadByKey().IsSuccess);
+			Assert.Equal(street, seen.StreetName);
+		}
+
 		private static bool Has(Result result, long code)
 		{
 			for (int i = 0; i < result.Length; i++)

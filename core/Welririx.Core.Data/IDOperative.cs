@@ -112,7 +112,8 @@ namespace Welririx.Core.Data
 
 		private static string Parameter(DbCommand command, object value)
 		{
-			return CDBProvider.AddParameter(command, value is char ? value.ToString() : value);
+			// A char's null default, NUL, stands for NULL: PostgreSQL text cannot hold it.
+			return CDBProvider.AddParameter(command, value is char ? (Equals(value, '\0') ? null : value.ToString()) : value);
 		}
 	}
 }
