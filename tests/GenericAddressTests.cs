@@ -88,6 +88,25 @@ namespace Welririx.Property.Tests
 			Assert.Equal(2, onStreet.Count);
 			Assert.Contains("14", new[] { Number((GenericAddress)onStreet[0]), Number((GenericAddress)onStreet[1]) });
 		}
+
+		[Fact]
+		public void A10_GenericAddressCollection_Update()
+		{
+			string street = "GUP" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+			GenericAddress address = New();
+			Fill(address, "12", street);
+			Ok(address.Add());
+			GenericAddressCollection onStreet = (GenericAddressCollection)ServerApplication.NewComponent("Welririx.Property.GenericAddressCollection", m_User);
+			Ok(onStreet.SetDataValue(StreetColumn, street));
+			Ok(onStreet.Load());
+			((GenericAddress)onStreet[0]).StreetName = street + "Y";
+			Ok(onStreet.Update());
+
+			GenericAddress updated = New();
+			updated.AddressKey = address.AddressKey;
+			Ok(updated.LoadByKey());
+			Assert.Equal(street + "Y", updated.StreetName);
+		}
 	}
 
 	[Trait("Locale", "GB")]

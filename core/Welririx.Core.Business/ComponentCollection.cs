@@ -115,6 +115,21 @@ namespace Welririx.Core.Business
 			return result.Add(CommitTransaction("ComponentCollection_Add"));
 		}
 
+		/// <summary>Updates each item the collection holds, in one transaction.</summary>
+		public override Result Update()
+		{
+			Result result = BeginTransaction("ComponentCollection_Update");
+			if (result.HasFailed)
+				return result;
+			foreach (IComponent item in Held())
+			{
+				result.Add(item.Update());
+				if (result.HasFailed)
+					return result.Add(RollBackTransaction("ComponentCollection_Update"));
+			}
+			return result.Add(CommitTransaction("ComponentCollection_Update"));
+		}
+
 		public override Result Load()
 		{
 			return Load(new DBOperativeCollection());
