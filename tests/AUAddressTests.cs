@@ -104,6 +104,24 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
+		public void A3_AUAddress_LoadByPopulatedFields_StreetType()
+		{
+			string street = NewStreet("SWAN");
+			AddStreetName(street, 0, 0, 0, 0);
+			StreetSuffix type = (StreetSuffix)ServerApplication.NewComponent("Welririx.Property.StreetSuffix", m_User);
+			type.Code = NewStreet("").Substring(0, 4);
+			Assert.True(type.Add().IsSuccess);
+			AUAddress address = NewAddress(AddressType.Address, "7", street);
+			address.StreetType = type;
+			Assert.True(address.Add().IsSuccess);
+
+			AUAddress single = (AUAddress)ServerApplication.NewComponent("Welririx.Property.Address", m_User);
+			single.StreetName = street;
+			Assert.True(single.LoadByPopulatedFields().IsSuccess);
+			Assert.Equal(type.Code, single.StreetType.Code);
+		}
+
+		[Fact]
 		public void A3_AUAddress_LookupSearch()
 		{
 			string tag = NewStreet("");

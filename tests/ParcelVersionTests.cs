@@ -135,6 +135,27 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
+		public void P3_CopyBasicInformation_Lookups()
+		{
+			Parcel from = New<Parcel>("Welririx.Property.Parcel");
+			from.ParcelID = "C" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+			from.County = AddCode<ICounty>("Welririx.Property.County");
+			from.ParcelStatus = AddCode<IParcelStatus>("Welririx.Property.ParcelStatus");
+			from.LotShape = AddCode<ILotShape>("Welririx.Property.LotShape");
+			from.Township = AddCode<ITownship>("Welririx.Property.Township");
+			Ok(from.Add());
+			Parcel to = AddParcel();
+			Ok(to.CopyBasicInformation(from, true, false));
+			Ok(to.Update());
+
+			Parcel copied = Load(to.ParcelKey);
+			Assert.Equal(from.County.Code, copied.County.Code);
+			Assert.Equal(from.ParcelStatus.Code, copied.ParcelStatus.Code);
+			Assert.Equal(from.LotShape.Code, copied.LotShape.Code);
+			Assert.Equal(from.Township.Code, copied.Township.Code);
+		}
+
+		[Fact]
 		public void P4_Generate()
 		{
 			IParcel[] parcels = New<Parcel>("Welririx.Property.Parcel").Generate("LOT-", 1, 3, 4, "0");

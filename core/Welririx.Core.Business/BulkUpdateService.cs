@@ -30,6 +30,7 @@ namespace Welririx.Core.Business
 					if (from != null && to != null)
 						result.Add(target.SetDataValue(to.Name, source.GetDataValue(from.Name)));
 				}
+				((Component)target).ForgetLookups();
 			}
 			return result;
 		}

@@ -401,6 +401,17 @@ namespace Welririx.Core.Business
 			m_Children.Remove(role);
 		}
 
+		// Forgets the lookups held from earlier reads once their columns changed other than through
+		// their properties (a load, a bulk copy): each getter then makes its lookup afresh from its column.
+		internal void ForgetLookups()
+		{
+			foreach (string role in new List<string>(m_Children.Keys))
+			{
+				if (!(m_Children[role] is IComponentCollection))
+					m_Children.Remove(role);
+			}
+		}
+
 		#endregion
 
 		#region Values
@@ -636,6 +647,7 @@ namespace Welririx.Core.Business
 					data.SetNotNull(name);
 			}
 			data.SetClean();
+			ForgetLookups();
 			IsLoaded = true;
 			IsValid = true;
 			return result;
