@@ -78,6 +78,58 @@ namespace Welririx.Property.Tests
 			Assert.Equal("DESTINATION", Assert.Single(relationship.ParentLinkages).Column);
 		}
 
+		[Fact]
+		public void A9_Clone_SavedWithItsLinks()
+		{
+			// A link of another address first, so the clone's temporary link keys name other rows.
+			AddContactLink(AddAddress(), false, true, DateTime.Today.AddDays(-5));
+			USAddress address = AddAddress();
+			int[] parcels = new int[2];
+			for (int i = 0; i < 2; i++)
+			{
+				AddressParcelLink link = New<AddressParcelLink>("Welririx.Property.AddressParcelLink");
+				link.Address = address;
+				link.Parcel = New<Parcel>("Welririx.Property.Parcel");
+				link.Parcel.ParcelID = "CP" + Guid.NewGuid().ToString("N").Substring(0, 8);
+				Assert.True(link.Parcel.Add().IsSuccess && link.Add().IsSuccess);
+				parcels[i] = link.Parcel.ParcelKey;
+			}
+			AddressContactLink owner = AddContactLink(address, true, false, DateTime.Today.AddDays(40));
+			AddressContactLink occupant = AddContactLink(address, false, true, DateTime.MinValue);
+			USAddress destination = AddAddress(), source = AddAddress();
+			IAddressRelationshipType type = AddCode<IAddressRelationshipType>("Welririx.Property.AddressRelationshipType");
+			foreach (USAddress[] ends in new[] { new[] { address, destination }, new[] { source, address } })
+			{
+				AddressRelationship relationship = New<AddressRelationship>("Welririx.Property.AddressRelationship");
+				relationship.Source = ends[0];
+				relationship.Destination = ends[1];
+				relationship.SourceRelationship = type;
+				relationship.DestinationRelationship = type;
+				Assert.True(relationship.Add().IsSuccess);
+			}
+
+			IAddress clone;
+			Assert.True(New<USAddress>("Welririx.Property.Address").With(address.AddressKey).Clone(out clone).IsSuccess);
+			((USAddress)clone).StreetNumber = "9";
+			Result result = clone.Add();
+			Assert.True(result.IsSuccess, result.Message);
+
+			foreach (int key in new[] { clone.AddressKey, address.AddressKey })
+			{
+				USAddress saved = New<USAddress>("Welririx.Property.Address").With(key);
+				ArrayList linked = new ArrayList();
+				foreach (IAddressParcelLink link in saved.AddressParcelLinks)
+					linked.Add(link.Parcel.ParcelKey);
+				linked.Sort();
+				Assert.Equal(parcels, (int[])linked.ToArray(typeof(int)));
+				Assert.Equal(Keys(new[] { owner, occupant }), Keys(saved.AddressContactLinks));
+				foreach (IAddressContactLink link in saved.AddressContactLinks)
+					Assert.Equal(link.Contact.ContactKey == owner.Contact.ContactKey ? owner.OwnerToDate : occupant.OwnerToDate, link.OwnerToDate);
+				Assert.Equal(destination.AddressKey, ((IAddressRelationship)Assert.Single(saved.RelationshipDestinations)).Destination.AddressKey);
+				Assert.Equal(source.AddressKey, ((IAddressRelationship)Assert.Single(saved.RelationshipSources)).Source.AddressKey);
+			}
+		}
+
 		private AddressContactLink AddContactLink(USAddress address, bool owner, bool occupant, DateTime ownerTo)
 		{
 			Contact contact = New<Contact>("Welririx.Resources.Contact");

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
 {
@@ -34,16 +36,27 @@ namespace Welririx.Core.Business
 			return result;
 		}
 
-		// After this component's record is added: saves the items of its child collections when asked.
+		// After this component's record is added: saves the items of its child collections when asked,
+		// each item taking the record's new key in the columns that link it to this record's table.
 		private Result AddChildCollections()
 		{
 			Result result = Result.Success;
 			if (ProcessCollectionsRecursively)
 			{
+				string table = GetTheSchemaTable().Name;
 				foreach (IComponent child in new List<IComponent>(m_Children.Values))
 				{
-					if (child is IComponentCollection && result.IsSuccess)
-						result.Add(child.Add());
+					if (!(child is IComponentCollection) || result.HasFailed)
+						continue;
+					foreach (IComponent item in (IComponentCollection)child)
+					{
+						foreach (DBParentLinkage linkage in ((Component)item).ParentLinkages)
+						{
+							if (string.Equals(linkage.ParentTable, table, StringComparison.OrdinalIgnoreCase))
+								result.Add(item.SetDataValue(linkage.Column, GetDataValue(linkage.ParentColumn)));
+						}
+					}
+					result.Add(child.Add());
 				}
 			}
 			return result;

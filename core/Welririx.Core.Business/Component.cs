@@ -238,6 +238,7 @@ namespace Welririx.Core.Business
 				command.ExecuteNonQuery();
 			}
 			UnderlyingDataStore.SetClean();
+			m_HoldsCopy = false;
 			IsLoaded = true;
 			IsValid = true;
 			return result.Add(AddChildCollections());
@@ -268,6 +269,7 @@ namespace Welririx.Core.Business
 			if (rows == 0)
 				return Result.NoDataFound;
 			UnderlyingDataStore.SetClean();
+			m_HoldsCopy = false;
 			return result;
 		}
 
@@ -344,6 +346,10 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
+		// Whether the component holds values CopyFrom gave it, not saved or loaded since.
+		[NonSerialized]
+		private bool m_HoldsCopy;
+
 		/// <summary>Takes the values of another component of the same data store; its keys only when asked.</summary>
 		public virtual Result CopyFrom(IComponent source, bool copyKeys)
 		{
@@ -361,6 +367,7 @@ namespace Welririx.Core.Business
 					UnderlyingDataStore.SetNotNull(column.Name);
 				UnderlyingDataStore.SetDirty(column.Name);
 			}
+			m_HoldsCopy = true;
 			return Result.Success;
 		}
 
@@ -423,12 +430,13 @@ namespace Welririx.Core.Business
 
 		/// <summary>
 		/// Whether reading the named value should first load the record: once the key is complete
-		/// and has not been looked up since it changed.
+		/// and has not been looked up since it changed, and the component holds no copied values
+		/// that are not saved yet (a copy given a key of its own keeps its values).
 		/// </summary>
 		protected bool CanAutoLoad(string name)
 		{
 			SchemaTable table;
-			if (!AutoLoad || IsLoaded || IsValid || UserInfo == null || GetTheSchemaTable(out table).HasFailed)
+			if (!AutoLoad || m_HoldsCopy || IsLoaded || IsValid || UserInfo == null || GetTheSchemaTable(out table).HasFailed)
 				return false;
 			// The look-up counts from here, so that the reads a load makes of this component do
 			// not load it again.
@@ -647,6 +655,7 @@ namespace Welririx.Core.Business
 					data.SetNotNull(name);
 			}
 			data.SetClean();
+			m_HoldsCopy = false;
 			ForgetLookups();
 			IsLoaded = true;
 			IsValid = true;
