@@ -1753,11 +1753,10 @@ namespace Welririx.Property
             if (hr.IsSuccess)
             {
                 // The previous current version is expired and cleared before this one is marked
-                // current. If this address is itself the current one, it is first expired and then
-                // set current again.
+                // current. If this address is itself the current one, it is left as it is.
                 foreach (Address comp in addrColl)
                 {
-                    if (comp.IsCurrent)
+                    if (comp.IsCurrent && comp.AddressKey != this.AddressKey)
                     {
                         //need to expire address and set IsCurrent to false
                         comp.IsCurrent = false;
@@ -1768,10 +1767,11 @@ namespace Welririx.Property
                     }
                 }
                 this.IsCurrent = true;
-                // This assignment replaces hr, so a failure while expiring the previous version is
-                // lost when this update succeeds. The commit or rollback below then acts on this
-                // update alone.
-                hr = this.Update();
+                // Written even when this instance, read earlier, already holds the current flag.
+                this._addressBaseData.SetDirty("CURRADDR");
+                // This update's result is added to the expiry step's, so the commit decision rests
+                // on both.
+                hr = hr + this.Update();
             }
 
             if (hr.IsSuccess)

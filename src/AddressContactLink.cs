@@ -79,13 +79,13 @@ namespace Welririx.Property
                 DateTime oDate = DateTime.Now;
 
                 bool bOccupantToDateValid = (OccupantToDate != NullDefault.DateTimeDefault);
-                bool bOccupantToDateActive = (bOccupantToDateValid && (OccupantToDate >= oDate));
+                bool bOccupantToDateActive = (bOccupantToDateValid && (OccupantToDate >= oDate.Date));
 
                 bool bOwnerToDateValid = (OwnerToDate != NullDefault.DateTimeDefault);
-                bool bOwnerToDateActive = (bOwnerToDateValid && (OwnerToDate >= oDate));
+                bool bOwnerToDateActive = (bOwnerToDateValid && (OwnerToDate >= oDate.Date));
 
                 // An expiry exactly equal to now already counts as inactive (<=), while an end
-                // date equal to now still counts as active (>=).
+                // date of today still counts as active (>=).
                 bool bContactInactive = ((Contact.ExpireDate != NullDefault.DateTimeDefault) && (Contact.ExpireDate <= oDate));
                 bool bIdentityInactive = ((Contact.Identity.ExpireDate != NullDefault.DateTimeDefault) && (Contact.Identity.ExpireDate <= oDate));
 

@@ -5,5 +5,6 @@ namespace Welririx.Property
 	/// </summary>
 	public interface IParcelContactLink : IParcelContactLinkBase
 	{
+		bool IsCurrentContact { get; }
 	}
 }

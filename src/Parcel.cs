@@ -400,9 +400,10 @@ namespace Welririx.Property {
 		   }
 
 		   if (theResult.IsSuccess) {
-			   // Only the first current row found is expired, and its expire date is set to today.
+			   // Only the first current row found is expired, and its expire date is set to today;
+			   // this version's own row is left as it is.
 			   foreach (Parcel currentParcel in theCollection) {
-				   if (currentParcel.IsCurrent) {
+				   if (currentParcel.IsCurrent && currentParcel.ParcelKey != this.ParcelKey) {
 					   currentParcel.IsCurrent = false;
 					   currentParcel.ExpireDate = ServerApplication.GetDateToday ();
 					   theResult = theResult + currentParcel.Update ();
@@ -411,6 +412,8 @@ namespace Welririx.Property {
 			   }
 
 			   this.IsCurrent = true;
+			   // Written even when this instance, read earlier, already holds the current flag.
+			   UnderlyingDataStore.SetDirty("CURRPRCL");
 			   // This update's result is added to the expiry step's, so the commit decision rests
 			   // on both.
 			   theResult = theResult + this.Update();

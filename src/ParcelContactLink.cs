@@ -79,13 +79,11 @@ namespace Welririx.Property {
 		{
 			get
 			{
-				DateTime dDateToday = System.DateTime.Now;
+				DateTime dDateToday = Welririx.Core.ServerApplication.GetDateToday();
 
 				// An unset OwnToDate is held as NullDefault.DateTimeDefault rather than null, so
 				// it is compared against that default to mean "no end date".
 				bool bOwnToDateIsNull = this.OwnToDate == NullDefault.DateTimeDefault;
-				// The comparison uses the current time, not midnight, so an OwnToDate at midnight
-				// today is already treated as passed for the rest of the day.
 				bool bOwnToDateIsPassed = (!bOwnToDateIsNull && this.OwnToDate < dDateToday);
 
 				return (bOwnToDateIsNull || !bOwnToDateIsPassed);

@@ -25,8 +25,8 @@ namespace Welririx.Property
 
         #region IComparer Implementation
         /// <summary>
-        /// x and y are contact keys, not links; each is looked up in _owners by ContactKey, and
-        /// more than one match makes SingleOrDefault throw.
+        /// x and y are contact keys, not links; each is looked up among the current links in
+        /// _owners by ContactKey.
         /// </summary>
         int IComparer.Compare(object x, object y)
         {
@@ -40,12 +40,12 @@ namespace Welririx.Property
                 // Get ParcelContactLink object from collection ...
                 parcelContactLink =
                     (from pcl in _owners.Cast<IParcelContactLink>()
-                     where pcl.ContactKey.ContactKey == Converter.CastToInt(x)
+                     where pcl.ContactKey.ContactKey == Converter.CastToInt(x) && pcl.IsCurrentContact
                      select pcl).SingleOrDefault();
                                 
                 parcelContactLinkToCompareTo =
                     (from pcl in _owners.Cast<IParcelContactLink>()
-                     where pcl.ContactKey.ContactKey == Converter.CastToInt(y)
+                     where pcl.ContactKey.ContactKey == Converter.CastToInt(y) && pcl.IsCurrentContact
                      select pcl).SingleOrDefault();
                                 
                 // Perform compare ...

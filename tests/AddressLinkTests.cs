@@ -140,6 +140,14 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
+		public void A8_ContactLink_OwnerEndingTodayIsCurrent()
+		{
+			USAddress address = AddAddress();
+			Assert.True(AddContactLink(address, true, false, DateTime.Today).IsCurrentOwnerOrOccupant);
+			Assert.False(AddContactLink(address, true, false, DateTime.Today.AddDays(-1)).IsCurrentOwnerOrOccupant);
+		}
+
+		[Fact]
 		public void A8_AlertsLienNoticeAttachmentOptional()
 		{
 			USAddress address = AddAddress();

@@ -99,6 +99,21 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
+		public void A5_SetToCurrent_OnCurrentAndOnStaleVersion()
+		{
+			USAddress address = AddAddress("6", Street("CUR"));
+			Ok(address.SetToCurrent());
+			Assert.True(Load(address.AddressKey).IsCurrent);
+			Assert.Equal(NullDefault.DateTimeDefault, Load(address.AddressKey).ExpireDate);
+
+			IAddress created;
+			Ok(Load(address.AddressKey).CreateNewVersion(out created));
+			Ok(address.SetToCurrent());
+			Assert.True(Load(address.AddressKey).IsCurrent);
+			Assert.False(Load(created.AddressKey).IsCurrent);
+		}
+
+		[Fact]
 		public void A7_MergeJoinAndIsUsed()
 		{
 			string street = Street("DUP");

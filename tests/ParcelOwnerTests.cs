@@ -105,6 +105,30 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
+		public void P7_OwnerSorter_ReturningOwnerComparedByCurrentLink()
+		{
+			Parcel parcel = AddParcel();
+			ParcelContactLink past = AddLink(parcel, false, 50, DateTime.Today.AddDays(-30));
+			ParcelContactLink again = NewLink(parcel, false, 60, NullDefault.DateTimeDefault);
+			again.ContactKey = past.ContactKey;
+			again.OwnFromDate = DateTime.Today;
+			Assert.True(again.Add().IsSuccess);
+			ParcelContactLink primary = AddLink(parcel, true, 40, NullDefault.DateTimeDefault);
+
+			ArrayList owners = new ArrayList();
+			Assert.True(Links(parcel).GetCurrentOwners(owners, parcel.ParcelKey, true).IsSuccess);
+			Assert.Equal(new object[] { primary.ContactKey.ContactKey, again.ContactKey.ContactKey }, owners.ToArray());
+		}
+
+		[Fact]
+		public void P7_ContactLink_EndingTodayIsCurrent()
+		{
+			Parcel parcel = AddParcel();
+			Assert.True(AddLink(parcel, false, 50, DateTime.Today).IsCurrentContact);
+			Assert.False(AddLink(parcel, false, 50, DateTime.Today.AddDays(-1)).IsCurrentContact);
+		}
+
+		[Fact]
 		public void P7_ContactLink_RefusedWithoutContact()
 		{
 			ParcelContactLink link = NewLink(AddParcel(), true, 100, NullDefault.DateTimeDefault);

@@ -112,6 +112,21 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
+		public void P2_SetToCurrent_OnCurrentAndOnStaleVersion()
+		{
+			Parcel parcel = AddParcel();
+			Ok(parcel.SetToCurrent());
+			Assert.True(Load(parcel.ParcelKey).IsCurrent);
+			Assert.Equal(NullDefault.DateTimeDefault, Load(parcel.ParcelKey).ExpireDate);
+
+			IParcel created;
+			Ok(Load(parcel.ParcelKey).CreateNewVersion(out created));
+			Ok(parcel.SetToCurrent());
+			Assert.True(Load(parcel.ParcelKey).IsCurrent);
+			Assert.False(Load(((Parcel)created).ParcelKey).IsCurrent);
+		}
+
+		[Fact]
 		public void P3_CopyBasicInformation()
 		{
 			Parcel from = AddParcel();
