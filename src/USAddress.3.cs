@@ -125,8 +125,7 @@ namespace Welririx.Property
             // always part of the result.
             returnResult = base.CheckChildrenInDatabase();
 
-            // When an Area is set, only the area-related lookups in this block are checked before
-            // the method returns.
+            // The area-related lookups in this block are checked, then every other lookup below.
             if (Area != null)
             {
                 tempResult = Area.CheckInDatabase();
@@ -197,8 +196,6 @@ namespace Welririx.Property
                         InOutServiceArea = InOutServiceArea;  //reassign to use new reference
                     }
                 }
-
-                return returnResult;
             }
 
             if (CompassDirection != null)

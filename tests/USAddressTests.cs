@@ -202,5 +202,24 @@ namespace Welririx.Property.Tests
 			Assert.True(names.LoadPossibleMatchingStreetNames(name).IsSuccess);
 			Assert.Equal(1, names.Count);
 		}
+
+		[Fact]
+		public void A1_USAddress_MissingOptionCodeRefused_ExistingCodesSaved()
+		{
+			string street = NewStreet("MAIN");
+			AddStreetName(street, 100, 198, 101, 199);
+			USAddress missing = NewAddress(AddressType.Address, "120", street);
+			missing.OptionC.Code = "NO" + NewStreet("");
+			Result refused = missing.Add();
+			Assert.True(Has(refused, 1219038), "missing " + refused.Code + " " + refused.Message);
+
+			IAddressOptional option = (IAddressOptional)ServerApplication.NewComponent("Welririx.Property.AddressOptional", m_User);
+			option.Code = NewStreet("");
+			Assert.True(option.Add().IsSuccess);
+			USAddress existing = NewAddress(AddressType.Address, "122", street);
+			existing.OptionC.Code = option.Code;
+			Result saved = existing.Add();
+			Assert.True(saved.IsSuccess, saved.Message);
+		}
 	}
 }
