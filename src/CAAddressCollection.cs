@@ -845,7 +845,7 @@ namespace Welririx.Property
                 default:
                     // Names not handled here fall through to the base class, which writes into the
                     // same store through UnderlyingDataStore.
-                    base.SetDataValue(name, value);
+                    oRes = base.SetDataValue(name, value);
                     break;
             }
 

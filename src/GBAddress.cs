@@ -3921,8 +3921,8 @@ namespace Welririx.Property
                         break;
                     case AddressType.INTERSECTION:
                         sAddressLine = "Intersection of "
-                            + HouseName + " "
-                            + SubUnitHouseName + HouseNumber + " " + StreetName + " " + Street2Name + Locality + " " + Street3Name + Locality;
+                            + CheckFieldAddWithDelimiter(HouseName, " ") + CheckFieldAddWithDelimiter(SubUnitHouseName, " ") + CheckFieldAddWithDelimiter(HouseNumber, " ")
+                            + CheckFieldAddWithDelimiter(StreetName, " ") + CheckFieldAddWithDelimiter(Street2Name, " ") + CheckFieldAddWithDelimiter(Locality, " ") + CheckFieldAddWithDelimiter(Street3Name, " ") + CheckFieldAddWithDelimiter(Locality2, " ");
                         break;
                     case AddressType.RANGE:
                         sAddressLine = HouseNumber + " to " + HouseNumberHigh + " " + StreetName + " " + Locality;
@@ -4219,7 +4219,7 @@ namespace Welririx.Property
                     }
                     break;
                 case "GISSearchStreet":
-                    //HouseName + HouseNumber + StreetName + ' ' + Locality
+                    //HouseName + ' ' + HouseNumber + ' ' + StreetName + ' ' + Locality
                     if ((this.HouseName != null) && (this.HouseName.Trim().Length > 0))
                     {
                         if (strReturn.Length > 0)
@@ -4230,6 +4230,10 @@ namespace Welririx.Property
                     }
                     if ((this.HouseNumber != null) && (this.HouseNumber.Trim().Length > 0))
                     {
+                        if (strReturn.Length > 0)
+                        {
+                            strReturn += " ";
+                        }
                         strReturn += HouseNumber.Trim();
                     }
                     if ((this.StreetName != null) && (this.StreetName.Trim().Length > 0))

@@ -979,7 +979,7 @@ namespace Welririx.Property
 				default:
 					// Columns not listed above, such as those the base class owns, are handled by
 					// the base.
-					base.SetDataValue(name, value);
+					result = base.SetDataValue(name, value);
 					break;
 			}
 			return result;

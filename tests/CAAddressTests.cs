@@ -138,5 +138,12 @@ namespace Welririx.Property.Tests
 			Assert.True(names.LoadPossibleMatchingStreetNames(name).IsSuccess);
 			Assert.Equal(1, names.Count);
 		}
+
+		[Fact]
+		public void A3_CAAddressCollection_SetDataValue_BaseRefusalReturned()
+		{
+			CAAddressCollection addresses = (CAAddressCollection)ServerApplication.NewComponent("Welririx.Property.AddressCollection", m_User);
+			Assert.Equal(28011, addresses.SetDataValue("EXPDATE", "next week").Code);
+		}
 	}
 }

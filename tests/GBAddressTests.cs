@@ -137,5 +137,32 @@ namespace Welririx.Property.Tests
 			Assert.True(names.LoadPossibleMatchingStreetNames(name).IsSuccess);
 			Assert.Equal(1, names.Count);
 		}
+
+		[Fact]
+		public void A2_GBAddress_GISSearchStreet_IntersectionContactStrings_OneSpaceBetweenParts()
+		{
+			GBAddress address = NewAddress("14", "HIGH STREET");
+			address.HouseName = "ROSE COTTAGE";
+			address.Locality = "CLIFTON";
+			Assert.Equal("ROSE COTTAGE 14 HIGH STREET CLIFTON", address.GISToString("GISSearchStreet"));
+
+			GBAddress intersection = NewAddress("", "PARK");
+			intersection.Type = AddressType.INTERSECTION;
+			intersection.Street2Name = "MALL";
+			intersection.Locality = "BATH";
+			intersection.Street3Name = "LANE";
+			intersection.Locality2 = "KEW";
+			string line1, line2;
+			Assert.True(intersection.ConvertStreetToContactStrings(out line1, out line2).IsSuccess);
+			Assert.Equal("Intersection of PARK MALL BATH LANE KEW", line1);
+			Assert.Equal("", line2);
+		}
+
+		[Fact]
+		public void A3_GBAddressCollection_SetDataValue_BaseRefusalReturned()
+		{
+			GBAddressCollection addresses = (GBAddressCollection)ServerApplication.NewComponent("Welririx.Property.AddressCollection", m_User);
+			Assert.Equal(28011, addresses.SetDataValue("EXPDATE", "next week").Code);
+		}
 	}
 }
