@@ -2205,7 +2205,7 @@ namespace Welririx.Property {
                     // value is written back into the property, so this search also changes the
                     // object's state.
                     Flat = Flat.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".Flat", ComparisonOperator.Equals, Flat + sStart));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".Flat", ComparisonOperator.Like, Flat + sStart));
                 }
                 // Street
                 if (StreetName != null && StreetName.Length > 0 & !StreetName.Equals(" ")) {
@@ -2215,37 +2215,37 @@ namespace Welririx.Property {
                 // StreetType
                 if (this.StreetType != null && this.StreetType.Code != null && (this.StreetType.Code.Length > 0 & !this.StreetType.Code.Equals(" "))) {
                     this.StreetType.Code = this.StreetType.Code.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".StreetType.Code", ComparisonOperator.Equals, this.StreetType.Code + sStart));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".StreetType.Code", ComparisonOperator.Like, this.StreetType.Code + sStart));
                 }
                 // Suburb
                 if (Suburb != null && Suburb.Length > 0 & !Suburb.Equals(" ")) {
                     Suburb = Suburb.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".Suburb", ComparisonOperator.Equals, Suburb + sStart));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".Suburb", ComparisonOperator.Like, Suburb + sStart));
                 }
                 // State
                 if (State != null && State.Length > 0 & !State.Equals(" ")) {
                     State = State.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".State", ComparisonOperator.Equals, State + sStart));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".State", ComparisonOperator.Like, State + sStart));
                 }
                 // PostalCode
                 if (PostalCode != null && PostalCode.Length > 0 & !PostalCode.Equals(" ") && PostalCode.Equals("     -    ") == false) {
                     PostalCode = PostalCode.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".PostalCode", ComparisonOperator.Equals, PostalCode + sStart));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".PostalCode", ComparisonOperator.Like, PostalCode + sStart));
                 }
                 // OptionA
                 if (this.OptionA != null && this.OptionA.Code.Length > 0 & this.OptionA.Code != " ") {
                     this.OptionA.Code = this.OptionA.Code.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionA", ComparisonOperator.Equals, this.OptionA.Code + sStart));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionA", ComparisonOperator.Like, this.OptionA.Code + sStart));
                 }
                 // OptionB
                 if (this.OptionB != null && this.OptionB.Code.Length > 0 & this.OptionB.Code != " ") {
                     this.OptionB.Code = this.OptionB.Code.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionB", ComparisonOperator.Equals, this.OptionB.Code + sStart));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionB", ComparisonOperator.Like, this.OptionB.Code + sStart));
                 }
                 // OptionC
                 if (this.OptionC != null && this.OptionC.Code.Length > 0 & this.OptionC.Code != " ") {
                     this.OptionC.Code = this.OptionC.Code.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionC", ComparisonOperator.Equals, this.OptionC.Code + sStart));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionC", ComparisonOperator.Like, this.OptionC.Code + sStart));
                 }
                 // OptionD
                 if (OptionD > 0 && IsDirty("OPTD")) {

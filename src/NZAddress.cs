@@ -1896,7 +1896,7 @@ namespace Welririx.Property
                     // The "?" wildcard is turned into SQL's single-character "_". The property
                     // itself is overwritten, so the change remains on the object after the search.
                     Flat = Flat.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".Flat", ComparisonOperator.Equal, Flat + strWildcard));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".Flat", ComparisonOperator.Like, Flat + strWildcard));
                 }
 
                 if (StreetName != null && StreetName.Length > 0 && !StreetName.Equals(" "))
@@ -1908,41 +1908,41 @@ namespace Welririx.Property
                 if (StreetType != null && StreetType.Code != null && StreetType.Code.Length > 0 && !StreetType.Code.Equals(" "))
                 {
                     StreetType.Code = StreetType.Code.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".StreetType.Code", ComparisonOperator.Equal, StreetType.Code + strWildcard));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".StreetType.Code", ComparisonOperator.Like, StreetType.Code + strWildcard));
                 }
 
                 if (Suburb != null && Suburb.Length > 0 && !Suburb.Equals(" "))
                 {
                     Suburb = Suburb.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".Suburb", ComparisonOperator.Equal, Suburb + strWildcard));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".Suburb", ComparisonOperator.Like, Suburb + strWildcard));
                 }
 
                 if (State != null && State.Length > 0 && !State.Equals(" "))
                 {
                     State = State.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".State", ComparisonOperator.Equal, State + strWildcard));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".State", ComparisonOperator.Like, State + strWildcard));
                 }
 
                 // A postcode made of spaces around a dash is also treated as blank.
                 if (PostalCode != null && PostalCode.Length > 0 && !PostalCode.Equals(" ") && !PostalCode.Equals("     -    "))
                 {
                     PostalCode = PostalCode.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".PostalCode", ComparisonOperator.Equal, PostalCode + strWildcard));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".PostalCode", ComparisonOperator.Like, PostalCode + strWildcard));
                 }
                 if (OptionA != null && OptionA.Code.Length > 0 && OptionA.Code != " ")
                 {
                     OptionA.Code = OptionA.Code.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionA", ComparisonOperator.Equal, OptionA.Code + strWildcard));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionA", ComparisonOperator.Like, OptionA.Code + strWildcard));
                 }
                 if (OptionB != null && OptionB.Code.Length > 0 && OptionB.Code != " ")
                 {
                     OptionB.Code = OptionB.Code.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionB", ComparisonOperator.Equal, OptionB.Code + strWildcard));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionB", ComparisonOperator.Like, OptionB.Code + strWildcard));
                 }
                 if (OptionC != null && OptionC.Code.Length > 0 && OptionC.Code != " ")
                 {
                     OptionC.Code = OptionC.Code.Replace("?", "_");
-                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionC", ComparisonOperator.Equal, OptionC.Code + strWildcard));
+                    oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionC", ComparisonOperator.Like, OptionC.Code + strWildcard));
                 }
                 // OptionD is filtered only when it is positive and has been set in this edit, so a
                 // value that has only been loaded does not narrow the search.

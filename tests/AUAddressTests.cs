@@ -136,5 +136,25 @@ namespace Welririx.Property.Tests
 			Assert.True(names.LoadPossibleMatchingStreetNames(name).IsSuccess);
 			Assert.Equal(1, names.Count);
 		}
+
+		[Fact]
+		public void A3_AUAddress_LookupSearch_PrefixAndWildcardOnSuburb()
+		{
+			string street = NewStreet("LYGON");
+			AddStreetName(street, 0, 0, 0, 0);
+			Result result = NewAddress(AddressType.Address, "5", street).Add();
+			Assert.True(result.IsSuccess, result.Message);
+
+			foreach (string suburb in new[] { "Carl%", "Carlto?" })
+			{
+				AUAddress search = (AUAddress)ServerApplication.NewComponent("Welririx.Property.Address", m_User);
+				search.StreetName = street;
+				search.Suburb = suburb;
+				DataSetPager found;
+				Result searched = search.LookupSearch(out found);
+				Assert.True(searched.IsSuccess, searched.ToString());
+				Assert.Single(found.Tables[0].Rows);
+			}
+		}
 	}
 }
