@@ -37,6 +37,8 @@ namespace Welririx.Property
 			Result result = WrapAddressCollection ( out entityCollection) ;
 			if ( result.IsSuccess)
 				result = entityCollection.Add() ;
+			if ( result.IsSuccess)
+				result = UnWrapAddressCollection( entityCollection);
 			return result;			
 		}
 		public override Result Load()

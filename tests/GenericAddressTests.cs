@@ -88,6 +88,23 @@ namespace Welririx.Property.Tests
 			Assert.Equal(2, onStreet.Count);
 			Assert.Contains("14", new[] { Number((GenericAddress)onStreet[0]), Number((GenericAddress)onStreet[1]) });
 		}
+
+		[Fact]
+		public void A10_GenericAddressCollection_Add_ItemsHoldTheirKeys()
+		{
+			string street = "GEN" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+			GenericAddressCollection added = (GenericAddressCollection)ServerApplication.NewComponent("Welririx.Property.GenericAddressCollection", m_User);
+			foreach (string number in new[] { "21", "23" })
+			{
+				GenericAddress address = New();
+				Fill(address, number, street);
+				Ok(added.Add(address));
+			}
+			Ok(added.Add());
+			Assert.Equal(2, added.Count);
+			Assert.True(((GenericAddress)added[0]).AddressKey > 1 && ((GenericAddress)added[1]).AddressKey > 1);
+			Assert.NotEqual(((GenericAddress)added[0]).AddressKey, ((GenericAddress)added[1]).AddressKey);
+		}
 	}
 
 	[Trait("Locale", "GB")]
