@@ -3368,11 +3368,19 @@ namespace Welririx.Property
 
             hr = BeginTransaction("IAddress_AddWithStreetName");
 
-            hr += CheckAndAddStreetName();
-
-            if (hr.IsSuccess)
+            try
             {
-                hr += this.AddWithAReusedBusinessObject(clone);
+                hr += CheckAndAddStreetName();
+
+                if (hr.IsSuccess)
+                {
+                    hr += this.AddWithAReusedBusinessObject(clone);
+                }
+            }
+            catch
+            {
+                RollBackTransaction("IAddress_AddWithStreetName");
+                throw;
             }
             if (hr.IsSuccess)
             {

@@ -114,5 +114,22 @@ namespace Welririx.Property.Tests
 			Assert.True(searched.IsSuccess, searched.ToString());
 			Assert.Equal(2, found.Tables[0].Rows.Count);
 		}
+
+		[Fact]
+		public void A1_JPAddress_ThrowInsideAdd_RolledBack_NextAddCommitted()
+		{
+			PrefectureName prefecture = AddPrefecture();
+			JPAddress intersection = NewAddress(prefecture, NewName("MARUNOUCHI"));
+			intersection.Type = AddressType.Intersection;
+			Assert.Throws<NotSupportedException>(() => intersection.Add());
+
+			JPAddress address = NewAddress(prefecture, NewName("MARUNOUCHI"));
+			Result result = address.Add();
+			Assert.True(result.IsSuccess, result.Message);
+			JPAddress seen = (JPAddress)ServerApplication.NewComponent("Welririx.Property.Address", SignInService.SignIn("other"));
+			seen.AddressKey = address.AddressKey;
+			Result loaded = seen.LoadByKey();
+			Assert.True(loaded.IsSuccess && !loaded.IsNoDataFound, "other connection " + loaded.Code);
+		}
 	}
 }
