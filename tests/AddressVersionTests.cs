@@ -159,5 +159,20 @@ namespace Welririx.Property.Tests
 			Assert.Equal("12345", criteria["Address.ZIP"]);
 			Assert.False(criteria.ContainsKey("Address.State"));
 		}
+
+		[Fact]
+		public void A5_CreateNewVersion_CopiesPropertyLink()
+		{
+			USAddress address = AddAddress("6", Street("PROP"));
+			PropertyAddressLink link = (PropertyAddressLink)ServerApplication.NewComponent("Welririx.Property.PropertyAddressLink", m_User);
+			link.AddressKey = address;
+			Ok(link.SetDataValue("PROPERTYKEY", 4711));
+			Ok(link.Add());
+
+			IAddress created;
+			Ok(Load(address.AddressKey).CreateNewVersion(out created));
+			IPropertyAddressLink copied = (IPropertyAddressLink)Assert.Single(Load(created.AddressKey).PropertyAddressLinks);
+			Assert.Equal(4711, copied.PropertyKey.GetDataValue("PROPERTYKEY"));
+		}
 	}
 }

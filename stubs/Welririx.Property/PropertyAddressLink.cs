@@ -1,6 +1,7 @@
 // Stand-in for the links of a real property (of the property management module, which is outside
 // this program) to an address: a small link over its own table PROPERTYADDRESSLINK of the schema
-// Property. Nothing in this program adds one; an address's versions copy the ones there are.
+// Property, and the property it names as a component holding only its key. Nothing in this program
+// adds one; an address's versions copy the ones there are.
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -53,11 +54,37 @@ namespace Welririx.Property
 			}
 		}
 
-		/// <summary>The real property belongs to a module outside this program: the stand-in names none.</summary>
+		/// <summary>
+		/// The real property belongs to a module outside this program: the stand-in gives a
+		/// RealProperty holding the link's PROPERTYKEY, and takes the PROPERTYKEY of the one it is given.
+		/// </summary>
 		public IComponent PropertyKey
 		{
-			get { return null; }
-			set { }
+			get
+			{
+				RealProperty property = new RealProperty();
+				property.SetDataValue("PROPERTYKEY", GetDataValue("PROPERTYKEY"));
+				return property;
+			}
+			set { SetDataValue("PROPERTYKEY", value.GetDataValue("PROPERTYKEY")); }
+		}
+
+		/// <summary>The real property a link names: only its key (PROPERTYKEY), always effective; nothing loads or saves it.</summary>
+		[Serializable]
+		public class RealProperty : PlainComponent<RealProperty.RealPropertyData>
+		{
+			[Serializable]
+			public class RealPropertyData : PlainComponentData<RealPropertyData>
+			{
+				public int PROPERTYKEY = NullDefault.IntDefault;
+			}
+
+			private static readonly SchemaTable s_Table = SchemaTable.NewPlain("PROPERTY", "Property", "Property",
+				"Welririx.Property.PropertyAddressLink+RealProperty", false, "PROPERTYKEY", null, new string[,] { { "PROPERTYKEY", "PropertyKey", "I", "0" } });
+
+			public RealProperty() : base(s_Table)
+			{
+			}
 		}
 
 		public override string SystemLicense
