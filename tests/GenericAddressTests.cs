@@ -90,20 +90,26 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
-		public void A10_GenericAddressCollection_Update()
+		public void A10_GenericAddressCollection_AddThenUpdate()
 		{
-			string street = "GUP" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
-			GenericAddress address = New();
-			Fill(address, "12", street);
-			Ok(address.Add());
-			GenericAddressCollection onStreet = (GenericAddressCollection)ServerApplication.NewComponent("Welririx.Property.GenericAddressCollection", m_User);
-			Ok(onStreet.SetDataValue(StreetColumn, street));
-			Ok(onStreet.Load());
-			((GenericAddress)onStreet[0]).StreetName = street + "Y";
-			Ok(onStreet.Update());
+			string street = "GEN" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+			GenericAddressCollection added = (GenericAddressCollection)ServerApplication.NewComponent("Welririx.Property.GenericAddressCollection", m_User);
+			foreach (string number in new[] { "21", "23" })
+			{
+				GenericAddress address = New();
+				Fill(address, number, street);
+				Ok(added.Add(address));
+			}
+			Ok(added.Add());
+			Assert.Equal(2, added.Count);
+			GenericAddress first = (GenericAddress)added[0];
+			Assert.True(first.AddressKey > 1 && ((GenericAddress)added[1]).AddressKey > 1);
+			Assert.NotEqual(first.AddressKey, ((GenericAddress)added[1]).AddressKey);
 
+			first.StreetName = street + "Y";
+			Ok(added.Update());
 			GenericAddress updated = New();
-			updated.AddressKey = address.AddressKey;
+			updated.AddressKey = first.AddressKey;
 			Ok(updated.LoadByKey());
 			Assert.Equal(street + "Y", updated.StreetName);
 		}
