@@ -2113,7 +2113,7 @@ namespace Welririx.Property
             if (ExpireDate.Ticks > 0)
             {
                 oWhere.Add(new IDOperative("Property", "ADDRESS.EXPDATE", ExpireDate));
-                oWhere.Add(new IDOperative("Property", "ADDRESS.NZTYPE", Type));
+                oWhere.Add(new IDOperative("Property", "ADDRESS.NZADDRTYPE", (char)Type));
             }
             else
             {

@@ -156,5 +156,22 @@ namespace Welririx.Property.Tests
 				Assert.Single(found.Tables[0].Rows);
 			}
 		}
+
+		[Fact]
+		public void A3_NZAddress_Inquire_ExpiredAddress()
+		{
+			string street = NewStreet("QUEEN");
+			AddStreetName(street, 0, 0, 0, 0);
+			NZAddress expired = NewAddress(AddressType.Address, "9", street);
+			expired.ExpireDate = DateTime.Today.AddDays(-1);
+			Result result = expired.Add();
+			Assert.True(result.IsSuccess, result.Message);
+
+			NZAddress inquiry = NewAddress(AddressType.Address, "9", street);
+			inquiry.ExpireDate = expired.ExpireDate;
+			result = inquiry.Inquire();
+			Assert.True(result.IsSuccess && !result.IsNoDataFound, result.Message);
+			Assert.Equal(expired.AddressKey, inquiry.AddressKey);
+		}
 	}
 }
