@@ -1457,9 +1457,8 @@ namespace Welririx.Property {
                 // Names not listed here go to the base class, which includes OPTD and the key
                 // column.
                 default:
-                    // Only the local result is returned, so for names handled by the base class
-                    // the caller gets Success.
-                    base.SetDataValue(name, value);
+                    // For names handled by the base class the caller gets the base's result.
+                    oResult = base.SetDataValue(name, value);
                     break;
             }
             return oResult;

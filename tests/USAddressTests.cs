@@ -265,5 +265,12 @@ namespace Welririx.Property.Tests
 			Result saved = existing.Add();
 			Assert.True(saved.IsSuccess, saved.Message);
 		}
+
+		[Fact]
+		public void A3_USAddressCollection_SetDataValue_BaseRefusalReturned()
+		{
+			USAddressCollection addresses = (USAddressCollection)ServerApplication.NewComponent("Welririx.Property.AddressCollection", m_User);
+			Assert.Equal(28011, addresses.SetDataValue("EXPDATE", "next week").Code);
+		}
 	}
 }
