@@ -1949,7 +1949,7 @@ namespace Welririx.Property {
                     break;
                 default:
                     // Names this class does not handle go to the base implementation.
-                    base.SetDataValue(name, value);
+                    state = base.SetDataValue(name, value);
                     break; // move on to the base class implementation should the column name provided not map
             }
 
@@ -3238,7 +3238,7 @@ namespace Welririx.Property {
             Result rErr = Result.Success;
             // The schema table is a static shared through Address and built once per process. The
             // check is repeated inside the lock so two threads cannot both build it.
-            if (Address.m_SchemaTable == null) {
+            if (!m_SchemaTableReady) {
                 lock (m_SchemaTableSync) {
                     if (Address.m_SchemaTable == null) {
                         Address.m_SchemaTable = new SchemaTable();
@@ -3931,6 +3931,7 @@ namespace Welririx.Property {
                         oColumn.FKeyColName = "CODE";
                         Address.m_SchemaTable.Columns.Add("INOUTSERVICEAREA", oColumn);
                     }
+                    m_SchemaTableReady = true;
                 }
             }
 
@@ -4006,7 +4007,7 @@ namespace Welririx.Property {
                 oFKRelationships.Add("FK_ADDRESS_AUSTTYPE1", newRelation);
             }
 
-            if (!oFKRelationships.ContainsKey("FK_ADDRESS_AUCOMPDIR1")) {
+            if (!oFKRelationships.ContainsKey("FK_ADDRESS_COMPDIR1")) {
                 CRelation newRelation = new CRelation();
                 newRelation.Name = "FK_ADDRESS_COMPDIR";
                 newRelation.FromProdFamAndTable = "Property.ADDRESS";
@@ -4062,7 +4063,7 @@ namespace Welririx.Property {
                 oFKRelationships.Add("FK_ADDRESS_PROPERTYUSE", newRelation);
             }
 
-            if (!oFKRelationships.ContainsKey("FK_ADDRESS_INOUTSERVICEAREA"))
+            if (!oFKRelationships.ContainsKey("FK_ADDRESS_InOutServiceArea"))
             {
                 CRelation newRelation = new CRelation();
                 newRelation.Name = "FK_ADDRESS_INOUTSERVICEAREA";

@@ -45,6 +45,11 @@ namespace Welririx.Property
         /// </summary>
         protected static SchemaTable m_SchemaTable = null;
         /// <summary>
+        /// Set once the locale's GetSchemaTable has filled m_SchemaTable, so that later callers
+        /// skip the lock; ResetSchemaTable clears it with the table
+        /// </summary>
+        protected static volatile bool m_SchemaTableReady;
+        /// <summary>
         /// Lock object for the cached schema table
         /// </summary>
         private static object m_SchemaTableSync = new object();
@@ -3056,6 +3061,7 @@ namespace Welririx.Property
             lock (m_SchemaTableSync)
             {
 
+                m_SchemaTableReady = false;
                 m_SchemaTable = null;
             }
         }
