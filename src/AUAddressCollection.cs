@@ -448,11 +448,11 @@ namespace Welririx.Property
             // constants and literal cases are all upper case to match.
             switch (name.ToUpper())
             {
-                // These four cases assign only when the value's runtime type passes the check.
+                // These four cases assign only when the value is a string or null.
                 // Otherwise the value is dropped and the result is still Success, with no error
                 // added.
                 case m_fieldName_CompassDirection:
-                    if (value.GetType() == typeof(IDirection))
+                    if (value == null || value is string)
                     {
                         CompassDirection = (string)value;
                     }
@@ -460,7 +460,7 @@ namespace Welririx.Property
                     break;
 
                 case m_fieldName_Street2Type:
-                    if (value.GetType() == typeof(IStreetSuffix))
+                    if (value == null || value is string)
                     {
                         Street2Type = (string)value;
                     }
@@ -468,7 +468,7 @@ namespace Welririx.Property
                     break;
 
                 case m_fieldName_Street3Type:
-                    if (value.GetType() == typeof(IStreetSuffix))
+                    if (value == null || value is string)
                     {
                         Street3Type = (string)value;
                     }
@@ -476,7 +476,7 @@ namespace Welririx.Property
                     break;
 
                 case m_fieldName_StreetType:
-                    if (value.GetType() == typeof(IStreetSuffix))
+                    if (value == null || value is string)
                     {
                         this.StreetType = (string)value;
                     }
