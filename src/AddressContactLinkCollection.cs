@@ -122,11 +122,12 @@ namespace Welririx.Property
             par.Add(new IDOpNestCollection(dBOperativeCollection, Concatinator.And, Concatinator.Or));
             oWhere.Add(new IDOpNestCollection(par, Concatinator.And, Concatinator.None));
             DBOperativeCollection col = new DBOperativeCollection();
-            // IsOccupant is not selected here, unlike the current query, so loaded items carry no
+            // IsOccupant is selected here, as in the current query, so loaded items carry the
             // occupant flag from this query.
             col.Add(new IDOperativeByCommonID("Property", "AddressContactLink.Contact.ContactKey"));
             col.Add(new IDOperativeByCommonID("Property", "AddressContactLink.Address.AddressKey"));
             col.Add(new IDOperativeByCommonID("Property", "AddressContactLink.IsOwner"));
+            col.Add(new IDOperativeByCommonID("Property", "AddressContactLink.IsOccupant"));
             col.Add(new IDOperativeByCommonID("Property", "AddressContactLink.OwnerFromDate"));
             col.Add(new IDOperativeByCommonID("Property", "AddressContactLink.OwnerToDate"));
             col.Add(new IDOperativeByCommonID("Property", "AddressContactLink.OccupantFromDate"));
