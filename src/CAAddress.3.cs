@@ -889,10 +889,10 @@ namespace Welririx.Property
 				// Any name not listed here is handed to the base Address, which owns the shared
 				// address fields.
 				default:
-					base.SetDataValue(name, value);
+					result = base.SetDataValue(name, value);
 					break;
 			}
-			// The result stays Result.Success unless a wrongly typed value was reported above.
+			// The result stays Result.Success unless a wrongly typed value was reported above or by the base Address.
 			// Type errors never throw; the rejected field just keeps its previous value.
 			return result;
 
