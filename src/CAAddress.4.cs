@@ -41,7 +41,7 @@ namespace Welririx.Property
                 // and all street-number fields are blanked.
                 case AddressType.Intersection:
                     //street2 name field required
-                    if (this.Street2Name == null || this.Street2Name.Length == 0)
+                    if (this.Street2Name == null || this.Street2Name.Trim().Length == 0)
                     {
                         oResult = oResult.Add(1219011L, ResultSeverity.Error, "Second street name is required for intersections");
                     }
@@ -54,12 +54,12 @@ namespace Welririx.Property
                 // StreetNumber; only the high number and sub-designation are cleared.
                 case AddressType.Block:
                     //street2 field is required
-                    if (this.Street2Name == null || this.Street2Name.Length == 0)
+                    if (this.Street2Name == null || this.Street2Name.Trim().Length == 0)
                     {
                         oResult = oResult.Add(1219011L, ResultSeverity.Error, "Second street name is required for blocks");
                     }
                     //block # is also required
-                    if (this.StreetNumber == null || this.StreetNumber.Length == 0)
+                    if (this.StreetNumber == null || this.StreetNumber.Trim().Length == 0)
                     {
                         oResult = oResult.Add(1219027L, ResultSeverity.Error, "Block number is required for blocks");
                     }
