@@ -16,9 +16,9 @@ namespace Welririx.Property
 		{
 			Result results = Result.Success;
 
-			// Fast path: once the table exists, callers read the static field without taking the
-			// lock.
-			if (m_SchemaTable == null)
+			// Fast path: once the table is fully built, callers read the static field without
+			// taking the lock.
+			if (!m_SchemaTableReady)
 			{
 				// Only the first callers reach here. The lock keeps two threads from each building
 				// a table and both adding the same column keys.
@@ -27,10 +27,10 @@ namespace Welririx.Property
 					// Checked again under the lock because another thread may have finished
 					// building the table while this one waited. Without this check the table would
 					// be rebuilt and the first instance replaced.
-					if (m_SchemaTable == null)
+					if (!m_SchemaTableReady)
 					{
-						// The field is set before any column is added. A later step that throws
-						// leaves a partly filled table cached, and no later call rebuilds it.
+						// The field is set before any column is added, but the table is marked
+						// ready only after the last column, so a later call rebuilds it after a throw.
 						m_SchemaTable = new SchemaTable();
 						m_SchemaTable.Name = "ADDRESS";
 						m_SchemaTable.Owner = "Property";
@@ -826,6 +826,7 @@ namespace Welririx.Property
 						colInOutServiceArea.FKeyAsCommonID = "Property.InOutServiceArea";
 						colInOutServiceArea.FKeyColName = "CODE";
 						m_SchemaTable.Columns.Add("INOUTSERVICEAREA", colInOutServiceArea);
+						m_SchemaTableReady = true;
 					}
 				}
 			}
