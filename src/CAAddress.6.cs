@@ -101,8 +101,8 @@ namespace Welririx.Property
           oWhere.Add(new Welririx.Core.Data.IDOperativeByCommonID(strFamily, strColumnPrefix + ".PostalCode", ComparisonOperator.Like, PostalCode + "%"));
         }
 
-        // OptionA.Code is not checked for null here, unlike the direction and suffix codes above.
-        if ((OptionA != null) && (OptionA.Code.Length > 0) && (OptionA.Code != " "))
+        // OptionA.Code is checked for null here, like the direction and suffix codes above.
+        if ((OptionA != null) && (OptionA.Code != null) && (OptionA.Code.Length > 0) && (OptionA.Code != " "))
         {
 
           OptionA.Code = OptionA.Code.Replace("?", "_");
@@ -110,7 +110,7 @@ namespace Welririx.Property
           oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionA", ComparisonOperator.Like, OptionA.Code + wildcard));
         }
 
-        if ((OptionB != null) && (OptionB.Code.Length > 0) && (OptionB.Code != " "))
+        if ((OptionB != null) && (OptionB.Code != null) && (OptionB.Code.Length > 0) && (OptionB.Code != " "))
         {
 
           OptionB.Code = OptionB.Code.Replace("?", "_");
@@ -118,7 +118,7 @@ namespace Welririx.Property
           oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".OptionB", ComparisonOperator.Like, OptionB.Code + wildcard));
         }
 
-        if ((OptionC != null) && (OptionC.Code.Length > 0) && (OptionC.Code != " "))
+        if ((OptionC != null) && (OptionC.Code != null) && (OptionC.Code.Length > 0) && (OptionC.Code != " "))
         {
 
           OptionC.Code = OptionC.Code.Replace("?", "_");
