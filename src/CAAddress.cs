@@ -669,12 +669,12 @@ namespace Welririx.Property
         // A null suffix or an empty code removes the link and stores a space.
         if ((value == null) || (value.Code == String.Empty))
         {
-          RemoveChild("Welririx.Property.StreetSuffix", "Street2Suffix");
+          RemoveChild("Welririx.Property.StreetType", "Street2Suffix");
           _addressBaseData.Street2Suffix = " ";
         }
         else
         {
-          SetChild("Welririx.Property.StreetSuffix", "Street2Suffix", value);
+          SetChild("Welririx.Property.StreetType", "Street2Suffix", value);
           _addressBaseData.Street2Suffix = value.Code;
         }
 
