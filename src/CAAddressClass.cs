@@ -195,7 +195,7 @@ namespace Welririx.Property
                 oRelationship.CommonID = @"Addresses";
                 oFKRelationships.Add("FK_ADDRESS_PROPERTYUSE", oRelationship);
             }
-            if (!oFKRelationships.ContainsKey("FK_ADDRESS_INOUTSERVICEAREA"))
+            if (!oFKRelationships.ContainsKey("FK_ADDRESS_InOutServiceArea"))
             {
                 CRelation oRelationship = new CRelation();
                 oRelationship.Name = @"FK_ADDRESS_INOUTSERVICEAREA";
