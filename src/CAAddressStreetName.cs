@@ -55,8 +55,8 @@ namespace Welririx.Property
 
             // Each part is joined with a single space, so blank parts leave adjacent spaces in the
             // text.
-            strAddrString = this.PreDirection.Code + " " + this.StreetName + " " + this.Suffix.Code + 
-                                    " " + this.PostDirection.Code + " " + this.City + " " + this.Province + 
+            strAddrString = this.PreDirection?.Code + " " + this.StreetName + " " + this.Suffix?.Code + 
+                                    " " + this.PostDirection?.Code + " " + this.City + " " + this.Province + 
                                     " " + this.PostalCode;
 
             return (res);
