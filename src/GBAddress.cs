@@ -2190,11 +2190,11 @@ namespace Welririx.Property
             switch (name.ToUpper())
             {
 			case m_fieldName_SubUnitHouseName:
-				returnVal = _addressBaseData.GBSUBNAME;
 				if (CanAutoLoad(name))
 				{
 					LoadByKey();
 				}
+				returnVal = _addressBaseData.GBSUBNAME;
 				break;
 			case m_fieldName_Locality2:
 				returnVal = _addressBaseData.GBLOCALITY2;
@@ -2593,7 +2593,7 @@ namespace Welririx.Property
         {
             Result r = Result.Success;
             // Check, lock, check again: the table is built once, and later callers skip the lock.
-            if (Address.m_SchemaTable == null)
+            if (!m_SchemaTableReady)
             {
             lock (m_SchemaTableSync)
             {
@@ -3291,6 +3291,7 @@ namespace Welririx.Property
                 m_SchemaTable.Columns.Add(schemaCol.Name, schemaCol);
 
             }
+            m_SchemaTableReady = true;
             }
             }
             // Every call returns the same shared table, so callers must not change it.
@@ -3394,7 +3395,7 @@ namespace Welririx.Property
                 oFKRelationships.Add("FK_ADDRESS_PROPERTYUSE", rel);
             }
 
-            if (!oFKRelationships.ContainsKey("FK_ADDRESS_INOUTSERVICEAREA"))
+            if (!oFKRelationships.ContainsKey("FK_ADDRESS_InOutServiceArea"))
             {
                 CRelation rel = new CRelation();
                 rel.Name = "FK_ADDRESS_INOUTSERVICEAREA";
@@ -3762,7 +3763,7 @@ namespace Welririx.Property
             if (this.ExpireDate.Ticks > 0)
             {
                 oWhere.Add(new IDOperative("Property", strColumnPrefix + ".EXPDATE", this.ExpireDate));
-                oWhere.Add(new IDOperative("Property", strColumnPrefix + ".GBTYPE", this.Type));
+                oWhere.Add(new IDOperative("Property", strColumnPrefix + ".GBADDRTYPE", ((char)this.Type).ToString()));
             }
             else
             {
