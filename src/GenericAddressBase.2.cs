@@ -286,7 +286,6 @@ namespace Welririx.Property
                     this._addressBaseData.SetNotNull("JPSTATE");
                     this._addressBaseData.JPSTATE = value;
                 }
-                this._addressBaseData.SetNotNull("JPSTATE");
                 if (this.CanAutoLoad("NZSTATE"))
                     this.LoadByKey();
                 if (this._addressBaseData.NZSTATE != value)
