@@ -22,10 +22,10 @@ namespace Welririx.Property
             // the first has finished. Both tests are needed: without the inner one, two threads
             // that both saw null would each build a table and overwrite m_SchemaTable.
             if (m_SchemaTable == null) { lock (m_SchemaTableSync) { if (m_SchemaTable == null) {
-            // The table object is created and assigned before any column exists, so that each
-            // column below can set ParentObject to it. Every column must set ParentObject to this
-            // same instance, not to a new table.
-            m_SchemaTable = new SchemaTable();
+            // The table object is created before any column exists, so that each column below can
+            // set ParentObject to it; it is shared through the static field only once complete.
+            // Every column must set ParentObject to this same instance, not to a new table.
+            SchemaTable m_SchemaTable = new SchemaTable();
             // By the form used in the FKey values below, such as "Property.ADDRESSSTATUS", this
             // table would be named as the Owner and Name joined with a dot.
             m_SchemaTable.Name = "ADDRESS";
@@ -37,9 +37,8 @@ namespace Welririx.Property
             // Address.
             m_SchemaTable.Moniker = "Welririx.Property.Address";
             m_SchemaTable.TableType =  Welririx.Core.Data.TableType.Relationship;
-            // oTable now refers to the shared instance that is still being filled. Every column
-            // added below, and the primary key entry made through oTable, lands on that one
-            // object.
+            // oTable now refers to the instance that is still being filled. Every column added
+            // below, and the primary key entry made through oTable, lands on that one object.
             oTable = m_SchemaTable;
             SchemaColumn ADDBY;
             ADDBY = new SchemaColumn();
@@ -1956,6 +1955,8 @@ namespace Welririx.Property
             INOUTSERVICEAREA.FKeyAsCommonID= "Property.InOutServiceArea";
             INOUTSERVICEAREA.FKeyColName= "CODE";
             m_SchemaTable.Columns.Add("INOUTSERVICEAREA", INOUTSERVICEAREA);
+            System.Threading.Thread.MemoryBarrier();
+            GenericAddressBase.m_SchemaTable = m_SchemaTable;
             } } }
             // This is reached on every call. When the table was built by an earlier call, it is
             // the only assignment of the out parameter on this path, and C# requires one before
