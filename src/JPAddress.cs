@@ -683,7 +683,7 @@ namespace Welririx.Property
             if (ExpireDate.Ticks > 0L)
             {
                 oWhere.Add(new IDOperative("Property", "ADDRESS.EXPDATE", ExpireDate));
-                oWhere.Add(new IDOperative("Property", "ADDRESS.JPTYPE", Type));
+                oWhere.Add(new IDOperative("Property", "ADDRESS." + m_fieldName_Type, ((char)Type).ToString()));
             }
             else
             {
@@ -1025,19 +1025,18 @@ namespace Welririx.Property
                 {
                     if (m_SchemaTable == null)
                     {
-                        m_SchemaTable = new SchemaTable();
-                        m_SchemaTable.Name = "ADDRESS";
-                        m_SchemaTable.Owner = "Property";
-                        m_SchemaTable.CommonID = "Address";
-                        m_SchemaTable.ProductFamily = "Property";
-                        m_SchemaTable.HasNullRec = true;
-                        m_SchemaTable.Moniker = "Welririx.Property.Address";
-                        m_SchemaTable.TableType = TableType.Table;
+                        SchemaTable table = new SchemaTable();
+                        table.Name = "ADDRESS";
+                        table.Owner = "Property";
+                        table.CommonID = "Address";
+                        table.ProductFamily = "Property";
+                        table.HasNullRec = true;
+                        table.Moniker = "Welririx.Property.Address";
+                        table.TableType = TableType.Table;
                         // oTable is assigned before the columns are added, so it points at the
                         // same instance that is filled in below.
-                        oTable = m_SchemaTable;
+                        oTable = table;
 
-                        SchemaTable table = m_SchemaTable;
                         AddSchemaColumn(table, "ADDBY", "AddedBy", "V", 30, "", 25345);
                         AddSchemaColumn(table, "ADDDTTM", "AddedDateTime", "T", 0, "GETDATE()", 25343);
                         SchemaColumn keyColumn = AddSchemaColumn(table, "ADDRKEY", "AddressKey", "I", 0, "", 0);
@@ -1089,6 +1088,8 @@ namespace Welririx.Property
                         SchemaColumn serviceAreaColumn = AddSchemaColumn(table, "INOUTSERVICEAREA", "InOutServiceArea", "V", 10, "", 0, "Property.INOUTSERVICEAREA", "Property.InOutServiceArea");
                         serviceAreaColumn.UseSearchOrder = 1;
                         serviceAreaColumn.ShowSearchOrder = 1;
+                        System.Threading.Thread.MemoryBarrier();
+                        m_SchemaTable = table;
                     }
                 }
             }
@@ -1223,7 +1224,7 @@ namespace Welririx.Property
         {
             parameters.Add(new DBParameter("p_street", AsSearchableString()));
             parameters.Add(new DBParameter("p_postalcode", PostalCode));
-            parameters.Add(new DBParameter("p_state", State));
+            parameters.Add(new DBParameter("p_state", ((IComponentCode)State).Code));
             parameters.Add(new DBParameter("p_cityname", CityName));
         }
 
