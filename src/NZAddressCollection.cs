@@ -440,19 +440,19 @@ namespace Welririx.Property
             switch (name.ToUpper())
             {
                 case m_fieldName_CompassDirection:  // "NZCOMPDIR"
-                    if (value.GetType()==typeof(IDirection))
+                    if (value == null || value is string)
                         this.CompassDirection = (string)value;
                     break;
                 case m_fieldName_Street2Type:   // "NZST2TYPE"
-                    if (value.GetType()==typeof(IStreetSuffix))
+                    if (value == null || value is string)
                         this.Street2Type = (string)value;
                     break;
                 case m_fieldName_Street3Type:   // "NZST3TYPE"
-                    if (value.GetType()==typeof(IStreetSuffix))
+                    if (value == null || value is string)
                         this.Street3Type = (string)value;
                     break;
                 case m_fieldName_StreetType:    // "NZSTTYPE"
-                    if (value.GetType()==typeof(IStreetSuffix))
+                    if (value == null || value is string)
                         this.StreetType = (string)value;
                     break;
                 case "TOWNSHIP":
