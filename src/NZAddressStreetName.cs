@@ -61,7 +61,7 @@ namespace Welririx.Property
 
             // Fields are joined with single spaces and empty parts are kept, so a blank suburb
             // still leaves its two separating spaces in the result.
-            strAddrString = StreetName + " " + StreetType.Code + " " + Suburb + " " + State + " " + PostalCode;
+            strAddrString = StreetName + " " + (StreetType != null ? StreetType.Code : "") + " " + Suburb + " " + State + " " + PostalCode;
 
             return result;
 
@@ -411,8 +411,11 @@ namespace Welririx.Property
             {
                 try
                 {
-                    // Unlike Add, Update does not fill blank fields with a space, so a blank value
-                    // saved here may not match the " " criteria used by LoadByID.
+                    // As in Add, blank place fields are saved as a single space, so they match the
+                    // " " criteria used by LoadByID.
+                    if (string.IsNullOrEmpty(this.State)) this.State = " ";
+                    if (string.IsNullOrEmpty(this.PostalCode)) this.PostalCode = " ";
+                    if (string.IsNullOrEmpty(this.Suburb)) this.Suburb = " ";
                     result = this.UpdateInternal();
                     if (result.IsSuccess)
                     {
