@@ -864,14 +864,13 @@ namespace Welririx.Property
 
         default:
         {
-					// The base result is ignored, so unknown or base-class fields always report
-					// Success from this override.
-					base.SetDataValue(name, value);
+					// Unknown or base-class fields report the result given by the base class.
+					result = base.SetDataValue(name, value);
           break;
 				}
 			}
 
-      // This is Success unless a type mismatch was recorded. Each call handles only one field, so
+      // This is Success unless an error was recorded. Each call handles only one field, so
       // at most one error is possible.
       return result;
 		}
@@ -920,8 +919,8 @@ namespace Welririx.Property
 
 				case "ZIP": // string
 				{
-					// ZIP is the one field read without the auto-load step. If the record has not
-					// been loaded yet, this returns whatever is currently held in memory.
+					if (CanAutoLoad(name)) this.LoadByKey();
+
 					value = _addressBaseData.ZIP;
           break;
 				}
