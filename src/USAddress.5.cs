@@ -239,7 +239,7 @@ namespace Welririx.Property
 				fkRelationship.CommonID = "Addresses";
 				oFKRelationships.Add("FK_ADDRESS_PROPERTYUSE", fkRelationship);
 			}
-			if(!oFKRelationships.ContainsKey("FK_ADDRESS_INOUTSERVICEAREA")) {
+			if(!oFKRelationships.ContainsKey("FK_ADDRESS_InOutServiceArea")) {
 				CRelation fkRelationship = new CRelation();
 				fkRelationship.Name = "FK_ADDRESS_INOUTSERVICEAREA";
 				fkRelationship.FromProdFamAndTable = "Property.ADDRESS";
