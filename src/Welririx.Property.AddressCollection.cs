@@ -753,11 +753,12 @@ namespace Welririx.Property
 		/// </remarks>
 		public string AddressStatus
 		{
-			// Unlike ManagementGroup, this setter compares without loading first. On an unloaded
-			// instance it compares against the default, and a later auto-load could overwrite the
+			// Like ManagementGroup, this setter loads the stored record before comparing, so the
+			// dirty check is against the stored value and a later auto-load does not overwrite the
 			// value that was set.
 			set
 			{
+				if(CanAutoLoad("ADDRESSSTATUS")) { LoadByKey(); }
 				if(this._addressBaseData.ADDRESSSTATUS != value)
 				{
 					this._addressBaseData.SetDirty("ADDRESSSTATUS");
@@ -783,6 +784,7 @@ namespace Welririx.Property
 		{
 			set
 			{
+				if(CanAutoLoad("AREA")) { LoadByKey(); }
 				if(this._addressBaseData.AREA != value)
 				{
 					this._addressBaseData.SetDirty("AREA");
@@ -835,6 +837,7 @@ namespace Welririx.Property
 		{
 			set
 			{
+				if(CanAutoLoad("SUBDIVCODE")) { LoadByKey(); }
 				if(this._addressBaseData.SUBDIVCODE != value)
 				{
 					this._addressBaseData.SetDirty("SUBDIVCODE");
@@ -860,6 +863,7 @@ namespace Welririx.Property
 		{
 			set
 			{
+				if(CanAutoLoad("TOWNSHIP")) { LoadByKey(); }
 				if(this._addressBaseData.TOWNSHIP != value)
 				{
 					this._addressBaseData.SetDirty("TOWNSHIP");
@@ -885,6 +889,7 @@ namespace Welririx.Property
 		{
 			set
 			{
+				if(CanAutoLoad("PROPERTYUSE")) { LoadByKey(); }
 				if(this._addressBaseData.PROPERTYUSE != value)
 				{
 					this._addressBaseData.SetDirty("PROPERTYUSE");
@@ -910,6 +915,7 @@ namespace Welririx.Property
 		{
 			set
 			{
+				if(CanAutoLoad("INOUTSERVICEAREA")) { LoadByKey(); }
 				if(this._addressBaseData.INOUTSERVICEAREA != value)
 				{
 					this._addressBaseData.SetDirty("INOUTSERVICEAREA");
