@@ -23,7 +23,7 @@ namespace Welririx.Property
             // A link counts as missing when it points at the null record, its key is flagged null,
             // or the linked parcel's own required IDs fail; that parcel's errors are added first,
             // then the required error.
-            if ((this.ChildParcel.IsNullRec || this.IsNull("CHILDKEY")) || !oTmp.IsSuccess)
+            if ((this.ChildParcel == null || this.ChildParcel.IsNullRec || this.IsNull("CHILDKEY")) || !oTmp.IsSuccess)
             {
                 oBaseResult = oBaseResult.Add(oTmp);
                 oBaseResult = oBaseResult.Add(new Result(0x1b2538L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[] { "ChildParcel", "ParcelHierarchy" })));
@@ -40,7 +40,7 @@ namespace Welririx.Property
             {
                 oTmp = this.ParentParcel.CheckRequiredIDs();
             }
-            if ((this.ParentParcel.IsNullRec || this.IsNull("PARENTKEY")) || !oTmp.IsSuccess)
+            if ((this.ParentParcel == null || this.ParentParcel.IsNullRec || this.IsNull("PARENTKEY")) || !oTmp.IsSuccess)
             {
                 oBaseResult = oBaseResult.Add(oTmp);
                 oBaseResult = oBaseResult.Add(new Result(0x1b253bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[] { "ParentParcel", "ParcelHierarchy" })));
