@@ -2838,9 +2838,9 @@ namespace Welririx.Property
 		{
 			Result myResult = Result.Success;
 			// This is double-checked locking on the shared static table. The outer test avoids
-			// taking the lock once the table is built, and the inner test stops two threads that
+			// taking the lock once the table is complete, and the inner test stops two threads that
 			// both saw null from building it twice.
-			if (Address.m_SchemaTable == null)
+			if (!m_SchemaTableReady)
 			{
 				// The lock object is static so that every instance and thread serialises on the
 				// same monitor. A per-instance lock would not guard the shared static table.
@@ -2848,9 +2848,9 @@ namespace Welririx.Property
 				{
 					if (Address.m_SchemaTable == null)
 					{
-						// The table is published to the static field before its columns are added.
-						// The inner null check keeps other lockers out, but a thread that skips
-						// the lock on the outer check could see it while it is still being filled.
+						// The table is published to the static field before its columns are added,
+						// but marked ready only after them, so no thread skips the lock before the
+						// table is filled.
 						Address.m_SchemaTable = new SchemaTable();
 						Address.m_SchemaTable.Name = "ADDRESS";
 						Address.m_SchemaTable.Owner = "Property";
@@ -3498,6 +3498,7 @@ namespace Welririx.Property
                         INOUTSERVICEAREA.FKeyColName = "CODE";
                         Address.m_SchemaTable.Columns.Add("INOUTSERVICEAREA", INOUTSERVICEAREA);
 					}
+					m_SchemaTableReady = true;
 				}
 			}
 			oTable = Address.m_SchemaTable;
