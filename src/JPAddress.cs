@@ -1140,7 +1140,7 @@ namespace Welririx.Property
             // This relation is checked under one key but added under a key with different casing,
             // "FK_ADDRESS_InOutServiceArea". Its FromKey is the common ID "InOutServiceArea" and
             // not the column name used by the other relations.
-            if (!oFKRelationships.ContainsKey("FK_ADDRESS_INOUTSERVICEAREA"))
+            if (!oFKRelationships.ContainsKey("FK_ADDRESS_InOutServiceArea"))
             {
                 CRelation relation = NewRelation("FK_ADDRESS_INOUTSERVICEAREA", "InOutServiceArea", "Property.INOUTSERVICEAREA", "CODE", "Addresses");
                 oFKRelationships.Add("FK_ADDRESS_InOutServiceArea", relation);
