@@ -2376,7 +2376,7 @@ namespace Welririx.Property {
             // whose expiry is null match, meaning current addresses.
             if (ExpireDate.Ticks > 0) {
                 oWhere.Add(new IDOperative("Property", "ADDRESS.EXPDATE", ExpireDate));
-                oWhere.Add(new IDOperative("Property", "ADDRESS.AUTYPE", Type));
+                oWhere.Add(new IDOperative("Property", "ADDRESS.AUADDRTYPE", (char)Type));
             } else {
                 oWhere.Add(new IDOperativeByCommonID(strFamily, strColumnPrefix + ".ExpireDate", ComparisonOperator.IsNull, "null"));
             }

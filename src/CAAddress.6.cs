@@ -376,7 +376,7 @@ namespace Welririx.Property
       if (this.ExpireDate.Ticks > 0)
       {
         oWhere.Add(new IDOperative("Property", strColumnPrefix + ".EXPDATE", this.ExpireDate));
-        oWhere.Add(new IDOperative("Property", strColumnPrefix + ".CATYPE", this.Type));
+        oWhere.Add(new IDOperative("Property", strColumnPrefix + ".CAADDRTYPE", (char)this.Type));
       }
       else
       {

@@ -447,7 +447,7 @@ namespace Welririx.Property
 				oWhere.Add(new IDOperative("Property",
                                                 strColumnPrefix + ".EXPDATE", this.ExpireDate));
 				oWhere.Add(new IDOperative("Property",
-                                                strColumnPrefix + ".TYPE", this.Type));
+                                                strColumnPrefix + ".ADDRTYPE", (char)this.Type));
 			}
 			else
 			{
