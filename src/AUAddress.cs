@@ -2638,10 +2638,10 @@ namespace Welririx.Property {
                 case AddressType.Intersection:
                     // Intersections need a second street and a compass direction. Blocks need
                     // second and third streets and a block number, held in HouseNumber.
-                    if (Street2Name == null || Street2Name.Length == 0) {
+                    if (Street2Name == null || Street2Name.Trim().Length == 0) {
                         state = state.Add(2560009, ResultSeverity.Error, "Second street name is required for intersections");
                     }
-                    if (CompassDirection == null || CompassDirection.Code.Length == 0) {
+                    if (CompassDirection == null || CompassDirection.Code.Trim().Length == 0) {
                         state = state.Add(2560003, ResultSeverity.Error, "Compass direction is required for intersections");
                     }
                     HouseNumberHigh = " ";
@@ -2651,13 +2651,13 @@ namespace Welririx.Property {
                     HouseNumber = " ";
                     break;
                 case AddressType.Block:
-                    if (Street2Name == null || Street2Name.Length == 0) {
+                    if (Street2Name == null || Street2Name.Trim().Length == 0) {
                         state = state.Add(2560009, ResultSeverity.Error, "Second street name is required for blocks");
                     }
-                    if (HouseNumber == null || HouseNumber.Length == 0) {
+                    if (HouseNumber == null || HouseNumber.Trim().Length == 0) {
                         state = state.Add(2560006, ResultSeverity.Error, "Block number is required for blocks");
                     }
-                    if (Street3Name == null || Street3Name.Length == 0) {
+                    if (Street3Name == null || Street3Name.Trim().Length == 0) {
                         state = state.Add(2560012, ResultSeverity.Error, "Third street name is required for blocks");
                     }
                     HouseNumberHigh = " ";

@@ -64,7 +64,7 @@ namespace Welririx.Property
                         oResult = oResult.Add(1219027L, ResultSeverity.Error, "Block number is required for blocks");
                     }
 
-                    if (this.Street3Name == null || this.Street3Name.Length == 0)
+                    if (this.Street3Name == null || this.Street3Name.Trim().Length == 0)
                     {
                         oResult = oResult.Add(1219018L, ResultSeverity.Error, "Third street name is required for blocks");
                     }

@@ -2282,12 +2282,12 @@ namespace Welririx.Property
                     break;
 
                 case AddressType.I:
-                    if (Street2Name == null || Street2Name.Length == 0)
+                    if (Street2Name == null || Street2Name.Trim().Length == 0)
                         myResult = myResult.Add(2559009, ResultSeverity.Error, "Second street name is required for intersections");
 
                     // The direction code is read directly, so this relies on the getter always
                     // returning a child object.
-                    if (CompassDirection == null || CompassDirection.Code.Length == 0)
+                    if (CompassDirection == null || CompassDirection.Code.Trim().Length == 0)
                         myResult = myResult.Add(2559003, ResultSeverity.Error, "Compass direction is required for intersections");
 
                     HouseNumberHigh = " ";
@@ -2296,13 +2296,13 @@ namespace Welririx.Property
                     break;
 
                 case AddressType.B:
-                    if (Street2Name == null || Street2Name.Length == 0)
+                    if (Street2Name == null || Street2Name.Trim().Length == 0)
                         myResult = myResult.Add(2559009, ResultSeverity.Error, "Second street name is required for blocks");
 
-                    if (HouseNumber == null || HouseNumber.Length == 0)
+                    if (HouseNumber == null || HouseNumber.Trim().Length == 0)
                         myResult = myResult.Add(2559006, ResultSeverity.Error, "Block number is required for blocks");
 
-                    if (Street3Name == null || Street3Name.Length == 0)
+                    if (Street3Name == null || Street3Name.Trim().Length == 0)
                         myResult = myResult.Add(2559012, ResultSeverity.Error, "Third street name is required for blocks");
 
                     HouseNumberHigh = " ";
