@@ -285,6 +285,12 @@ namespace Welririx.Property
 					#region user code # 1
 
 					#endregion
+					if (State.Length == 0)
+						State = " "; //as in Add, so that LoadByID finds the blank fields
+					if (PostalCode.Length == 0)
+						PostalCode = " ";
+					if (Suburb.Length == 0)
+						Suburb = " ";
 					
 					oResult = UpdateInternal();
 				
