@@ -122,6 +122,14 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
+		public void A3_AUAddressCollection_SetDataValue_CompassDirectionKept()
+		{
+			AUAddressCollection addresses = (AUAddressCollection)ServerApplication.NewComponent("Welririx.Property.AddressCollection", m_User);
+			Assert.True(addresses.SetDataValue("AUCOMPDIR", "N").IsSuccess);
+			Assert.Equal("N", addresses.GetDataValue("AUCOMPDIR"));
+		}
+
+		[Fact]
 		public void A3_AUAddress_LookupSearch()
 		{
 			string tag = NewStreet("");

@@ -185,6 +185,12 @@ namespace Welririx.Property.Tests
 			AddressContactLinkCollection previous = Links(address);
 			Assert.True(previous.PreviousOwnerOccupant(m_User.GetProvider(), OfAddress(address)).IsSuccess);
 			Assert.Equal(new[] { past.Contact.ContactKey }, Keys(previous));
+			past.IsOccupant = true;
+			past.OccupantToDate = DateTime.Today.AddYears(-1);
+			Assert.True(past.Update().IsSuccess);
+			previous = Links(address);
+			Assert.True(previous.PreviousOwnerOccupant(m_User.GetProvider(), OfAddress(address)).IsSuccess);
+			Assert.Equal("Owner, Occupant", ((AddressContactLink)Assert.Single(previous)).Owner);
 
 			ArrayList owners = new ArrayList();
 			Assert.True(Links(address).GetCurrentOwners(owners, address.AddressKey).IsSuccess);

@@ -65,6 +65,8 @@ namespace Welririx.Property.Tests
 			CAAddress updated = (CAAddress)ServerApplication.NewComponent("Welririx.Property.Address", m_User);
 			updated.AddressKey = address.AddressKey;
 			Assert.Equal("Gatineau", updated.City);
+			updated.Type = AddressType.Intersection;
+			Assert.True(Has(updated.Update(), 1219011));
 			result = updated.Delete();
 			Assert.True(result.IsSuccess, result.Message);
 			CAAddress gone = (CAAddress)ServerApplication.NewComponent("Welririx.Property.Address", m_User);

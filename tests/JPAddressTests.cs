@@ -97,6 +97,19 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
+		public void A4_JPAddress_LoadMap_ByPrefecture()
+		{
+			PrefectureName prefecture = (PrefectureName)ServerApplication.NewComponent("Welririx.Property.PrefectureName", m_User);
+			prefecture.Code = "TOKYO";
+			JPAddress address = NewAddress(prefecture, "Marunouchi");
+			address.PostalCode = "";
+			address.CityName = "";
+			IAddressCollection found = (IAddressCollection)ServerApplication.NewComponent("Welririx.Property.AddressCollection", m_User);
+			Result result = address.LoadMap(10, ref found);
+			Assert.False(result.HasFailed, result.Message);
+		}
+
+		[Fact]
 		public void A3_JPAddress_LookupSearch()
 		{
 			PrefectureName prefecture = AddPrefecture();

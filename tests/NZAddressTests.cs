@@ -135,6 +135,11 @@ namespace Welririx.Property.Tests
 			NZAddressStreetNameCollection names = (NZAddressStreetNameCollection)ServerApplication.NewComponent("Welririx.Property.AddressStreetNameCollection", m_User);
 			Assert.True(names.LoadPossibleMatchingStreetNames(name).IsSuccess);
 			Assert.Equal(1, names.Count);
+
+			name.Suburb = "";
+			Assert.True(name.Update().IsSuccess);
+			Result byId = name.LoadByID();
+			Assert.True(byId.IsSuccess && !byId.IsNoDataFound, byId.Message);
 		}
 
 		[Fact]

@@ -65,6 +65,7 @@ namespace Welririx.Property.Tests
 
 			USAddress updated = (USAddress)ServerApplication.NewComponent("Welririx.Property.Address", m_User);
 			updated.AddressKey = address.AddressKey;
+			Assert.Equal("54321", updated.GetDataValue("ZIP"));
 			Assert.Equal("54321", updated.ZIP);
 			result = updated.Delete();
 			Assert.True(result.IsSuccess, result.Message);
@@ -106,6 +107,7 @@ namespace Welririx.Property.Tests
 			string street = NewStreet("MAIN");
 			AddStreetName(street, 100, 198, 101, 199);
 
+			Assert.Equal(28011, NewAddress(AddressType.Address, "100", street).SetDataValue("EXPDATE", "next week").Code);
 			USAddress block = NewAddress(AddressType.Block, "100", street);
 			block.Street3Name = street;
 			Result blockResult = block.Add();
