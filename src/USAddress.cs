@@ -15,20 +15,19 @@ namespace Welririx.Property
     {
       // The table name is set before the key column is built, because the DBRef takes its table
       // from m_sTableName.
-      m_sTableName = "ADDRESS"; //DES005
+      m_sTableName = "ADDRESS";
       // The base class data is merged into this class's store so that fields kept by Address and
       // fields kept here are read and written through one store.
-      _addressBaseData.Merge(base.UnderlyingDataStore);  //DES005
-      KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));  //DES005
+      _addressBaseData.Merge(base.UnderlyingDataStore);
+      KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
       // Three parent links tie the OPTA, OPTB and OPTC columns to CODE in ADDRESSOPTIONAL.
-      ParentLinkages.Add(new DBParentLinkage("OPTB", "CODE", "ADDRESSOPTIONAL"));     //DES011
-      ParentLinkages.Add(new DBParentLinkage("OPTA", "CODE", "ADDRESSOPTIONAL"));     //DES011
-      ParentLinkages.Add(new DBParentLinkage("OPTC", "CODE", "ADDRESSOPTIONAL"));     //DES011
+      ParentLinkages.Add(new DBParentLinkage("OPTB", "CODE", "ADDRESSOPTIONAL"));
+      ParentLinkages.Add(new DBParentLinkage("OPTA", "CODE", "ADDRESSOPTIONAL"));
+      ParentLinkages.Add(new DBParentLinkage("OPTC", "CODE", "ADDRESSOPTIONAL"));
       // Defaults are set last, after the store, key and links exist, so default values land in the
       // merged store.
       SetDefaultValues();
     }
-    //DES011
     public USAddress(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) :
     base(info, context)
     {
@@ -36,11 +35,11 @@ namespace Welririx.Property
       // constructor alone does not add this class's key, links or merged store; both must be kept
       // in step.
       m_sTableName = "ADDRESS";
-      _addressBaseData.Merge(base.UnderlyingDataStore);  //DES005
-      KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));  //DES005
-      ParentLinkages.Add(new DBParentLinkage("OPTB", "CODE", "ADDRESSOPTIONAL"));     //DES011
-      ParentLinkages.Add(new DBParentLinkage("OPTA", "CODE", "ADDRESSOPTIONAL"));     //DES011
-      ParentLinkages.Add(new DBParentLinkage("OPTC", "CODE", "ADDRESSOPTIONAL"));     //DES011
+      _addressBaseData.Merge(base.UnderlyingDataStore);
+      KeyColumns.Add(new DBRef(m_sTableName, "ADDRKEY"));
+      ParentLinkages.Add(new DBParentLinkage("OPTB", "CODE", "ADDRESSOPTIONAL"));
+      ParentLinkages.Add(new DBParentLinkage("OPTA", "CODE", "ADDRESSOPTIONAL"));
+      ParentLinkages.Add(new DBParentLinkage("OPTC", "CODE", "ADDRESSOPTIONAL"));
       // Defaults are applied after deserialization too, so any value they set replaces what was
       // restored for those fields.
       SetDefaultValues();
@@ -87,7 +86,7 @@ namespace Welririx.Property
     ///Allow NULL Value:  *  False
     ///Column Name:       *  ADDRTYPE
     /// </summary>
-    public new Welririx.Property.AddressType Type    //DES005 Raw added
+    public new Welririx.Property.AddressType Type
     {
       get 
       {
@@ -135,7 +134,7 @@ namespace Welririx.Property
     ///Allow NULL Value:  *  False
     ///Column Name:       *  CITY
     /// </summary>
-    public new string City    //DES005 Override added
+    public new string City
     {
       get 
       {
@@ -381,7 +380,7 @@ namespace Welririx.Property
     ///Allow NULL Value:  *  True
     ///Column Name:       *  ST2NAME
     /// </summary>
-    public string Street2Name    //DES005 Raw added
+    public string Street2Name
     {
       get 
       {
@@ -605,7 +604,7 @@ namespace Welririx.Property
     ///Allow NULL Value:  *  True
     ///Column Name:       *  ST3NAME
     /// </summary>
-    public string Street3Name    //DES005 Raw added
+    public string Street3Name
     {
       get 
       {
@@ -818,7 +817,7 @@ namespace Welririx.Property
     ///Allow NULL Value:  *  True
     ///Column Name:       *  STATE
     /// </summary>
-    public new string State    //DES005 Override added
+    public new string State
     {
       get 
       {
@@ -856,7 +855,7 @@ namespace Welririx.Property
     ///Allow NULL Value:  *  True
     ///Column Name:       *  STNAME
     /// </summary>
-    public string StreetName    //DES005 Raw added
+    public string StreetName
     {
       get 
       {
@@ -893,7 +892,7 @@ namespace Welririx.Property
     ///Allow NULL Value:  *  True
     ///Column Name:       *  STNO
     /// </summary>
-    public string StreetNumber    //DES005 Raw added
+    public string StreetNumber
     {
       get 
       {
@@ -944,7 +943,7 @@ namespace Welririx.Property
     ///Allow NULL Value:  *  True
     ///Column Name:       *  STNOHI
     /// </summary>
-    public string StreetNumberHigh     //DES005 Raw added
+    public string StreetNumberHigh
     {
       get 
       {
@@ -985,7 +984,7 @@ namespace Welririx.Property
     ///Allow NULL Value:  *  False
     ///Column Name:       *  STNOSORTAS
     /// </summary>
-    public int StreetNumberSortAs    //DES005 Raw added
+    public int StreetNumberSortAs
     {
       get 
       {
@@ -1025,7 +1024,7 @@ namespace Welririx.Property
     ///Allow NULL Value:  *  True
     ///Column Name:       *  STNOSORTASHI
     /// </summary>
-    public int StreetNumberSortAsHigh    //DES005 Raw added
+    public int StreetNumberSortAsHigh
     {
       get 
       {
@@ -1065,7 +1064,7 @@ namespace Welririx.Property
     ///Allow NULL Value:  *  True
     ///Column Name:       *  STSUB
     /// </summary>
-    public string StreetSubDesignation    //DES005 Raw added
+    public string StreetSubDesignation
     {
       get 
       {
@@ -1165,7 +1164,7 @@ namespace Welririx.Property
     ///Allow NULL Value:  *  True
     ///Column Name:       *  ZIP
     /// </summary>
-    public new string ZIP    //DES005 Override added
+    public new string ZIP
     {
       get 
       {
