@@ -771,7 +771,7 @@ namespace Welririx.Property
                         }
                         // The null flag follows whether the value is empty, even when the value
                         // did not change.
-                        if ((Welririx.Core.Business.Component.IsEmptyValue((object)value)))
+                        if ((Welririx.Core.Business.Component.IsEmptyValue(value)))
                         {
                             _addressBaseData.SetNull("TOWNSHIP");
                         }
@@ -801,7 +801,7 @@ namespace Welririx.Property
                             _addressBaseData.SetDirty("PROPERTYUSE");
                             _addressBaseData.PROPERTYUSE = (string)value;
                         }
-                        if ((Welririx.Core.Business.Component.IsEmptyValue((object)value)))
+                        if ((Welririx.Core.Business.Component.IsEmptyValue(value)))
                         {
                             _addressBaseData.SetNull("PROPERTYUSE");
                         }
@@ -828,7 +828,7 @@ namespace Welririx.Property
                             _addressBaseData.SetDirty("INOUTSERVICEAREA");
                             _addressBaseData.INOUTSERVICEAREA = (string)value;
                         }
-                        if ((Welririx.Core.Business.Component.IsEmptyValue((object)value)))
+                        if ((Welririx.Core.Business.Component.IsEmptyValue(value)))
                         {
                             _addressBaseData.SetNull("INOUTSERVICEAREA");
                         }

@@ -71,7 +71,7 @@ namespace Welririx.Property
                 // The NZ column follows the general empty-value rule instead: empty means SQL null
                 // and the null default, not a space. The AU and NZ columns can therefore differ
                 // for the same cleared value.
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("NZST2TYPE");
                     this._addressBaseData.NZST2TYPE = NullDefault.StringDefault;
@@ -106,7 +106,7 @@ namespace Welririx.Property
                     this._addressBaseData.SetDirty("AUST3NAME");
                 // An empty value is stored as SQL null plus the null default. The getter then
                 // returns the null default, not the value that was passed in.
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("AUST3NAME");
                     this._addressBaseData.AUST3NAME = NullDefault.StringDefault;
@@ -120,7 +120,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.CAST3NAME != value)
                     this._addressBaseData.SetDirty("CAST3NAME");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("CAST3NAME");
                     this._addressBaseData.CAST3NAME = NullDefault.StringDefault;
@@ -134,7 +134,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.GBST3NAME != value)
                     this._addressBaseData.SetDirty("GBST3NAME");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("GBST3NAME");
                     this._addressBaseData.GBST3NAME = NullDefault.StringDefault;
@@ -148,7 +148,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.NZST3NAME != value)
                     this._addressBaseData.SetDirty("NZST3NAME");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("NZST3NAME");
                     this._addressBaseData.NZST3NAME = NullDefault.StringDefault;
@@ -162,7 +162,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.ST3NAME != value)
                     this._addressBaseData.SetDirty("ST3NAME");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("ST3NAME");
                     this._addressBaseData.ST3NAME = NullDefault.StringDefault;
@@ -230,7 +230,7 @@ namespace Welririx.Property
                     this._addressBaseData.SetDirty("NZST3TYPE");
                 // Unlike AUST3TYPE, an empty value leaves NZST3TYPE as SQL null with the null
                 // default.
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("NZST3TYPE");
                     this._addressBaseData.NZST3TYPE = NullDefault.StringDefault;
@@ -261,7 +261,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.AUSTATE != value)
                     this._addressBaseData.SetDirty("AUSTATE");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("AUSTATE");
                     this._addressBaseData.AUSTATE = NullDefault.StringDefault;
@@ -276,7 +276,7 @@ namespace Welririx.Property
                 if (this._addressBaseData.JPSTATE != value)
                     this._addressBaseData.SetDirty("JPSTATE");
                 // Empty values become SQL null with the null default, as in the AU column.
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("JPSTATE");
                     this._addressBaseData.JPSTATE = NullDefault.StringDefault;
@@ -290,7 +290,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.NZSTATE != value)
                     this._addressBaseData.SetDirty("NZSTATE");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("NZSTATE");
                     this._addressBaseData.NZSTATE = NullDefault.StringDefault;
@@ -304,7 +304,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.STATE != value)
                     this._addressBaseData.SetDirty("STATE");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("STATE");
                     this._addressBaseData.STATE = NullDefault.StringDefault;
@@ -337,7 +337,7 @@ namespace Welririx.Property
                 // may have diverged since the load.
                 if (this._addressBaseData.AUSTNAME != value)
                     this._addressBaseData.SetDirty("AUSTNAME");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("AUSTNAME");
                     this._addressBaseData.AUSTNAME = NullDefault.StringDefault;
@@ -351,7 +351,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.CASTNAME != value)
                     this._addressBaseData.SetDirty("CASTNAME");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("CASTNAME");
                     this._addressBaseData.CASTNAME = NullDefault.StringDefault;
@@ -365,7 +365,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.GBSTNAME != value)
                     this._addressBaseData.SetDirty("GBSTNAME");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("GBSTNAME");
                     this._addressBaseData.GBSTNAME = NullDefault.StringDefault;
@@ -379,7 +379,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.NZSTNAME != value)
                     this._addressBaseData.SetDirty("NZSTNAME");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("NZSTNAME");
                     this._addressBaseData.NZSTNAME = NullDefault.StringDefault;
@@ -393,7 +393,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.STNAME != value)
                     this._addressBaseData.SetDirty("STNAME");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("STNAME");
                     this._addressBaseData.STNAME = NullDefault.StringDefault;
@@ -409,7 +409,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.ZASTREETNAME != value)
                     this._addressBaseData.SetDirty("ZASTREETNAME");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("ZASTREETNAME");
                     this._addressBaseData.ZASTREETNAME = NullDefault.StringDefault;
@@ -473,7 +473,7 @@ namespace Welririx.Property
                 if (value == null && this._addressBaseData.NZSTTYPE != NullDefault.StringDefault || value != null && this._addressBaseData.NZSTTYPE != ((IComponentCode)value).Code)
                     this._addressBaseData.SetDirty("NZSTTYPE");
                 // The NZ column treats an empty value as SQL null instead of a space.
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("NZSTTYPE");
                     this._addressBaseData.NZSTTYPE = NullDefault.StringDefault;
@@ -503,7 +503,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.AUSUBURB != value)
                     this._addressBaseData.SetDirty("AUSUBURB");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("AUSUBURB");
                     this._addressBaseData.AUSUBURB = NullDefault.StringDefault;
@@ -517,7 +517,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.JPSUBURB != value)
                     this._addressBaseData.SetDirty("JPSUBURB");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("JPSUBURB");
                     this._addressBaseData.JPSUBURB = NullDefault.StringDefault;
@@ -531,7 +531,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.NZSUBURB != value)
                     this._addressBaseData.SetDirty("NZSUBURB");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("NZSUBURB");
                     this._addressBaseData.NZSUBURB = NullDefault.StringDefault;
@@ -561,7 +561,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.BLOCK != value)
                     this._addressBaseData.SetDirty("BLOCK");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("BLOCK");
                     this._addressBaseData.BLOCK = NullDefault.StringDefault;
@@ -591,7 +591,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.CACITY != value)
                     this._addressBaseData.SetDirty("CACITY");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("CACITY");
                     this._addressBaseData.CACITY = NullDefault.StringDefault;
@@ -605,7 +605,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.CITY != value)
                     this._addressBaseData.SetDirty("CITY");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("CITY");
                     this._addressBaseData.CITY = NullDefault.StringDefault;
@@ -769,7 +769,7 @@ namespace Welririx.Property
                     this.LoadByKey();
                 if (this._addressBaseData.CAPROVINCE != value)
                     this._addressBaseData.SetDirty("CAPROVINCE");
-                if (Component.IsEmptyValue((object)value))
+                if (Component.IsEmptyValue(value))
                 {
                     this._addressBaseData.SetNull("CAPROVINCE");
                     this._addressBaseData.CAPROVINCE = NullDefault.StringDefault;

@@ -66,7 +66,7 @@ namespace Welririx.Property
                 }
                 // An empty value is stored as the integer null default and flagged null, so the
                 // field is written back as a database NULL rather than as that number.
-                if (Welririx.Core.Business.Component.IsEmptyValue((object)value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _addressBaseData.SetNull(m_fieldName_AddressKey);
                     _addressBaseData.AddressKey = Welririx.Core.Business.NullDefault.IntDefault;
@@ -101,7 +101,7 @@ namespace Welririx.Property
                     _addressBaseData.SetDirty(m_fieldName_Area);
                     this.IsValid = false;
                 }
-                if (Welririx.Core.Business.Component.IsEmptyValue((object)value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _addressBaseData.SetNull(m_fieldName_Area);
                     _addressBaseData.Area = Welririx.Core.Business.NullDefault.StringDefault;
@@ -134,7 +134,7 @@ namespace Welririx.Property
                     _addressBaseData.SetDirty(m_fieldName_State);
                     this.IsValid = false;
                 }
-                if (Welririx.Core.Business.Component.IsEmptyValue((object)value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _addressBaseData.SetNull(m_fieldName_State);
                     _addressBaseData.State = Welririx.Core.Business.NullDefault.StringDefault;
@@ -171,7 +171,7 @@ namespace Welririx.Property
                 }
                 if (_addressBaseData.MANAGEMENTGROUP != value)
                     _addressBaseData.SetDirty(m_fieldName_ManagementGroup);
-                if (Welririx.Core.Business.Component.IsEmptyValue((object)value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _addressBaseData.SetNull(m_fieldName_ManagementGroup);
                     _addressBaseData.MANAGEMENTGROUP = Welririx.Core.Business.NullDefault.IntDefault;
@@ -204,7 +204,7 @@ namespace Welririx.Property
                     _addressBaseData.SetDirty(m_fieldName_SubDivisionCode);
                     this.IsValid = false;
                 }
-                if (Welririx.Core.Business.Component.IsEmptyValue((object)value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _addressBaseData.SetNull(m_fieldName_SubDivisionCode);
                     _addressBaseData.SubDivisionCode = Welririx.Core.Business.NullDefault.StringDefault;
@@ -237,7 +237,7 @@ namespace Welririx.Property
                     _addressBaseData.SetDirty("TOWNSHIP");
                     this.IsValid = false;
                 }
-                if (Welririx.Core.Business.Component.IsEmptyValue((object)value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _addressBaseData.SetNull("TOWNSHIP");
                     _addressBaseData.TOWNSHIP = Welririx.Core.Business.NullDefault.StringDefault;
@@ -270,7 +270,7 @@ namespace Welririx.Property
                     _addressBaseData.SetDirty("PROPERTYUSE");
                     this.IsValid = false;
                 }
-                if (Welririx.Core.Business.Component.IsEmptyValue((object)value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _addressBaseData.SetNull("PROPERTYUSE");
                     _addressBaseData.PROPERTYUSE = Welririx.Core.Business.NullDefault.StringDefault;
@@ -303,7 +303,7 @@ namespace Welririx.Property
                     _addressBaseData.SetDirty("INOUTSERVICEAREA");
                     this.IsValid = false;
                 }
-                if (Welririx.Core.Business.Component.IsEmptyValue((object)value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _addressBaseData.SetNull("INOUTSERVICEAREA");
                     _addressBaseData.INOUTSERVICEAREA = Welririx.Core.Business.NullDefault.StringDefault;

@@ -79,7 +79,7 @@ namespace Welririx.Property
 				}
 
 				// Assign value.
-				if (IsEmptyValue((object)value))
+				if (IsEmptyValue(value))
 				{
 					_parcelLandUseBaseData.SetNull("LANDUSEKEY");
 					_parcelLandUseBaseData.LANDUSEKEY = NullDefault.IntDefault;
@@ -125,7 +125,7 @@ namespace Welririx.Property
 				}
 
 				// Assign value.
-				if (IsEmptyValue((object)value))
+				if (IsEmptyValue(value))
 				{
 					_parcelLandUseBaseData.SetNull("LANDUSE");
 					_parcelLandUseBaseData.LANDUSE = NullDefault.StringDefault;
@@ -167,7 +167,7 @@ namespace Welririx.Property
 				}
 
 				// Assign value.
-				if (IsEmptyValue((object)value))
+				if (IsEmptyValue(value))
 				{
 					_parcelLandUseBaseData.SetNull("PRCLKEY");
 					_parcelLandUseBaseData.PRCLKEY = NullDefault.IntDefault;
