@@ -459,7 +459,7 @@ namespace Welririx.Property {
                 result = this.GetChild("Welririx.Property.Direction", "CompassDirection", ref oComponent, true);
                 // Result code 30 from GetChild means no existing child was found. The new child
                 // component takes its code from the stored value.
-                if (result[0].Code == 30) {
+                if (result[0].Code == ResultCode.ComponentNew) {
                     (oComponent as IDirection).Code = _addressBaseData.CompassDirection;
                 } else if (oComponent != null) {
                     // When a child already exists, its code wins and is copied back into the data
@@ -698,7 +698,7 @@ namespace Welririx.Property {
                 }
 
                 result = this.GetChild("Welririx.Property.StreetSuffix", "Street2Type", ref oComponent, true);
-                if (result[0].Code == 30) {
+                if (result[0].Code == ResultCode.ComponentNew) {
                     (oComponent as IStreetSuffix).Code = _addressBaseData.Street2Type;
                 } else if (oComponent != null) {
                     _addressBaseData.Street2Type = (oComponent as IStreetSuffix).Code;
@@ -743,7 +743,7 @@ namespace Welririx.Property {
                 }
 
                 result = this.GetChild("Welririx.Property.StreetSuffix", "Street3Type", ref oComponent, true);
-                if (result[0].Code == 30) {
+                if (result[0].Code == ResultCode.ComponentNew) {
                     (oComponent as IStreetSuffix).Code = _addressBaseData.Street3Type;
                 } else if (oComponent != null) {
                     _addressBaseData.Street3Type = (oComponent as IStreetSuffix).Code;
@@ -818,7 +818,7 @@ namespace Welririx.Property {
                 }
 
                 result = this.GetChild("Welririx.Property.StreetSuffix", "StreetType", ref oComponent, true);
-                if (result[0].Code == 30) { // Success Record not found - replace in component
+                if (result[0].Code == ResultCode.ComponentNew) { // Success Record not found - replace in component
                     (oComponent as IStreetSuffix).Code = _addressBaseData.StreetType;
                 } else if (oComponent != null) {
                     _addressBaseData.StreetType = (oComponent as IStreetSuffix).Code;
@@ -1044,7 +1044,7 @@ namespace Welririx.Property {
                 }
 
                 result = this.GetChild("Welririx.Property.AddressOptional", "OptionA", ref oComponent, true);
-                if (result[0].Code == 30) {
+                if (result[0].Code == ResultCode.ComponentNew) {
                     (oComponent as IAddressOptional).Code = _addressBaseData.OPTA;
                 } else if (oComponent != null) {
                     _addressBaseData.OPTA = (oComponent as IAddressOptional).Code;
@@ -1090,7 +1090,7 @@ namespace Welririx.Property {
                 }
 
                 result = this.GetChild("Welririx.Property.AddressOptional", "OptionB", ref oComponent, true);
-                if (result[0].Code == 30) {
+                if (result[0].Code == ResultCode.ComponentNew) {
                     (oComponent as IAddressOptional).Code = _addressBaseData.OPTB;
                 } else if (oComponent != null) {
                     _addressBaseData.OPTB = (oComponent as IAddressOptional).Code;
@@ -1133,7 +1133,7 @@ namespace Welririx.Property {
                 }
 
                 result = this.GetChild("Welririx.Property.AddressOptional", "OptionC", ref oComponent, true);
-                if (result[0].Code == 30) {
+                if (result[0].Code == ResultCode.ComponentNew) {
                     (oComponent as IAddressOptional).Code = _addressBaseData.OPTC;
                 } else if (oComponent != null) {
                     _addressBaseData.OPTC = (oComponent as IAddressOptional).Code;
@@ -1209,7 +1209,7 @@ namespace Welririx.Property {
                 }
 
                 result = this.GetChild("Welririx.Property.AddressTownship", "TownshipCode", ref oComponent, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                 {
                     (oComponent as IAddressTownship).Code = _addressBaseData.TOWNSHIP;
                 }
@@ -1264,7 +1264,7 @@ namespace Welririx.Property {
                 }
 
                 result = this.GetChild("Welririx.Property.PropertyUse", "PropertyUse", ref oComponent, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                 {
                     (oComponent as IPropertyUse).Code = _addressBaseData.PROPERTYUSE;
                 } else if (oComponent != null)
@@ -1318,7 +1318,7 @@ namespace Welririx.Property {
                 }
 
                 result = this.GetChild("Welririx.Property.InOutServiceArea", "InOutServiceArea", ref oComponent, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                 {
                     (oComponent as IInOutServiceArea).Code = _addressBaseData.INOUTSERVICEAREA;
                 } else if (oComponent != null)

@@ -487,7 +487,7 @@ public class AUAddressStreetNameBaseData : Welririx.Core.Business.ComponentData<
 				if (_aUAddressStreetNameBaseData.STTYPE == Welririx.Core.Business.NullDefault.StringDefault) { _aUAddressStreetNameBaseData.STTYPE = " "; _aUAddressStreetNameBaseData.SetNotNull("STTYPE"); }
 				oResult = base.GetChild("Welririx.Property.StreetSuffix", "StreetType", ref oChildComponent, true);
 
-				if( oResult[0].Code == 30 )
+				if( oResult[0].Code == ResultCode.ComponentNew )
 				{
 					// Reference type not found
 					((IStreetSuffix)oChildComponent).Code = _aUAddressStreetNameBaseData.STTYPE;

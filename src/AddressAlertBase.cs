@@ -142,7 +142,7 @@ namespace Welririx.Property
 					_addressAlertBaseData.SetNotNull("ADDRESSKEY");
 				}
 				objResult = GetChild("Welririx.Property.Address", "Address", ref objComponent);
-				if (objResult[0].Code == 30L)
+				if (objResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IAddress)objComponent).AddressKey = _addressAlertBaseData.ADDRESSKEY;
 				}
@@ -238,7 +238,7 @@ namespace Welririx.Property
 					_addressAlertBaseData.SetNotNull("ALERTDEFINITIONKEY");
 				}
 				objResult = GetChild("Welririx.Resources.AlertDefinition", "AlertDefinition", ref objComponent);
-				if (objResult[0].Code == 30L)
+				if (objResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IAlertDefinitionBase)(IAlertDefinition)objComponent).AlertDefnKey = _addressAlertBaseData.ALERTDEFINITIONKEY;
 				}
@@ -534,7 +534,7 @@ namespace Welririx.Property
 					_addressAlertBaseData.SetNotNull("INITIATEDBY");
 				}
 				objResult = GetChild("Welririx.Resources.Employee", "InitiatedBy", ref objComponent);
-				if (objResult[0].Code == 30L)
+				if (objResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IEmployeeBase)(IEmployee)objComponent).EmployeeID = _addressAlertBaseData.INITIATEDBY;
 				}
@@ -591,7 +591,7 @@ namespace Welririx.Property
 					_addressAlertBaseData.SetNotNull("REASON");
 				}
 				objResult = GetChild("Welririx.Resources.AlertReason", "Reason", ref objComponent);
-				if (objResult[0].Code == 30L)
+				if (objResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IComponentCode)(IAlertReason)objComponent).Code = _addressAlertBaseData.REASON;
 				}
@@ -648,7 +648,7 @@ namespace Welririx.Property
 					_addressAlertBaseData.SetNotNull("RESOLUTION");
 				}
 				objResult = GetChild("Welririx.Resources.AlertResolution", "Resolution", ref objComponent);
-				if (objResult[0].Code == 30L)
+				if (objResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IComponentCode)(IAlertResolution)objComponent).Code = _addressAlertBaseData.RESOLUTION;
 				}
@@ -705,7 +705,7 @@ namespace Welririx.Property
 					_addressAlertBaseData.SetNotNull("RESOLVEDBY");
 				}
 				objResult = GetChild("Welririx.Resources.Employee", "ResolvedBy", ref objComponent);
-				if (objResult[0].Code == 30L)
+				if (objResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IEmployeeBase)(IEmployee)objComponent).EmployeeID = _addressAlertBaseData.RESOLVEDBY;
 				}

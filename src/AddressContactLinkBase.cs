@@ -104,7 +104,7 @@ namespace Welririx.Property
 				// A newly created child takes this object's key. An existing child pushes its key
 				// back onto this object, so after the call the two always agree.
 				myCheckResult = GetChild("Welririx.Property.Address", "Address", ref comp, true) ;
-				if (myCheckResult[0].Code == 30L) 
+				if (myCheckResult[0].Code == ResultCode.ComponentNew) 
 				{
 					//Since we have a newly created Child Component, set the parent key here
 					((IAddress)comp).AddressKey = _addressContactLinkBaseData.ADDRKEY;
@@ -245,7 +245,7 @@ namespace Welririx.Property
 				}
 				
 				myCheckResult = GetChild("Welririx.Resources.Contact", "Contact", ref comp, true) ;
-				if (myCheckResult[0].Code == 30L) 
+				if (myCheckResult[0].Code == ResultCode.ComponentNew) 
 				{
 					//Since we have a newly created Child Component, set the parent key here
 					((Welririx.Resources.IContactBase)((Welririx.Resources.IContact)comp)).ContactKey = _addressContactLinkBaseData.CNTCTKEY;
@@ -323,7 +323,7 @@ namespace Welririx.Property
 				}
 				
 				myCheckResult = GetChild("Welririx.Property.ContactCapacityCode", "ContactCapacity", ref comp, true) ;
-				if (myCheckResult[0].Code == 30L) 
+				if (myCheckResult[0].Code == ResultCode.ComponentNew) 
 				{
 					//Since we have a newly created Child Component, set the parent key here
 					((IComponentCode)((IContactCapacityCode)comp)).Code = _addressContactLinkBaseData.CONTACTCAPACITY;

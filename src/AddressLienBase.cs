@@ -267,7 +267,7 @@ namespace Welririx.Property
 				}
 
 				oResult = GetChild("Welririx.Property.Address", "Address", ref component, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IAddress)component).AddressKey = _addressLienBaseData.ADDRKEY;
 				}
@@ -413,7 +413,7 @@ namespace Welririx.Property
 				}
 
 				oResult = GetChild("Welririx.Resources.Employee", "FiledBy", ref component, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IEmployeeBase)(IEmployee)component).EmployeeID = _addressLienBaseData.FILINGBY;
 				}
@@ -603,7 +603,7 @@ namespace Welririx.Property
 				}
 
 				oResult = GetChild("Welririx.Property.LienFilingStatus", "FilingStatus", ref component, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IComponentCode)(ILienFilingStatus)component).Code = _addressLienBaseData.FILINGSTAT;
 				}
@@ -666,7 +666,7 @@ namespace Welririx.Property
 				}
 
 				oResult = GetChild("Welririx.Property.LienFilingType", "FilingType", ref component, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IComponentCode)(ILienFilingType)component).Code = _addressLienBaseData.FILINGTYPE;
 				}
@@ -899,7 +899,7 @@ namespace Welririx.Property
 				}
 
 				oResult = GetChild("Welririx.Property.LienResolution", "Resolution", ref component, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IComponentCode)(ILienResolution)component).Code = _addressLienBaseData.RESCODE;
 				}
@@ -961,7 +961,7 @@ namespace Welririx.Property
 				}
 
 				oResult = GetChild("Welririx.Resources.Employee", "ResolvedBy", ref component, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IEmployeeBase)(IEmployee)component).EmployeeID = _addressLienBaseData.RESBY;
 				}

@@ -137,7 +137,7 @@ namespace Welririx.Property {
 		            _addressNoticeBaseData.SetNotNull("ADDRKEY");
 		        }
 		        result0 = GetChild("Welririx.Property.Address", "Address", ref comp0, true);
-		        if (result0[0].Code == 30)
+		        if (result0[0].Code == ResultCode.ComponentNew)
 		        {
 		            ((IAddress)comp0).AddressKey = _addressNoticeBaseData.ADDRKEY;
 		        }
@@ -196,7 +196,7 @@ namespace Welririx.Property {
 		            _addressNoticeBaseData.SetNotNull("ASSESSEDBY");
 		        }
 		        result0 = GetChild("Welririx.Resources.Employee", "AssessedBy", ref comp0, true);
-		        if (result0[0].Code == 30)
+		        if (result0[0].Code == ResultCode.ComponentNew)
 		        {
 		            ((IEmployeeBase)(IEmployee)comp0).EmployeeID = _addressNoticeBaseData.ASSESSEDBY;
 		        }
@@ -491,7 +491,7 @@ namespace Welririx.Property {
 		            _addressNoticeBaseData.SetNotNull("NOTICE");
 		        }
 		        result0 = GetChild("Welririx.Property.NoticeType", "Type", ref comp0, true);
-		        if (result0[0].Code == 30)
+		        if (result0[0].Code == ResultCode.ComponentNew)
 		        {
 		            ((IComponentCode)(INoticeType)comp0).Code = _addressNoticeBaseData.NOTICE;
 		        }

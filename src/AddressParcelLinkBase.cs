@@ -561,7 +561,7 @@ namespace Welririx.Property
 					_addressParcelLinkBaseData.SetNotNull("ADDRKEY");
 				}
 				oResult = GetChild("Welririx.Property.Address", "Address", ref oChildComp, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IAddress)oChildComp).AddressKey = _addressParcelLinkBaseData.ADDRKEY;
 				}
@@ -627,7 +627,7 @@ namespace Welririx.Property
 					_addressParcelLinkBaseData.SetNotNull("PRCLKEY");
 				}
 				oResult = GetChild("Welririx.Property.Parcel", "Parcel", ref oChildComp, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IParcelBase)(IParcel)oChildComp).ParcelKey = _addressParcelLinkBaseData.PRCLKEY;
 				}

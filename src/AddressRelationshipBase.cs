@@ -125,7 +125,7 @@ namespace Welririx.Property
                 }
                 var oChildResult = GetChild("Welririx.Property.Address", 
                      "Destination", ref oTempBase, true);
-                if (oChildResult[0].Code == 30)
+                if (oChildResult[0].Code == ResultCode.ComponentNew)
                 {
                     ((IAddress)oTempBase).AddressKey = _addressRelationshipBaseData.DESTINATION;
                 }
@@ -178,7 +178,7 @@ namespace Welririx.Property
                 }
                 var oChildResult = GetChild("Welririx.Property.AddressRelationshipType", 
                      "DestinationRelationship", ref oTempBase, true);
-                if (oChildResult[0].Code == 30)
+                if (oChildResult[0].Code == ResultCode.ComponentNew)
                 {
                     ((IAddressRelationshipType)oTempBase).Code = _addressRelationshipBaseData.DESTINATIONRELATIONSHIP;
                 }
@@ -297,7 +297,7 @@ namespace Welririx.Property
                 }
                 var oChildResult = GetChild("Welririx.Property.Address", 
                      "Source", ref oTempBase, true);
-                if (oChildResult[0].Code == 30)
+                if (oChildResult[0].Code == ResultCode.ComponentNew)
                 {
                     ((IAddress)oTempBase).AddressKey = _addressRelationshipBaseData.SOURCE;
                 }
@@ -350,7 +350,7 @@ namespace Welririx.Property
                 }
                 var oChildResult = GetChild("Welririx.Property.AddressRelationshipType", 
                      "SourceRelationship", ref oTempBase, true);
-                if (oChildResult[0].Code == 30)
+                if (oChildResult[0].Code == ResultCode.ComponentNew)
                 {
                     ((IAddressRelationshipType)oTempBase).Code = _addressRelationshipBaseData.SOURCERELATIONSHIP;
                 }

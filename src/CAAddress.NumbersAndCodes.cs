@@ -63,7 +63,7 @@ namespace Welririx.Property
 				// When GetChild reports code 30, the stored code is pushed into the child.
 				// Otherwise a returned child's code overwrites the stored code, so the two never
 				// disagree after a get.
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentNew)
 					((IStreetType)ic).Code = (string)_addressBaseData.StreetSuffix;
 				else if(ic != null)
 					_addressBaseData.StreetSuffix = ((IStreetType)ic).Code;
@@ -171,7 +171,7 @@ namespace Welririx.Property
 					_addressBaseData.SetNotNull("OPTA");
 				}
 				res = GetChild("Welririx.Property.AddressOptional","OptionA",ref ic, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentNew)
 					((IAddressOptional)ic).Code = _addressBaseData.OPTA;
 				else if(ic != null)
 					_addressBaseData.OPTA = ((IAddressOptional)ic).Code;
@@ -214,7 +214,7 @@ namespace Welririx.Property
 					_addressBaseData.SetNotNull("OPTB");
 				}
 				res = GetChild("Welririx.Property.AddressOptional","OptionB",ref ic, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentNew)
 					((IAddressOptional)ic).Code = _addressBaseData.OPTB;
 				else if(ic != null)
 					_addressBaseData.OPTB = ((IAddressOptional)ic).Code;
@@ -253,7 +253,7 @@ namespace Welririx.Property
 					_addressBaseData.SetNotNull("OPTC");
 				}
 				res = GetChild("Welririx.Property.AddressOptional","OptionC",ref ic, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentNew)
 					((IAddressOptional)ic).Code = _addressBaseData.OPTC;
 				else if(ic != null)
 					_addressBaseData.OPTC = ((IAddressOptional)ic).Code;
@@ -331,7 +331,7 @@ namespace Welririx.Property
 					_addressBaseData.SetNotNull("TOWNSHIP");
 				}
 				res = GetChild("Welririx.Property.AddressTownship","TownshipCode",ref ic, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentNew)
 					((IAddressTownship)ic).Code = _addressBaseData.TOWNSHIP;
 				else if(ic != null)
 					_addressBaseData.TOWNSHIP = ((IAddressTownship)ic).Code;
@@ -377,7 +377,7 @@ namespace Welririx.Property
 					_addressBaseData.SetNotNull("PROPERTYUSE");
 				}
 				res = GetChild("Welririx.Property.PropertyUse","PropertyUse",ref ic, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentNew)
 					((IPropertyUse)ic).Code = _addressBaseData.PROPERTYUSE;
 				else if(ic != null)
 					_addressBaseData.PROPERTYUSE = ((IPropertyUse)ic).Code;
@@ -423,7 +423,7 @@ namespace Welririx.Property
 					_addressBaseData.SetNotNull("INOUTSERVICEAREA");
 				}
 				res = GetChild("Welririx.Property.InOutServiceArea","InOutServiceArea",ref ic, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentNew)
 					((IInOutServiceArea)ic).Code = _addressBaseData.INOUTSERVICEAREA;
 				else if(ic != null)
 					_addressBaseData.INOUTSERVICEAREA = ((IInOutServiceArea)ic).Code;

@@ -550,7 +550,7 @@ namespace Welririx.Property
                   }
 
                   result = GetChild("Welririx.Property.Direction","PostDirection", ref component, true);
-                  if(result[0].Code == 30)
+                  if(result[0].Code == ResultCode.ComponentNew)
                   {
                       ((IDirection)component).Code = _cAAddressStreetNameBaseData.POSTDIR;
                   }
@@ -633,7 +633,7 @@ namespace Welririx.Property
                   }
 
                   result = GetChild("Welririx.Property.Direction","PreDirection", ref component, true);
-                  if(result[0].Code == 30)
+                  if(result[0].Code == ResultCode.ComponentNew)
                   {
                       ((IDirection)component).Code = _cAAddressStreetNameBaseData.PREDIR;
                   }
@@ -836,7 +836,7 @@ namespace Welririx.Property
                   }
 
                   result = GetChild("Welririx.Property.StreetType","Suffix", ref component, true);
-                  if(result[0].Code == 30)
+                  if(result[0].Code == ResultCode.ComponentNew)
                   {
                       ((IStreetType)component).Code = _cAAddressStreetNameBaseData.SUFFIX;
                   }

@@ -389,7 +389,7 @@ namespace Welririx.Property
                 r = GetChild("Welririx.Property.Direction", "CompassDirection", ref child, true);
                 // Result code 30 means no matching child row exists; the returned child is then
                 // given the stored code so it still reports this address's value.
-                if (r[0].Code == 30) // NO_CHILDRECORDS
+                if (r[0].Code == ResultCode.ComponentNew) // NO_CHILDRECORDS
                 {
                     ((IDirection) child).Code = _addressBaseData.GBCOMPASSDIR;
                 }
@@ -1044,7 +1044,7 @@ namespace Welririx.Property
                     _addressBaseData.SetNotNull("OPTA");
                 }
                 r = GetChild("Welririx.Property.AddressOptional", "OptionA", ref child, true);
-                if (r[0].Code == 30) // NO_CHILDRECORDS
+                if (r[0].Code == ResultCode.ComponentNew) // NO_CHILDRECORDS
                 {
                     ((IAddressOptional) child).Code = _addressBaseData.OPTA;
                 }
@@ -1109,7 +1109,7 @@ namespace Welririx.Property
                     _addressBaseData.SetNotNull("OPTB");
                 }
                 r = GetChild("Welririx.Property.AddressOptional", "OptionB", ref child, true);
-                if (r[0].Code == 30) // NO_CHILDRECORDS
+                if (r[0].Code == ResultCode.ComponentNew) // NO_CHILDRECORDS
                 {
                     ((IAddressOptional) child).Code = _addressBaseData.OPTB;
                 }
@@ -1173,7 +1173,7 @@ namespace Welririx.Property
                     _addressBaseData.SetNotNull("OPTC");
                 }
                 r = GetChild("Welririx.Property.AddressOptional", "OptionC", ref child, true);
-                if (r[0].Code == 30) // NO_CHILDRECORDS
+                if (r[0].Code == ResultCode.ComponentNew) // NO_CHILDRECORDS
                 {
                     ((IAddressOptional) child).Code = _addressBaseData.OPTC;
                 }
@@ -1272,7 +1272,7 @@ namespace Welririx.Property
                     _addressBaseData.SetNotNull("TOWNSHIP");
                 }
                 r = GetChild("Welririx.Property.AddressTownship", "TownshipCode", ref child, true);
-                if (r[0].Code == 30) // NO_CHILDRECORDS
+                if (r[0].Code == ResultCode.ComponentNew) // NO_CHILDRECORDS
                 {
                     ((IAddressTownship) child).Code = _addressBaseData.TOWNSHIP;
                 }
@@ -1337,7 +1337,7 @@ namespace Welririx.Property
                     _addressBaseData.SetNotNull("PROPERTYUSE");
                 }
                 r = GetChild("Welririx.Property.PropertyUse", "PropertyUse", ref child, true);
-                if (r[0].Code == 30) // NO_CHILDRECORDS
+                if (r[0].Code == ResultCode.ComponentNew) // NO_CHILDRECORDS
                 {
                     ((IPropertyUse) child).Code = _addressBaseData.PROPERTYUSE;
                 }
@@ -1402,7 +1402,7 @@ namespace Welririx.Property
                     _addressBaseData.SetNotNull("INOUTSERVICEAREA");
                 }
                 r = GetChild("Welririx.Property.InOutServiceArea", "InOutServiceArea", ref child, true);
-                if (r[0].Code == 30) // NO_CHILDRECORDS
+                if (r[0].Code == ResultCode.ComponentNew) // NO_CHILDRECORDS
                 {
                     ((IInOutServiceArea) child).Code = _addressBaseData.INOUTSERVICEAREA;
                 }

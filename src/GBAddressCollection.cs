@@ -209,7 +209,7 @@ namespace Welririx.Property
 				// When the lookup reports code 30, the stored group key is pushed into the
 				// returned contact. Otherwise the contact's own key is copied back into the stored
 				// field, so the two stay in step either way.
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					((Welririx.Resources.IContactIdentity)contactIdentity).IdentityKey = _addressBaseData.MANAGEMENTGROUP;
 				}

@@ -442,7 +442,7 @@ namespace Welririx.Property
         // Code 30 means the child was just created and still needs its key copied in from the data
         // row. Any other result means the child already exists, so its key wins and is copied back
         // into the row.
-        if (result[0].Code == 30)
+        if (result[0].Code == ResultCode.ComponentNew)
         {
           // A valid identity but component not created yet
           ((Welririx.Resources.IContactIdentity)child).IdentityKey = _addressBaseData.MANAGEMENTGROUP;
@@ -502,7 +502,7 @@ namespace Welririx.Property
         result = GetChild("Welririx.Property.AddressOptional", "OptionA", ref child, true);
         // As with ManagementGroup, a new child takes the stored code. An existing child overwrites
         // the stored code with its own.
-        if (result[0].Code == 30)
+        if (result[0].Code == ResultCode.ComponentNew)
         {
           // A valid identity but component not created yet
           ((Welririx.Property.IAddressOptional)child).Code = _addressBaseData.OPTA;
@@ -561,7 +561,7 @@ namespace Welririx.Property
         if (_addressBaseData.OPTB == NullDefault.StringDefault) { _addressBaseData.OPTB = " "; _addressBaseData.SetNotNull("OPTB"); }
 
         result = GetChild("Welririx.Property.AddressOptional", "OptionB", ref child, true);
-        if (result[0].Code == 30)
+        if (result[0].Code == ResultCode.ComponentNew)
         {
           // A valid identity but component not created yet
           ((Welririx.Property.IAddressOptional)child).Code = _addressBaseData.OPTB;
@@ -618,7 +618,7 @@ namespace Welririx.Property
         if (_addressBaseData.OPTC == NullDefault.StringDefault) { _addressBaseData.OPTC = " "; _addressBaseData.SetNotNull("OPTC"); }
 
         result = GetChild("Welririx.Property.AddressOptional", "OptionC", ref child, true);
-        if (result[0].Code == 30)
+        if (result[0].Code == ResultCode.ComponentNew)
         {
           // A valid identity but component not created yet
           ((Welririx.Property.IAddressOptional)child).Code = _addressBaseData.OPTC;
@@ -807,7 +807,7 @@ namespace Welririx.Property
         if (_addressBaseData.SUBDIVCODE == NullDefault.StringDefault) { _addressBaseData.SUBDIVCODE = " "; _addressBaseData.SetNotNull("SUBDIVCODE"); }
 
         result = GetChild("Welririx.Property.SubDivision", "SubDivisionCode", ref child, true);
-        if (result[0].Code == 30)
+        if (result[0].Code == ResultCode.ComponentNew)
         {
           // A valid identity but component not created yet
           ((Welririx.Property.ISubDivision)child).Code = _addressBaseData.SUBDIVCODE;
@@ -897,7 +897,7 @@ namespace Welririx.Property
         if (_addressBaseData.SUFFIX == NullDefault.StringDefault) { _addressBaseData.SUFFIX = " "; _addressBaseData.SetNotNull("SUFFIX"); }
 
         result = GetChild("Welririx.Property.StreetSuffix", "Suffix", ref child, true);
-        if (result[0].Code == 30)
+        if (result[0].Code == ResultCode.ComponentNew)
         {
           // A valid identity but component not created yet
           ((Welririx.Property.IStreetSuffix)child).Code = _addressBaseData.SUFFIX;

@@ -32,7 +32,7 @@ namespace Welririx.Property
                 // code is pushed into the child; for any other result, a non-null child wins and
                 // its code is copied back into AUST2TYPE. Swapping these branches would change
                 // which side is the source of truth.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                     ((IComponentCode)component).Code = this._addressBaseData.AUST2TYPE;
                 else if (component != null)
                     this._addressBaseData.AUST2TYPE = ((IComponentCode)component).Code;
@@ -197,7 +197,7 @@ namespace Welririx.Property
                 result = this.GetChild("Welririx.Property.StreetSuffix", "Street3Type", ref component, true);
                 // Same rule as the other suffix getters: result code 30 copies the column into the
                 // child, and otherwise the child's code is copied into the column.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                     ((IComponentCode)component).Code = this._addressBaseData.AUST3TYPE;
                 else if (component != null)
                     this._addressBaseData.AUST3TYPE = ((IComponentCode)component).Code;
@@ -443,7 +443,7 @@ namespace Welririx.Property
                 result = this.GetChild("Welririx.Property.StreetSuffix", "StreetType", ref component, true);
                 // Result code 30 makes the column authoritative over the child's code; any other
                 // result with a child makes the child authoritative.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                     ((IComponentCode)component).Code = this._addressBaseData.AUSTTYPE;
                 else if (component != null)
                     this._addressBaseData.AUSTTYPE = ((IComponentCode)component).Code;
@@ -640,7 +640,7 @@ namespace Welririx.Property
                 result = this.GetChild("Welririx.Property.Direction", "PostDirection", ref component, true);
                 // For directions the same rule applies: code 30 pushes CAPOSTDIR into the child,
                 // and otherwise a non-null child's code is copied into CAPOSTDIR.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                     ((IComponentCode)component).Code = this._addressBaseData.CAPOSTDIR;
                 else if (component != null)
                     this._addressBaseData.CAPOSTDIR = ((IComponentCode)component).Code;
@@ -707,7 +707,7 @@ namespace Welririx.Property
                 result = this.GetChild("Welririx.Property.Direction", "PreDirection", ref component, true);
                 // Code 30 copies CAPREDIR into the child; otherwise a non-null child's code is
                 // copied into CAPREDIR.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                     ((IComponentCode)component).Code = this._addressBaseData.CAPREDIR;
                 else if (component != null)
                     this._addressBaseData.CAPREDIR = ((IComponentCode)component).Code;
@@ -803,7 +803,7 @@ namespace Welririx.Property
                 result = this.GetChild("Welririx.Property.Direction", "Street2PostDirection", ref component, true);
                 // Code 30 copies CAST2POSTDIR into the child; otherwise a non-null child's code is
                 // copied back into the column.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                     ((IComponentCode)component).Code = this._addressBaseData.CAST2POSTDIR;
                 else if (component != null)
                     this._addressBaseData.CAST2POSTDIR = ((IComponentCode)component).Code;

@@ -38,7 +38,7 @@ namespace Welririx.Property
 				// Otherwise a returned child overwrites the stored field with its own Code. A null
 				// child leaves the field unchanged and null is returned.
 				res=GetChild("Welririx.Property.Direction","Street2PreDirection",ref component,true);			
-				if(res[0].Code == 30)										
+				if(res[0].Code == ResultCode.ComponentNew)										
 					((IDirection)component).Code = _addressBaseData.CAST2PREDIR;									
 				else if( component != null )										
 					_addressBaseData.CAST2PREDIR = ((IDirection)component).Code; 		
@@ -128,7 +128,7 @@ namespace Welririx.Property
 				// Code 30 pushes the stored suffix into the child; any other result with a child
 				// pulls the child's Code back into CAST2SUFFIX.
 				res=GetChild("Welririx.Property.StreetType","Street2Suffix",ref component,true);			
-				if(res[0].Code == 30)										
+				if(res[0].Code == ResultCode.ComponentNew)										
 					((IStreetType)component).Code = _addressBaseData.CAST2SUFFIX;									
 				else if( component != null )										
 					_addressBaseData.CAST2SUFFIX = ((IStreetType)component).Code; 		
@@ -211,7 +211,7 @@ namespace Welririx.Property
 				// Code 30 copies the stored code into the child; otherwise a returned child's Code
 				// replaces CAST3POSTDIR.
 				res=GetChild("Welririx.Property.Direction","Street3PostDirection",ref component,true);			
-				if(res[0].Code == 30)										
+				if(res[0].Code == ResultCode.ComponentNew)										
 					((IDirection)component).Code = _addressBaseData.CAST3POSTDIR;									
 				else if( component != null )										
 					_addressBaseData.CAST3POSTDIR = ((IDirection)component).Code; 		
@@ -295,7 +295,7 @@ namespace Welririx.Property
 				// Code 30 makes the child follow the stored field; otherwise the field follows the
 				// child.
 				res=GetChild("Welririx.Property.Direction","Street3PreDirection",ref component,true);			
-				if(res[0].Code == 30)										
+				if(res[0].Code == ResultCode.ComponentNew)										
 					((IDirection)component).Code = _addressBaseData.CAST3PREDIR;									
 				else if( component != null )										
 					_addressBaseData.CAST3PREDIR = ((IDirection)component).Code; 		
@@ -375,7 +375,7 @@ namespace Welririx.Property
 				// Code 30 pushes CAST3SUFFIX into the child; any other result with a child pulls
 				// the child's Code back.
 				res=GetChild("Welririx.Property.StreetType","Street3Suffix",ref component,true);			
-				if(res[0].Code == 30)										
+				if(res[0].Code == ResultCode.ComponentNew)										
 					((IStreetType)component).Code = _addressBaseData.CAST3SUFFIX;									
 				else if( component != null )										
 					_addressBaseData.CAST3SUFFIX = ((IStreetType)component).Code; 		
@@ -693,7 +693,7 @@ namespace Welririx.Property
 				// Code 30 copies CASUFFIX into the child; otherwise a returned child's Code
 				// replaces CASUFFIX.
 				res=GetChild("Welririx.Property.StreetType","StreetSuffix",ref component,true);			
-				if(res[0].Code == 30)										
+				if(res[0].Code == ResultCode.ComponentNew)										
 					((IStreetType)component).Code = _addressBaseData.CASUFFIX;									
 				else if( component != null )										
 					_addressBaseData.CASUFFIX = ((IStreetType)component).Code; 		

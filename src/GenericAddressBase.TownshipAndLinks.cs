@@ -90,7 +90,7 @@ namespace Welririx.Property
                 // GetChild result code 30 is treated as a newly created child, so the stored
                 // TOWNSHIP code is copied into it; any other result with a child returned copies
                 // the child's code back into TOWNSHIP, keeping the field and the child in step.
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IAddressTownship)child).Code = _addressBaseData.TOWNSHIP;
                 }
@@ -149,7 +149,7 @@ namespace Welririx.Property
                 result = GetChild("Welririx.Property.PropertyUse", "PropertyUse", ref child, true);
                 // Result code 30 means a newly created child that takes the stored PROPERTYUSE
                 // code; otherwise an existing child's code overwrites the field.
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IPropertyUse)child).Code = _addressBaseData.PROPERTYUSE;
                 }
@@ -205,7 +205,7 @@ namespace Welririx.Property
                 // Result code 30 means a newly created child that takes the stored
                 // INOUTSERVICEAREA code; otherwise an existing child's code is written back to the
                 // field.
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IInOutServiceArea)child).Code = _addressBaseData.INOUTSERVICEAREA;
                 }
@@ -361,7 +361,7 @@ namespace Welririx.Property
                 // ADDRKEY is still the int null default, that default is what the new collection
                 // receives.
                 Result result = GetChild("Welririx.Property.AddressAttachmentCollection", "AddressAttachments", out child);
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IAddressAttachmentCollectionBase)(IAddressAttachmentCollection)child).Address = _addressBaseData.ADDRKEY;
                 }
@@ -377,7 +377,7 @@ namespace Welririx.Property
             {
                 IComponent child;
                 Result result = GetChild("Welririx.Property.AddressContactLinkCollection", "AddressContactLinks", out child);
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IAddressContactLinkCollectionBase)(IAddressContactLinkCollection)child).Address = _addressBaseData.ADDRKEY;
                 }
@@ -393,7 +393,7 @@ namespace Welririx.Property
             {
                 IComponent child;
                 Result result = GetChild("Welririx.Property.AddressLienCollection", "AddressLiens", out child);
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IAddressLienCollectionBase)(IAddressLienCollection)child).Address = _addressBaseData.ADDRKEY;
                 }
@@ -409,7 +409,7 @@ namespace Welririx.Property
             {
                 IComponent child;
                 Result result = GetChild("Welririx.Property.AddressNoticeCollection", "AddressNotices", out child);
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IAddressNoticeCollectionBase)(IAddressNoticeCollection)child).Address = _addressBaseData.ADDRKEY;
                 }
@@ -425,7 +425,7 @@ namespace Welririx.Property
             {
                 IComponent child;
                 Result result = GetChild("Welririx.Property.AddressParcelLinkCollection", "AddressParcelLinks", out child);
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IAddressParcelLinkCollectionBase)(IAddressParcelLinkCollection)child).Address = _addressBaseData.ADDRKEY;
                 }
@@ -441,7 +441,7 @@ namespace Welririx.Property
             {
                 IComponent child;
                 Result result = GetChild("Welririx.Property.AddressAlertCollection", "Alerts", out child);
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IAddressAlertCollectionBase)(IAddressAlertCollection)child).Address = _addressBaseData.ADDRKEY;
                 }
@@ -459,7 +459,7 @@ namespace Welririx.Property
                 // A new asset address collection (result code 30) is keyed to this address's
                 // ADDRKEY before it is returned.
                 Result result = GetChild("Welririx.AssetManagement.AssetAddressCollection", "AssetAddresses", out child);
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((Welririx.AssetManagement.IAssetAddressCollectionBase)(Welririx.AssetManagement.IAssetAddressCollection)child).Address = _addressBaseData.ADDRKEY;
                 }
@@ -475,7 +475,7 @@ namespace Welririx.Property
             {
                 IComponent child;
                 Result result = GetChild("Welririx.AssetManagement.AssetLocationCollection", "AssetLocations", out child);
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((Welririx.AssetManagement.IAssetLocationCollectionBase)(Welririx.AssetManagement.IAssetLocationCollection)child).Address = _addressBaseData.ADDRKEY;
                 }
@@ -491,7 +491,7 @@ namespace Welririx.Property
             {
                 IComponent child;
                 Result result = GetChild("Welririx.AssetManagement.LocationHistoryCollection", "LocationHistories", out child);
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((Welririx.AssetManagement.ILocationHistoryCollectionBase)(Welririx.AssetManagement.ILocationHistoryCollection)child).Address = _addressBaseData.ADDRKEY;
                 }
@@ -509,7 +509,7 @@ namespace Welririx.Property
                 // Same as the other collections, except this one takes the key through its
                 // AddressKey member rather than Address.
                 Result result = GetChild("Welririx.Property.PropertyAddressLinkCollection", "PropertyAddressLinks", out child);
-                if ((int)result[0].Code == 30)
+                if ((int)result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IPropertyAddressLinkCollectionBase)(IPropertyAddressLinkCollection)child).AddressKey = _addressBaseData.ADDRKEY;
                 }

@@ -143,7 +143,7 @@ namespace Welririx.Property
                 // Result code 30 from GetChild is treated as a newly created child that is given
                 // the stored code. In any other case the stored code is refreshed from the
                 // existing child.
-                if (result[0].Code == 30L)
+                if (result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IComponentCode)child).Code = _addressBaseData.State;
                 }
@@ -230,7 +230,7 @@ namespace Welririx.Property
                     _addressBaseData.SetNotNull("TOWNSHIP");
                 }
                 Result result = GetChild("Welririx.Property.AddressTownship", "TownshipCode", ref child, true);
-                if (result[0].Code == 30L)
+                if (result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IComponentCode)child).Code = _addressBaseData.TOWNSHIP;
                 }
@@ -282,7 +282,7 @@ namespace Welririx.Property
                     _addressBaseData.SetNotNull("PROPERTYUSE");
                 }
                 Result result = GetChild("Welririx.Property.PropertyUse", "PropertyUse", ref child, true);
-                if (result[0].Code == 30L)
+                if (result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IComponentCode)child).Code = _addressBaseData.PROPERTYUSE;
                 }
@@ -334,7 +334,7 @@ namespace Welririx.Property
                     _addressBaseData.SetNotNull("INOUTSERVICEAREA");
                 }
                 Result result = GetChild("Welririx.Property.InOutServiceArea", "InOutServiceArea", ref child, true);
-                if (result[0].Code == 30L)
+                if (result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IComponentCode)child).Code = _addressBaseData.INOUTSERVICEAREA;
                 }

@@ -191,7 +191,7 @@ namespace Welririx.Property
 				// stored code is pushed into the new child object. Otherwise the child's code wins
 				// and is copied back into the field.
 				myResult = GetChild("Welririx.Property.Direction", "CompassDirection", ref obj, true);
-				if (myResult[0].Code == 30) // AUTOKEY_NOLOADNOCREATE
+				if (myResult[0].Code == ResultCode.ComponentNew) // AUTOKEY_NOLOADNOCREATE
 					((IDirection)obj).Code = _addressBaseData.CompassDirection;
 				else if (obj != null)
                     _addressBaseData.CompassDirection = ((IDirection)obj).Code;
@@ -447,7 +447,7 @@ namespace Welririx.Property
 				if (_addressBaseData.Street2Type == NullDefault.StringDefault)
                     _addressBaseData.Street2Type = " ";
 				myResult = GetChild("Welririx.Property.StreetSuffix", "Street2Type", ref obj, true);
-				if (myResult[0].Code == 30) // AUTOKEY_NOLOADNOCREATE
+				if (myResult[0].Code == ResultCode.ComponentNew) // AUTOKEY_NOLOADNOCREATE
 					((IStreetSuffix)obj).Code = _addressBaseData.Street2Type;
 				else if (obj != null)
 					_addressBaseData.Street2Type = ((IStreetSuffix)obj).Code;
@@ -492,7 +492,7 @@ namespace Welririx.Property
 				if (_addressBaseData.Street3Type == NullDefault.StringDefault)
                     _addressBaseData.Street3Type = " ";
 				myResult = GetChild("Welririx.Property.StreetSuffix", "Street3Type", ref obj, true);
-				if (myResult[0].Code == 30) // AUTOKEY_NOLOADNOCREATE
+				if (myResult[0].Code == ResultCode.ComponentNew) // AUTOKEY_NOLOADNOCREATE
 					((IStreetSuffix)obj).Code = _addressBaseData.Street3Type;
 				else if (obj != null)
 					_addressBaseData.Street3Type = ((IStreetSuffix)obj).Code;
@@ -568,7 +568,7 @@ namespace Welririx.Property
 				if (_addressBaseData.StreetType == NullDefault.StringDefault)
                     _addressBaseData.StreetType = " ";
 				myResult = GetChild("Welririx.Property.StreetSuffix", "StreetType", ref obj, true);
-				if (myResult[0].Code == 30) // AUTOKEY_NOLOADNOCREATE
+				if (myResult[0].Code == ResultCode.ComponentNew) // AUTOKEY_NOLOADNOCREATE
 					((IStreetSuffix)obj).Code = _addressBaseData.StreetType;
 				else if (obj != null)
 					_addressBaseData.StreetType = ((IStreetSuffix)obj).Code;

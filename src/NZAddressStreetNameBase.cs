@@ -411,7 +411,7 @@ namespace Welririx.Property
 
         results = GetChild("Welririx.Property.StreetSuffix", "StreetType", ref component, true);
 
-        if (results[0].Code == 30)
+        if (results[0].Code == ResultCode.ComponentNew)
         {
           ((IStreetSuffix)component).Code = _nZAddressStreetNameBaseData.STTYPE;
         }

@@ -125,7 +125,7 @@ namespace Welririx.Property
 				}
 				Welririx.Core.Business.IComponent oChild = null;
 				oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oChild, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.ComponentNew)
 				{
 					((Welririx.Core.Attachments.IAttachmentBase)oChild).AttachmentKey = this._parcelAttachmentBaseData.ATTCHMTKEY;
 				}
@@ -248,7 +248,7 @@ namespace Welririx.Property
 				}
 				Welririx.Core.Business.IComponent oChild = null;
 				oResult = GetChild("Welririx.Property.Parcel", "Parcel", ref oChild, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.ComponentNew)
 				{
 					((IParcelBase)oChild).ParcelKey = this._parcelAttachmentBaseData.PRCLKEY;
 				}

@@ -41,7 +41,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.AddressParcelLinkCollection", "AddressParcelLinks", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IAddressParcelLinkCollection)cmp).Parcel = _parcelBaseData.PRCLKEY;
@@ -848,7 +848,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelAttachmentCollection", "ParcelAttachments", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelAttachmentCollection)cmp).Parcel = _parcelBaseData.PRCLKEY;
@@ -864,7 +864,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelHierarchyCollection", "ParcelChildren", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelHierarchyCollection)cmp).ParentParcel = _parcelBaseData.PRCLKEY;
@@ -880,7 +880,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelContactLinkCollection", "ParcelContactLinks", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelContactLinkCollection)cmp).ParcelKey = _parcelBaseData.PRCLKEY;
@@ -896,7 +896,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelDeedCollection", "ParcelDeeds", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelDeedCollection)cmp).Parcel = _parcelBaseData.PRCLKEY;
@@ -912,7 +912,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelDistrictCollection", "ParcelDistricts", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelDistrictCollection)cmp).Parcel = _parcelBaseData.PRCLKEY;
@@ -928,7 +928,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelEasementCollection", "ParcelEasements", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelEasementCollection)cmp).Parcel = _parcelBaseData.PRCLKEY;
@@ -985,7 +985,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelImperviousAreaCollection", "ParcelImperviousAreas", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelImperviousAreaCollection)cmp).Parcel = _parcelBaseData.PRCLKEY;
@@ -1045,7 +1045,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelLandUseCollection", "ParcelLandUses", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelLandUseCollection)cmp).Parcel = _parcelBaseData.PRCLKEY;
@@ -1061,7 +1061,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelLienCollection", "ParcelLiens", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelLienCollection)cmp).Parcel = _parcelBaseData.PRCLKEY;
@@ -1077,7 +1077,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelLogCollection", "ParcelLogs", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelLogCollection)cmp).ParcelKey = _parcelBaseData.PRCLKEY;
@@ -1130,7 +1130,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelNoticeCollection", "ParcelNotices", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelNoticeCollection)cmp).Parcel = _parcelBaseData.PRCLKEY;
@@ -1146,7 +1146,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelHierarchyCollection", "ParcelParents", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelHierarchyCollection)cmp).ChildParcel = _parcelBaseData.PRCLKEY;
@@ -1162,7 +1162,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Incident.IncidentCollection", "ParcelsIncFK", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IIncidentCollection)cmp).ParcelKey = _parcelBaseData.PRCLKEY;
@@ -1302,7 +1302,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.ParcelZoneCollection", "ParcelZones", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IParcelZoneCollection)cmp).Parcel = _parcelBaseData.PRCLKEY;
@@ -1355,7 +1355,7 @@ namespace Welririx.Property
 			{
 				IComponent cmp;
 				Result result =  GetChild("Welririx.Property.Property_ParcelCollection", "Property_Parcels", out cmp);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					System.Diagnostics.Debug.Assert(!IsDirty("PRCLKEY"), "Invalid IsDirty state");
 					((IProperty_ParcelCollection)cmp).ParcelKey = _parcelBaseData.PRCLKEY;

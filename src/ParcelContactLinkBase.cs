@@ -83,7 +83,7 @@ namespace Welririx.Property
 
 				result = GetChild("Welririx.Property.ContactCapacityCode", "ContactCapacity", ref tempChild, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 					((IContactCapacityCode)tempChild).Code = _parcelContactLinkBaseData.CONTACTCAPACITY;
 				else if (tempChild != null)
 				{
@@ -139,7 +139,7 @@ namespace Welririx.Property
 
 				result = GetChild("Welririx.Resources.Contact", "ContactKey", ref tempChild, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 					((Welririx.Resources.IContact)tempChild).ContactKey = _parcelContactLinkBaseData.CNTCTKEY;
 				else if (tempChild != null)
 				{
@@ -415,7 +415,7 @@ namespace Welririx.Property
 
 				result = GetChild("Welririx.Property.Parcel", "ParcelKey", ref tempChild, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 					((Welririx.Property.IParcel)tempChild).ParcelKey = _parcelContactLinkBaseData.PRCLKEY;
 				else if (tempChild != null)
 				{

@@ -90,7 +90,7 @@ namespace Welririx.Property
 				IComponent currentChild = null;
 				if (_parcelDistrictBaseData.DISTRICT == NullDefault.StringDefault) { _parcelDistrictBaseData.DISTRICT = " "; _parcelDistrictBaseData.SetNotNull("DISTRICT"); }
 				result = GetChild("Welririx.Property.District", "District", ref currentChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					((IDistrict)currentChild).Code = _parcelDistrictBaseData.DISTRICT;
 				}
@@ -307,7 +307,7 @@ namespace Welririx.Property
 				IComponent currentChild = null;
 				if (_parcelDistrictBaseData.PRCLKEY == NullDefault.IntDefault) { _parcelDistrictBaseData.PRCLKEY = 1; _parcelDistrictBaseData.SetNotNull("PRCLKEY"); }
 				result = GetChild("Welririx.Property.Parcel", "Parcel", ref currentChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					((IParcelBase)currentChild).ParcelKey = _parcelDistrictBaseData.PRCLKEY;
 				}

@@ -142,7 +142,7 @@ namespace Welririx.Property
 					_parcelEasementBaseData.SetNotNull("ASSESSEDBY");
 				}
 				results = GetChild("Welririx.Resources.Employee", "AssessedBy", ref tmp, true);
-				if (results[0].Code == 30)
+				if (results[0].Code == ResultCode.ComponentNew)
 					((IEmployeeBase) (IEmployee) tmp).EmployeeID = _parcelEasementBaseData.ASSESSEDBY;
 				else if (tmp != null)
 				{
@@ -486,7 +486,7 @@ namespace Welririx.Property
 					_parcelEasementBaseData.SetNotNull("PRCLKEY");
 				}
 				results = GetChild("Welririx.Property.Parcel", "Parcel", ref tmp, true);
-				if (results[0].Code == 30)
+				if (results[0].Code == ResultCode.ComponentNew)
 					((IParcelBase) (IParcel) tmp).ParcelKey = _parcelEasementBaseData.PRCLKEY;
 				else if (tmp != null)
 				{
@@ -540,7 +540,7 @@ namespace Welririx.Property
 					_parcelEasementBaseData.SetNotNull("EASEMENT");
 				}
 				results = GetChild("Welririx.Property.ParcelEasementType", "Type", ref tmp, true);
-				if (results[0].Code == 30)
+				if (results[0].Code == ResultCode.ComponentNew)
 					((IComponentCode) (IParcelEasementType) tmp).Code = _parcelEasementBaseData.EASEMENT;
 				else if (tmp != null)
 				{

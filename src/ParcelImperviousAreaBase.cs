@@ -131,7 +131,7 @@ namespace Welririx.Property
                     this._parcelImperviousAreaBaseData.SetNotNull("PRCLKEY");
                 }
                 result = base.GetChild("Welririx.Property.Parcel", "Parcel", ref oChild, true);
-                if (result[0].Code == 30L)
+                if (result[0].Code == ResultCode.ComponentNew)
                 {
                     ((IParcelBase)((IParcel)oChild)).ParcelKey = this._parcelImperviousAreaBaseData.PRCLKEY;
                 }

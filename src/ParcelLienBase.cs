@@ -293,7 +293,7 @@ namespace Welririx.Property {
                     _parcelLienBaseData.SetNotNull("FILINGBY");
                 }
                 result = this.GetChild("Welririx.Resources.Employee", "FiledBy", ref propRef, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                     ((IEmployee)propRef).EmployeeID = _parcelLienBaseData.FILINGBY;
                 if (propRef != null)
                 {
@@ -438,7 +438,7 @@ namespace Welririx.Property {
                     _parcelLienBaseData.SetNotNull("FILINGSTAT");
                 }
                 result = this.GetChild("Welririx.Property.LienFilingStatus", "FilingStatus", ref propRef, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                     ((ILienFilingStatus)propRef).Code = _parcelLienBaseData.FILINGSTAT;
                 if (propRef != null)
                 {
@@ -487,7 +487,7 @@ namespace Welririx.Property {
                     _parcelLienBaseData.SetNotNull("FILINGTYPE");
                 }
                 result = this.GetChild("Welririx.Property.LienFilingType", "FilingType", ref propRef, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                     ((ILienFilingType)propRef).Code = _parcelLienBaseData.FILINGTYPE;
                 if (propRef != null)
                 {
@@ -669,7 +669,7 @@ namespace Welririx.Property {
                     _parcelLienBaseData.SetNotNull("PARCELKEY");
                 }
                 result = this.GetChild("Welririx.Property.Parcel", "Parcel", ref propRef, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                     ((IParcel)propRef).ParcelKey = _parcelLienBaseData.PARCELKEY;
                 if (propRef != null)
                 {
@@ -718,7 +718,7 @@ namespace Welririx.Property {
                     _parcelLienBaseData.SetNotNull("RESCODE");
                 }
                 result = this.GetChild("Welririx.Property.LienResolution", "Resolution", ref propRef, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                     ((ILienResolution)propRef).Code = _parcelLienBaseData.RESCODE;
                 if (propRef != null)
                 {
@@ -767,7 +767,7 @@ namespace Welririx.Property {
                     _parcelLienBaseData.SetNotNull("RESBY");
                 }
                 result = this.GetChild("Welririx.Resources.Employee", "ResolvedBy", ref propRef, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.ComponentNew)
                     ((IEmployee)propRef).EmployeeID = _parcelLienBaseData.RESBY;
                 if (propRef != null)
                 {

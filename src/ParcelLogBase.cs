@@ -189,7 +189,7 @@ namespace Welririx.Property
 				}
 				
 				result = GetChild("Welririx.Resources.Employee", "LogBy", ref obj, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					((IEmployee)obj).EmployeeID = _parcelLogBaseData.LOGBY;
 				}
@@ -356,7 +356,7 @@ namespace Welririx.Property
 				}
 				
 				result = GetChild("Welririx.Property.Parcel", "ParcelKey", ref obj, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					((IParcel)obj).ParcelKey = _parcelLogBaseData.PRCLKEY;
 				}
@@ -477,7 +477,7 @@ namespace Welririx.Property
 				}
 				
 				result = GetChild("Welririx.Property.ParcelLogType", "Type", ref obj, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.ComponentNew)
 				{
 					((IParcelLogType)obj).Code = _parcelLogBaseData.LOGTYPE;
 				}

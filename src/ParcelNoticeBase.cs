@@ -77,7 +77,7 @@ namespace Welririx.Property
 					_parcelNoticeBaseData.SetNotNull(@"ASSESSEDBY");
 				}
 				loResult = GetChild("Welririx.Resources.Employee", "AssessedBy", ref oComponent, true);
-				if (loResult[0].Code == 30)
+				if (loResult[0].Code == ResultCode.ComponentNew)
 				{
 					((Welririx.Resources.IEmployeeBase)oComponent).EmployeeID = _parcelNoticeBaseData.ASSESSEDBY;
 				}
@@ -389,7 +389,7 @@ namespace Welririx.Property
 					_parcelNoticeBaseData.SetNotNull(@"PRCLKEY");
 				}
 				loResult = GetChild("Welririx.Property.Parcel", "Parcel", ref oComponent, true);
-				if (loResult[0].Code == 30)
+				if (loResult[0].Code == ResultCode.ComponentNew)
 				{
 					((Welririx.Property.IParcelBase)oComponent).ParcelKey = _parcelNoticeBaseData.PRCLKEY;
 				}
@@ -449,7 +449,7 @@ namespace Welririx.Property
 					_parcelNoticeBaseData.SetNotNull(@"NOTICE");
 				}
 				loResult = GetChild("Welririx.Property.NoticeType", "Type", ref oComponent, true);
-				if (loResult[0].Code == 30)
+				if (loResult[0].Code == ResultCode.ComponentNew)
 				{
 					((Welririx.Core.Business.IComponentCode)oComponent).Code = _parcelNoticeBaseData.NOTICE;
 				}

@@ -241,7 +241,7 @@ namespace Welririx.Property
 					_parcelZoneBaseData.SetNotNull("PRCLKEY");
 				}
 				rExist = GetChild("Welririx.Property.Parcel", "Parcel", ref chCmpChild, true);
-				if (rExist[0].Code == 30)
+				if (rExist[0].Code == ResultCode.ComponentNew)
 				{
                     ((IParcelBase)chCmpChild).ParcelKey = _parcelZoneBaseData.PRCLKEY;
 				}
@@ -290,7 +290,7 @@ namespace Welririx.Property
 					_parcelZoneBaseData.SetNotNull("ZONING");
 				}
 				rExist = GetChild("Welririx.Property.ParcelZoning", "Zoning", ref chCmpChild, true);
-				if (rExist[0].Code == 30)
+				if (rExist[0].Code == ResultCode.ComponentNew)
 				{
                     ((IParcelZoning)chCmpChild).Code = _parcelZoneBaseData.ZONING;
 				}

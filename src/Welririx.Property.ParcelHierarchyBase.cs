@@ -49,7 +49,7 @@ namespace Welririx.Property
                     this._parcelHierarchyBaseData.SetNotNull("CHILDKEY");
                 }
                 oResult = base.GetChild("Welririx.Property.Parcel", "ChildParcel", ref oComponent, true);
-                if (oResult[0].Code == 30L)
+                if (oResult[0].Code == ResultCode.ComponentNew)
                 {
                     ((IParcelBase) oComponent).ParcelKey = this._parcelHierarchyBaseData.CHILDKEY;
                 }
@@ -223,7 +223,7 @@ namespace Welririx.Property
                     this._parcelHierarchyBaseData.SetNotNull("PARENTKEY");
                 }
                 oResult = base.GetChild("Welririx.Property.Parcel", "ParentParcel", ref oComponent, true);
-                if (oResult[0].Code == 30L)
+                if (oResult[0].Code == ResultCode.ComponentNew)
                 {
                     ((IParcelBase) oComponent).ParcelKey = this._parcelHierarchyBaseData.PARENTKEY;
                 }

@@ -58,7 +58,7 @@ namespace Welririx.Property
                 // created, so the stored OPTA code is pushed into it. Otherwise the child's code
                 // is taken as the stored value, which keeps the backing field and the child in
                 // step.
-                if (lResult[0].Code == 30)
+                if (lResult[0].Code == ResultCode.ComponentNew)
                 {
                    ((IComponentCode) ((IAddressOptional) lReturnVal)).Code = _addressBaseData.OPTA;
                 }
@@ -121,7 +121,7 @@ namespace Welririx.Property
                 lResult = GetChild("Welririx.Property.AddressOptional", "OptionB", ref lReturnVal, true);
                 // Code 30 seeds the newly created child from OPTB. Any other result copies the
                 // child's code back into OPTB.
-                if (lResult[0].Code == 30)
+                if (lResult[0].Code == ResultCode.ComponentNew)
                 {
                   ((IComponentCode) ((IAddressOptional) lReturnVal)).Code = _addressBaseData.OPTB;
                 }
@@ -180,7 +180,7 @@ namespace Welririx.Property
                 IComponent lReturnVal = null;
                 lResult = GetChild("Welririx.Property.AddressOptional", "OptionC", ref lReturnVal, true);
                 // Same seeding and copy-back rule as OptionA, applied to OPTC.
-                if (lResult[0].Code == 30)
+                if (lResult[0].Code == ResultCode.ComponentNew)
                 {
                   ((IComponentCode) ((IAddressOptional) lReturnVal)).Code = _addressBaseData.OPTC;
                 }
@@ -238,7 +238,7 @@ namespace Welririx.Property
                 lResult = GetChild("Welririx.Property.AddressTownship", "TownshipCode", ref lReturnVal, true);
                 // Code 30 means a new township child was made, so it receives the stored TOWNSHIP
                 // code.
-                if (lResult[0].Code == 30)
+                if (lResult[0].Code == ResultCode.ComponentNew)
                 {
                   ((IComponentCode) ((IAddressTownship) lReturnVal)).Code = _addressBaseData.TOWNSHIP;
                 }
@@ -298,7 +298,7 @@ namespace Welririx.Property
                 lResult = GetChild("Welririx.Property.PropertyUse", "PropertyUse", ref lReturnVal, true);
                 // Code 30 seeds the new property-use child from PROPERTYUSE. Otherwise the child's
                 // code is written back.
-                if (lResult[0].Code == 30)
+                if (lResult[0].Code == ResultCode.ComponentNew)
                 {
                   ((IComponentCode) ((IPropertyUse) lReturnVal)).Code = _addressBaseData.PROPERTYUSE;
                 }
@@ -356,7 +356,7 @@ namespace Welririx.Property
                 lResult = GetChild("Welririx.Property.InOutServiceArea", "InOutServiceArea", ref lReturnVal, true);
                 // Code 30 seeds the new service-area child from INOUTSERVICEAREA. Otherwise the
                 // child's code is written back.
-                if (lResult[0].Code == 30)
+                if (lResult[0].Code == ResultCode.ComponentNew)
                 {
                   ((IComponentCode) ((IInOutServiceArea) lReturnVal)).Code = _addressBaseData.INOUTSERVICEAREA;
                 }
