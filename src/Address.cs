@@ -46,7 +46,7 @@ namespace Welririx.Property
         protected static SchemaTable m_SchemaTable = null;
         /// <summary>
         /// Set once the locale's GetSchemaTable has filled m_SchemaTable, so that later callers
-        /// skip the lock; ResetSchemaTable clears it with the table
+        /// skip the lock; ResetSchemaTable clears it with the table.
         /// </summary>
         protected static volatile bool m_SchemaTableReady;
         /// <summary>
