@@ -122,7 +122,7 @@ namespace Welririx.Property {
 					// carried to the new version. Ended links stay with the old version.
 					if (currentPD.IsEffective == true && currentPD.District.IsEffective == true) {
 						IParcelDistrict newPD = (IParcelDistrict)ServerApplication.NewComponent("Welririx.Property.ParcelDistrict", this.UserInfo);
-						theResult = newPD.CopyFrom(currentPD, false);
+						theResult = theResult + newPD.CopyFrom(currentPD, false);
 						// The district key is set after CopyFrom, so the copy points at the same
 						// district as the original whatever CopyFrom did with keys.
 						newPD.DistrictKey = currentPD.DistrictKey;
@@ -148,7 +148,7 @@ namespace Welririx.Property {
 
 					if (currentPE.IsEffective == true) {
 						IParcelEasement newPE = (IParcelEasement)ServerApplication.NewComponent("Welririx.Property.ParcelEasement", this.UserInfo);
-						theResult = newPE.CopyFrom(currentPE, false);
+						theResult = theResult + newPE.CopyFrom(currentPE, false);
 						newPE.EasementKey = currentPE.EasementKey;
 						if (theResult.IsSuccess) {
 							theResult = newParcel.ParcelEasements.Add(newPE);
@@ -169,7 +169,7 @@ namespace Welririx.Property {
 
 					if (currentPLU.IsEffective == true && currentPLU.LandUseType.IsEffective == true) {
 						IParcelLandUse newPLU = (IParcelLandUse)ServerApplication.NewComponent("Welririx.Property.ParcelLandUse", this.UserInfo);
-						theResult = newPLU.CopyFrom(currentPLU, false);
+						theResult = theResult + newPLU.CopyFrom(currentPLU, false);
 						newPLU.LandUseKey = currentPLU.LandUseKey;
 						if (theResult.IsSuccess) {
 							theResult = newParcel.ParcelLandUses.Add(newPLU);
@@ -190,7 +190,7 @@ namespace Welririx.Property {
 
 					if (currentPL.IsEffective == true) {
 						IParcelLog newPL = (IParcelLog)ServerApplication.NewComponent("Welririx.Property.ParcelLog", this.UserInfo);
-						theResult = newPL.CopyFrom(currentPL, false);
+						theResult = theResult + newPL.CopyFrom(currentPL, false);
 						newPL.ParcelLogKey = currentPL.ParcelLogKey;
 						if (theResult.IsSuccess) {
 							theResult = newParcel.ParcelLogs.Add(newPL);
@@ -211,7 +211,7 @@ namespace Welririx.Property {
 
 					if (currentPZ.IsEffective == true) {
 						IParcelZone newPZ = (IParcelZone)ServerApplication.NewComponent("Welririx.Property.ParcelZone", this.UserInfo);
-						theResult = newPZ.CopyFrom(currentPZ, false);
+						theResult = theResult + newPZ.CopyFrom(currentPZ, false);
 						newPZ.ZoningKey = currentPZ.ZoningKey;
 						if (theResult.IsSuccess) {
 							theResult = newParcel.ParcelZones.Add(newPZ);
@@ -232,7 +232,7 @@ namespace Welririx.Property {
 
 					if (currentPA.IsEffective == true && currentPA.Address.IsEffective == true) {
 						IAddressParcelLink newPA = (IAddressParcelLink)ServerApplication.NewComponent("Welririx.Property.AddressParcelLink", this.UserInfo);
-						theResult = newPA.CopyFrom(currentPA, false);
+						theResult = theResult + newPA.CopyFrom(currentPA, false);
 						// The copy links the same address.
 						newPA.Address = currentPA.Address;
 						if (theResult.IsSuccess) {
@@ -256,7 +256,7 @@ namespace Welririx.Property {
 					// are effective.
 					if (currentChild.IsEffective == true && currentChild.ParentParcel.IsEffective == true && currentChild.ChildParcel.IsEffective == true) {
 						IParcelHierarchy newChild = (IParcelHierarchy)ServerApplication.NewComponent("Welririx.Property.ParcelHierarchy", this.UserInfo);
-						theResult = newChild.CopyFrom(currentChild, false);
+						theResult = theResult + newChild.CopyFrom(currentChild, false);
 						newChild.HierarchyKey = currentChild.HierarchyKey;
 						// In the copied child link this parcel is the parent, so the parent end is
 						// moved to the new version's key.
@@ -280,7 +280,7 @@ namespace Welririx.Property {
 
 					if (currentParent.IsEffective == true && currentParent.ParentParcel.IsEffective == true && currentParent.ChildParcel.IsEffective == true) {
 						IParcelHierarchy newParent = (IParcelHierarchy)ServerApplication.NewComponent("Welririx.Property.ParcelHierarchy", this.UserInfo);
-						theResult = newParent.CopyFrom(currentParent, false);
+						theResult = theResult + newParent.CopyFrom(currentParent, false);
 						newParent.HierarchyKey = currentParent.HierarchyKey;
 						// In the copied parent link this parcel is the child, so the child end is
 						// moved to the new version's key.
@@ -307,7 +307,7 @@ namespace Welririx.Property {
 
 
 						IParcelDeed newDeed = (IParcelDeed)ServerApplication.NewComponent("Welririx.Property.ParcelDeed", this.UserInfo);
-						theResult = newDeed.CopyFrom(currentDeed, false);
+						theResult = theResult + newDeed.CopyFrom(currentDeed, false);
 						newDeed.DeedKey = currentDeed.DeedKey;
 						if (theResult.IsSuccess) {
 							theResult = newParcel.ParcelDeeds.Add(newDeed);
@@ -330,7 +330,7 @@ namespace Welririx.Property {
 					// be copied.
 					if (currentPCL.IsEffective == true && currentPCL.ContactKey.IsEffective == true) {
 						IParcelContactLink newPCL = (IParcelContactLink)ServerApplication.NewComponent("Welririx.Property.ParcelContactLink", this.UserInfo);
-						theResult = newPCL.CopyFrom(currentPCL, false);
+						theResult = theResult + newPCL.CopyFrom(currentPCL, false);
 						newPCL.ContactKey = currentPCL.ContactKey;
 						if (theResult.IsSuccess) {
 							theResult = newParcel.ParcelContactLinks.Add(newPCL);
@@ -362,14 +362,15 @@ namespace Welririx.Property {
 					}
 				}
 
-				if (theResult.IsSuccess) {
-					// Commit happens only after every copy and the expiry have succeeded.
-					// Otherwise everything done since BeginTransaction is rolled back together.
-					theResult = CommitTransaction("CreateParcelVersion");
-				}
-				else {
-					theResult = theResult + RollBackTransaction("CreateParcelVersion");
-				}
+			}
+
+			if (theResult.IsSuccess) {
+				// Commit happens only after every copy and the expiry have succeeded.
+				// Otherwise everything done since BeginTransaction is rolled back together.
+				theResult = CommitTransaction("CreateParcelVersion");
+			}
+			else {
+				theResult = theResult + RollBackTransaction("CreateParcelVersion");
 			}
 			return theResult;
 		}

@@ -112,6 +112,29 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
+		public void P2_CreateNewVersion_LinkWithExpiredTypeRollsBack()
+		{
+			Parcel parcel = AddParcel();
+			ParcelEasement easement = New<ParcelEasement>("Welririx.Property.ParcelEasement");
+			easement.Parcel = parcel;
+			easement.Type = AddCode<IParcelEasementType>("Welririx.Property.ParcelEasementType");
+			Ok(easement.Add());
+			easement.Type.ExpireDate = DateTime.Today.AddDays(-1);
+			Ok(easement.Type.Update());
+			ParcelLog log = New<ParcelLog>("Welririx.Property.ParcelLog");
+			log.ParcelKey = parcel;
+			log.Type = AddCode<IParcelLogType>("Welririx.Property.ParcelLogType");
+			Ok(log.Add());
+
+			IParcel created;
+			Assert.False(Load(parcel.ParcelKey).CreateNewVersion(out created).IsSuccess);
+			Assert.True(Load(parcel.ParcelKey).IsCurrent);
+			ParcelCollection versions = New<ParcelCollection>("Welririx.Property.ParcelCollection");
+			Ok(versions.LoadAllVersions(parcel.ParcelID));
+			Assert.Equal(1, versions.Count);
+		}
+
+		[Fact]
 		public void P2_SetToCurrent_OnCurrentAndOnStaleVersion()
 		{
 			Parcel parcel = AddParcel();
