@@ -1585,7 +1585,7 @@ namespace Welririx.Property
                                 oRelationship.Destination.IsEffective)
                             {
                                 oNewRelationship = (IAddressRelationship)ServerApplication.NewComponent("Welririx.Property.AddressRelationship", UserInfo);
-                                hr = oNewRelationship.CopyFrom(oRelationship, false);
+                                hr += oNewRelationship.CopyFrom(oRelationship, false);
                                 oNewRelationship.AddressRelationshipKey = oRelationship.AddressRelationshipKey;
                                 oNewRelationship.Source = newAddress;
                                 oNewRelationship.Destination = oRelationship.Destination;

@@ -99,6 +99,32 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
+		public void A5_CreateNewVersion_RelationshipWithExpiredTypeRollsBack()
+		{
+			USAddress address = AddAddress("7", Street("REL"));
+			IAddressRelationshipType[] types = new IAddressRelationshipType[2];
+			USAddress[] others = { AddAddress("8", Street("REL")), AddAddress("9", Street("REL")) };
+			for (int i = 0; i < 2; i++)
+			{
+				types[i] = (IAddressRelationshipType)ServerApplication.NewComponent("Welririx.Property.AddressRelationshipType", m_User);
+				types[i].Code = Street("T").Substring(0, 6);
+				Ok(types[i].Add());
+				AddressRelationship relationship = (AddressRelationship)ServerApplication.NewComponent("Welririx.Property.AddressRelationship", m_User);
+				relationship.Source = i == 0 ? others[i] : address;
+				relationship.Destination = i == 0 ? address : others[i];
+				relationship.SourceRelationship = types[i];
+				relationship.DestinationRelationship = types[i];
+				Ok(relationship.Add());
+			}
+			types[0].ExpireDate = DateTime.Today.AddDays(-1);
+			Ok(types[0].Update());
+
+			IAddress created;
+			Assert.False(Load(address.AddressKey).CreateNewVersion(out created).IsSuccess);
+			Assert.True(Load(address.AddressKey).IsCurrent);
+		}
+
+		[Fact]
 		public void A5_SetToCurrent_OnCurrentAndOnStaleVersion()
 		{
 			USAddress address = AddAddress("6", Street("CUR"));
