@@ -4578,7 +4578,7 @@ namespace Welririx.Property
                             tempCloneAddr.IsCurrent = true;
                             tempCloneAddr.Version = 1;
                             // Call UpdateTransaction
-                            tempCloneAddr.UpdateTransaction();
+                            hr += tempCloneAddr.UpdateTransaction();
                         }
                     }
                 }

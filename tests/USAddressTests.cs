@@ -112,6 +112,7 @@ namespace Welririx.Property.Tests
 			block.Street3Name = street;
 			Result blockResult = block.Add();
 			Assert.True(Has(blockResult, 1219011), "block " + blockResult.Code + blockResult.Message);
+			Assert.True(Has(block.Add(true), 1219011), "cloned block");
 
 			USAddress range = NewAddress(AddressType.Range, "150", street);
 			range.StreetNumberHigh = "120";
