@@ -2295,6 +2295,10 @@ namespace Welririx.Property
 				}
 				break;
 			case m_fieldName_FullStreetNumber:
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
 				returnVal = _addressBaseData.FullStreetNumber;
 				break;
 

@@ -1497,9 +1497,10 @@ namespace Welririx.Property {
                     }
                     oResult = this._addressBaseData.ST2PREDIR;
                     break;
-                // The ZIP case returns the field directly without an auto-load check. It can
-                // therefore return the default if the record has not been loaded yet.
                 case "ZIP"://Zip
+                    if (this.CanAutoLoad(name)) {
+                        this.LoadByKey();
+                    }
                     oResult = this._addressBaseData.ZIP;
                     break;
                 case "STATE"://State

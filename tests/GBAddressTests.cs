@@ -66,6 +66,7 @@ namespace Welririx.Property.Tests
 
 			GBAddress loaded = (GBAddress)ServerApplication.NewComponent("Welririx.Property.Address", m_User);
 			loaded.AddressKey = address.AddressKey;
+			Assert.Equal(address.FullStreetNumber, loaded.GetDataValue("FULLSTNO"));
 			Assert.Equal(street, loaded.StreetName);
 			Assert.Equal("12", loaded.HouseNumber);
 			loaded.HouseName = "ROSE COTTAGE";

@@ -66,6 +66,9 @@ namespace Welririx.Property.Tests
 			USAddress updated = (USAddress)ServerApplication.NewComponent("Welririx.Property.Address", m_User);
 			updated.AddressKey = address.AddressKey;
 			Assert.Equal("54321", updated.GetDataValue("ZIP"));
+			USAddressCollection byKey = (USAddressCollection)ServerApplication.NewComponent("Welririx.Property.AddressCollection", m_User);
+			byKey.SetDataValue("ADDRKEY", address.AddressKey);
+			Assert.Equal("54321", byKey.GetDataValue("ZIP"));
 			Assert.Equal("54321", updated.ZIP);
 			result = updated.Delete();
 			Assert.True(result.IsSuccess, result.Message);
