@@ -937,8 +937,9 @@ namespace Welririx.Property
 			Result rslt=Result.Success;
 			IAddress addr=(IAddress)ServerApplication.NewComponent("Welririx.Property.Address",UserSecurityService.CurrentUser);
 			addresses=(IAddressCollection)ServerApplication.NewComponent("Welririx.Property.AddressCollection",UserSecurityService.CurrentUser);
-			this.WrapAddress(out addr);
-			rslt=addr.LoadMap(maxRecords,ref addresses);
+			rslt=this.WrapAddress(out addr);
+			if (rslt.IsSuccess)
+				rslt=addr.LoadMap(maxRecords,ref addresses);
 			return rslt;
 		
 		}
@@ -948,8 +949,9 @@ namespace Welririx.Property
 			Result rslt=Result.Success;
 			IAddress addr=(IAddress)ServerApplication.NewComponent("Welririx.Property.Address",UserSecurityService.CurrentUser);
 			addresses=(IAddressCollection)ServerApplication.NewComponent("Welririx.Property.AddressCollection",UserSecurityService.CurrentUser);
-			this.WrapAddress(out addr);
-			rslt+=addr.LoadMap(maxRecords,freeFormStreetAddress,ref addresses);
+			rslt=this.WrapAddress(out addr);
+			if (rslt.IsSuccess)
+				rslt+=addr.LoadMap(maxRecords,freeFormStreetAddress,ref addresses);
 			return rslt;
 
 		}

@@ -57,6 +57,9 @@ namespace Welririx.Property.Tests
 			otherLocale.AddressLocale = AddressLocale.JPAddress;
 			Fill(otherLocale, "13", street);
 			Assert.False(otherLocale.Add().IsSuccess);
+			IAddressCollection map;
+			Assert.False(otherLocale.LoadMap(5, out map).IsSuccess);
+			Assert.False(otherLocale.LoadMap(5, "13 " + street, out map).IsSuccess);
 
 			GenericAddress byKey = New();
 			byKey.AddressKey = address.AddressKey;
