@@ -4707,7 +4707,7 @@ namespace Welririx.Property
             {
                 "AddressAttachments", "AddressContactLinks",
                 "AddressLiens", "AddressNotices",
-                "AddressParcelLinks", "AddressAttachments",
+                "AddressParcelLinks",
                 "Alerts", "AssetAddresses", 
                 "LocationHistories",
                 "PropertyAddressLinks", "RelationshipSources",
